@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+using System.Data;
+using MEMO2014.Dapper.Base;
+using MEMO2014.Dapper.Entities;
+
+namespace MEMO2014.Dapper.Dao
+{
+    /// <summary>
+    /// 実替テーブルアクセスクラス(VM_設置方法1)
+    /// </summary>
+    public class VM_設置方法1Dap : BaseDap
+    {
+        #region 定義フィールド
+        /// <summary>
+        /// テーブル名(VM_設置方法1)
+        /// </summary>
+        public const string SqlTableName = "VM_設置方法1";
+
+        /// <summary>
+        /// The column names must match the properties of VM_設置方法1 for Dapper to fill them. A
+        /// renamed column leaves its property at the default value.
+        /// </summary>
+        private const string SqlSelectCommand = "select 設置方法コード,設置方法名称,設置方法区分 from VM_設置方法1";
+        #endregion
+
+        #region コンストラクタ
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public VM_設置方法1Dap() : base()
+        {
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="connection">DBへの接続を提供する 、System.Data.IDbConnection。</param>
+        public VM_設置方法1Dap(IDbConnection connection)
+        {
+            // Without a transaction, each query runs on this connection by itself.
+            Connection = connection;
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="transaction">クエリの実行対象となるトランザクションを指す 、System.Data.IDbTransaction。</param>
+        public VM_設置方法1Dap(IDbTransaction transaction)
+        {
+            // The transaction is stored so that every query from this instance joins it.
+            Transaction = transaction;
+            // The connection comes from the transaction, so queries always run on the connection
+            // that owns it.
+            Connection = transaction.Connection;
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="dapProvider">BaesDapのインスタンス。</param>
+        public VM_設置方法1Dap(BaseDap dapProvider)
+        {
+            // Sharing both values with the given instance keeps the two objects in one unit of
+            // work.
+            Transaction = dapProvider.Transaction;
+            Connection = dapProvider.Connection;
+        }
+        #endregion
+
+        #region SQL指定した参照
+        /// <summary>
+        /// 指定したSQLでデータを取得します。
+        /// </summary>
+        /// <param name="sql">SQL。</param>
+        /// <returns>VM_設置方法1。</returns>
+        public IEnumerable<VM_設置方法1> GetListBySQL(string sql)
+        {
+            // The SQL runs as given. Only columns whose names match properties of VM_設置方法1 are
+            // filled.
+            return Query<VM_設置方法1>(sql);
+        }
+        #endregion
+
+        #region 参照
+        /// <summary>
+        /// すべてのデータを取得します。
+        /// </summary>
+        /// <returns>VM_設置方法1。</returns>
+        public IEnumerable<VM_設置方法1> GetAll()
+        {
+            // No order by clause is used, so the row order is whatever the database returns.
+            return Query<VM_設置方法1>(SqlSelectCommand);
+        }
+        #endregion
+    }
+}

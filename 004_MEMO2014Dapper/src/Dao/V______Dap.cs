@@ -1,0 +1,114 @@
+using System.Collections.Generic;
+using System.Data;
+using MEMO2014.Dapper.Base;
+using MEMO2014.Dapper.Entities;
+
+namespace MEMO2014.Dapper.Dao
+{
+    /// <summary>
+    /// 実替テーブルアクセスクラス(V_メイン写真)
+    /// </summary>
+    public class V_メイン写真Dap : BaseDap
+    {
+        #region 定義フィールド
+        /// <summary>
+        /// テーブル名(V_メイン写真)
+        /// </summary>
+        public const string SqlTableName = "V_メイン写真";
+
+        /// <summary>
+        /// The column names must match the properties of V_メイン写真 for Dapper to fill them. A renamed
+        /// column leaves its property at the default value.
+        /// </summary>
+        private const string SqlSelectCommand = "select コード,写真区分,最小連番,ファイル名 from V_メイン写真";
+        #endregion
+
+        #region コンストラクタ
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public V_メイン写真Dap() : base()
+        {
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="connection">DBへの接続を提供する 、System.Data.IDbConnection。</param>
+        public V_メイン写真Dap(IDbConnection connection)
+        {
+            // Without a transaction, each query runs on this connection by itself.
+            Connection = connection;
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="transaction">クエリの実行対象となるトランザクションを指す 、System.Data.IDbTransaction。</param>
+        public V_メイン写真Dap(IDbTransaction transaction)
+        {
+            // The transaction is stored so that every query from this instance joins it.
+            Transaction = transaction;
+            // The connection comes from the transaction, so queries always run on the connection
+            // that owns it.
+            Connection = transaction.Connection;
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="dapProvider">BaesDapのインスタンス。</param>
+        public V_メイン写真Dap(BaseDap dapProvider)
+        {
+            // Sharing both values with the given instance keeps the two objects in one unit of
+            // work.
+            Transaction = dapProvider.Transaction;
+            Connection = dapProvider.Connection;
+        }
+        #endregion
+
+        #region SQL指定した参照
+        /// <summary>
+        /// 指定したSQLでデータを取得します。
+        /// </summary>
+        /// <param name="sql">SQL。</param>
+        /// <returns>V_メイン写真。</returns>
+        public IEnumerable<V_メイン写真> GetListBySQL(string sql)
+        {
+            // The SQL runs as given. Only columns whose names match properties of V_メイン写真 are
+            // filled.
+            return Query<V_メイン写真>(sql);
+        }
+        #endregion
+
+        #region 参照
+        /// <summary>
+        /// すべてのデータを取得します。
+        /// </summary>
+        /// <returns>V_メイン写真。</returns>
+        public IEnumerable<V_メイン写真> GetAll()
+        {
+            // No order by clause is used, so the row order is whatever the database returns.
+            return Query<V_メイン写真>(SqlSelectCommand);
+        }
+
+        #region キー
+        /// <summary>
+        /// キーで取得します。
+        /// </summary>
+        /// <returns>V_メイン写真。</returns>
+        public IEnumerable<V_メイン写真> GetListByコード(string コード)
+        {
+            // The property name must stay コード so Dapper binds it to @コード. The value is sent as a
+            // parameter and is not placed in the SQL text.
+            var param = new { コード = コード };
+            const string SqlQuery = "select コード,写真区分,最小連番,ファイル名 from V_メイン写真 where コード=@コード";
+
+            // One コード can match several rows, for example one per 写真区分, and all of them are
+            // returned. No match gives an empty sequence.
+            return Query<V_メイン写真>(SqlQuery, param);
+        }
+        #endregion
+        #endregion
+    }
+}

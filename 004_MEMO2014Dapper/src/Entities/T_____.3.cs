@@ -1,0 +1,31 @@
+using System;
+
+namespace MEMO2014.Dapper.Entities
+{
+    /// <summary>
+    /// 施工履歴テーブルに対するエンティティ
+    /// </summary>
+    public class T_施工履歴
+    {
+        /// <summary>
+        /// コード
+        /// </summary>
+        public string コード { get; set; }
+        /// <summary>
+        /// 施工履歴区分
+        /// </summary>
+        public decimal 施工履歴区分 { get; set; }
+        /// <summary>
+        /// 日付
+        /// </summary>
+        public DateTime 日付 { get; set; }
+        /// <summary>
+        /// 内容
+        /// </summary>
+        public string 内容 { get; set; }
+        /// <summary>
+        /// 作成コード
+        /// </summary>
+        public string 作成コード { get; set; }
+    }
+}
