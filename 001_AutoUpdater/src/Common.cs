@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Xml;
-using Microsoft.WindowsAPICodePack.Taskbar;
 using System.Windows.Forms;
 
 namespace AutoUpdater
