@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Diagnostics;
+using System.Linq;
+using System.Threading;
 using System.IO.Pipes;
 using System.IO;
 using System.Windows.Forms;
@@ -29,7 +31,7 @@ namespace N_System.FormExchange
     public static class Manager
     {
         /// <summary>
-        /// command action dictionary
+        /// command action dictionary (key: form address)
         /// </summary>
         static Dictionary<string, RecievedManager> _formActions = new Dictionary<string,RecievedManager>();
 
@@ -201,7 +203,9 @@ namespace N_System.FormExchange
         private static bool IsProcessStart(string processName)
         {
             // Matches by process name without the .exe extension, in any session of the machine.
-            return (Process.GetProcessesByName(processName)).Length > 0;
+            // Under Mono another program runs as mono-sgen; its exe is then an argument in /proc/<id>/cmdline.
+            return (Process.GetProcessesByName(processName)).Length > 0
+                || Process.GetProcesses().Any(p => { try { return File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0').Any(a => Path.GetFileName(a) == processName + ".exe"); } catch { return false; } });
         }
 
 
@@ -214,6 +218,75 @@ namespace N_System.FormExchange
         {
             // Uses the same first-dot rule as SendParcel to derive the process name.
             return IsProcessStart(formAddresss.Split('.')[0]);
+        }
+
+        /// <summary>
+        /// 受信アクションを登録し、フォームのアドレス(型の完全名)のパイプで受信を始める。
+        /// 同じアドレスでは最後に登録したフォームが受け取る。
+        /// </summary>
+        /// <param name="form"></param>
+        /// <param name="rm"></param>
+        internal static void SetRecievedManager(Control form, RecievedManager rm)
+        {
+            string address = form.GetType().FullName;
+            rm.Owner = form;
+            lock (_formActions)
+            {
+                if (!_formActions.ContainsKey(address)) { new Thread(() => Listen(address)) { IsBackground = true }.Start(); }
+                _formActions[address] = rm;
+            }
+        }
+
+        /// <summary>
+        /// 受信待ち。SendParcel が書く1行を受け、返信を UTF-8 で書いて閉じる。
+        /// </summary>
+        /// <param name="address"></param>
+        private static void Listen(string address)
+        {
+            try
+            {
+                while (true)
+                {
+                    using (NamedPipeServerStream pipeStream = new NamedPipeServerStream(address, PipeDirection.InOut))
+                    {
+                        pipeStream.WaitForConnection();
+                        try
+                        {
+                            byte[] reply = Encoding.UTF8.GetBytes(Recieve(address, new StreamReader(pipeStream).ReadLine()));
+                            pipeStream.Write(reply, 0, reply.Length);
+                        }
+                        catch { }
+                    }
+                }
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// 受信データを戻し、登録アクションを UI スレッドで実行する。
+        /// </summary>
+        /// <param name="address"></param>
+        /// <param name="xml">PipeArgs の XML(宣言は utf-16 なので文字列から読む)</param>
+        /// <returns>返信</returns>
+        private static string Recieve(string address, string xml)
+        {
+            PipeArgs pargs = (PipeArgs)new XmlSerializer(typeof(PipeArgs)).Deserialize(new StringReader(xml));
+            NsExchangeArgs args = new NsExchangeArgs(pargs.Command, pargs.Parcel);
+            if (pargs.ParcelsKeys != null)
+            {
+                args.Parcels = new Dictionary<string, object>();
+                for (int i = 0; i < pargs.ParcelsKeys.Count; i++) { args.Parcels.Add(pargs.ParcelsKeys[i], pargs.ParcelsValues[i]); }
+            }
+
+            RecievedManager rm;
+            lock (_formActions) { rm = _formActions[address]; }
+            NsReceiveAction action = rm.GetNsReceiveAction(args.Command);
+            NsTransmitAndReceiveAction action2 = rm.GetNsTransmitAndReceiveAction(args.Command);
+            return (string)rm.Owner.Invoke((Func<string>)(() =>
+            {
+                if (action != null) { action(args); }
+                return (action2 != null) ? action2(args) : "";
+            }));
         }
     }
 
@@ -264,6 +337,11 @@ namespace N_System.FormExchange
         /// 内部用 constracta
         /// </summary>
         internal RecievedManager() { }
+
+        /// <summary>
+        /// 内部用 受け取るフォーム(アクションはこのスレッドで実行する)
+        /// </summary>
+        internal Control Owner { get; set; }
 
         /// <summary>
         /// set command action delegate
