@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using MEMO2014.Dapper.Base;
 using MEMO2014.Dapper.Entities;
-using MEMO2014.Dapper.Dao.Condition;
 
 namespace MEMO2014.Dapper.Dao
 {
