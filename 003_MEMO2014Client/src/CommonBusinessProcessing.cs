@@ -63,7 +63,7 @@ namespace MEMO2014Client
             list.AddRange(items);
 
             //システム判定
-            if (Setting.SysKind == Systems.N_System || Setting.SysKind == Systems.免許入力システム)
+            if (Setting.SysKind == Systems.N_System || Setting.SysKind == Systems.N_System)
             {
                 //Ｎ災と免許は下請け水道（コード60）だけ最後の89に変更
                 list = list.OrderBy(t => t.Id == 60 ? 89 : t.Id).ToList();

@@ -1,13 +1,4 @@
-using MemoLibrary_OBLELOR.Common;
 using MemoLibrary_OBLELOR.Controls;
-using MemoLibrary_OBLELOR.ExtraModule;
-using MemoLibrary_OBLELOR.Logic;
-using MemoLibrary_OBLELOR.View;
-using MemoLibrary_OBLELOR.WebAPIModule;
-using MemoReader;
-using MemoReader.Procedure;
-using MemoReader.Publics;
-using MemoReader.View;
 using N_System.Form;
 using System;
 using System.ComponentModel;
@@ -35,7 +26,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailB;
                     condition.FieldID = "H_4";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = true;
                     condition.IsReadOnly = false;
                     condition.IsRequired = false;
@@ -131,7 +122,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailA;
                     condition.FieldID = "S_4";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = false;
                     condition.IsReadOnly = true;
                     condition.IsRequired = false;
@@ -183,7 +174,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailB;
                     condition.FieldID = "H_3";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = true;
                     condition.IsReadOnly = false;
                     condition.IsRequired = false;
@@ -279,7 +270,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailA;
                     condition.FieldID = "S_3";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = false;
                     condition.IsReadOnly = true;
                     condition.IsRequired = false;
@@ -331,7 +322,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailB;
                     condition.FieldID = "H_2";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = true;
                     condition.IsReadOnly = false;
                     condition.IsRequired = false;
@@ -427,7 +418,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailA;
                     condition.FieldID = "S_2";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = false;
                     condition.IsReadOnly = true;
                     condition.IsRequired = false;
@@ -479,7 +470,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailB;
                     condition.FieldID = "H_1";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = true;
                     condition.IsReadOnly = false;
                     condition.IsRequired = false;
@@ -653,7 +644,7 @@ namespace MEMO2014Client
                     condition.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
                     condition.CStyle = this.styleDetailA;
                     condition.FieldID = "S_1";
-                    condition.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+                    condition.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
                     condition.IsChanged = false;
                     condition.IsReadOnly = true;
                     condition.IsRequired = false;

@@ -191,7 +191,7 @@ namespace MEMO2014Client
             T_写真 pt = null;
             // Which photo types are preferred depends on the system kind; for any other kind, pt
             // stays null and the popup has no image.
-            if ((Setting.SysKind == Systems.Info || Setting.SysKind == Systems.OneShot))
+            if ((Setting.SysKind == Systems.埼玉 || Setting.SysKind == Systems.東京))
             {
                 pt = pts.FirstOrDefault(p => p.写真区分 == 11);
                 if (pt == null)
@@ -199,7 +199,7 @@ namespace MEMO2014Client
                     pt = pts.FirstOrDefault(p => p.写真区分 == 12);
                 }
             }
-            else if (Setting.SysKind == Systems.Insp)
+            else if (Setting.SysKind == Systems.標識)
             {
                 pt = pts.FirstOrDefault(p => p.写真区分 == 3);
                 if (pt == null)

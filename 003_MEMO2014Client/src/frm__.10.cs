@@ -195,7 +195,7 @@ namespace MEMO2014Client
 
             if (e.FieldName.Contains("状態フラグ"))
             {
-                if (Setting.SysKind == Systems.DIS)
+                if (Setting.SysKind == Systems.全標協)
                 {
                     // Status ids 4 and 5 never appear as choices; outside the DIS system, 7 is
                     // dropped as well.

@@ -4,7 +4,6 @@ using MEMO2014.Dapper.Dao;
 using MEMO2014.Dapper.Entities;
 using MEMO2014.DTO;
 using MemoLibrary_OBLELOR.Controls;
-using MemoLibrary_OBLELOR.Db;
 using MemoLibrary_OBLELOR.Util;
 using N_System.Form;
 using N_System.FormManager;
@@ -43,7 +42,7 @@ namespace MEMO2014Client
 			memoGridField.IsVisible = true;
 			memoGridField.IsUsing = true;
 			memoGridField.IsReadOnly = true;
-			memoGridField.CellType = MemoGridCellType.Label;
+			memoGridField.CellType = MemoGridCellType.Text;
 			memoGridField.MinWidth = 50;
 			memoGridField.Format = "@@SUB(0,8)";
 			memoGridField.Order = 2;
@@ -55,7 +54,7 @@ namespace MEMO2014Client
 			memoGridField.IsUsing = false;
 			memoGridField.IsReadOnly = true;
 			memoGridField.Order = -1;
-			if (Setting.SysKind == Systems.MEMO && UserManager.IsHonbuUser)
+			if (Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
 			{
 				memoGridField = new MemoGridField()
 				{
@@ -129,7 +128,7 @@ namespace MEMO2014Client
 				}
 				keyValuePairs.Add(new KeyValuePair<object, string>(表示名称, empty));
 			}
-			memoGridField.CellType = MemoGridCellType.MasterDropDown;
+			memoGridField.CellType = MemoGridCellType.Combo;
 			memoGridField.Master = keyValuePairs;
 			memoGridField = memoGridFields.First((MemoGridField t) => t.FieldName == "状態フラグ");
 			List<KeyValuePair<object, string>> keyValuePairs1 = new List<KeyValuePair<object, string>>();
@@ -159,7 +158,7 @@ namespace MEMO2014Client
 				string str = "履歴";
 				keyValuePairs1.Add(new KeyValuePair<object, string>(num, str));
 			}
-			memoGridField.CellType = MemoGridCellType.MasterDropDown;
+			memoGridField.CellType = MemoGridCellType.Combo;
 			memoGridField.Master = keyValuePairs1;
 			memoGridField.FieldTitle = "状態";
 			FormManager.GetForm<frm一覧>().SetListFormat(memoGridFields);
@@ -187,7 +186,7 @@ namespace MEMO2014Client
 			}
 			FormManager.GetForm<frm一覧>().SetViewState(mode.HasFlag(frm台帳.DisplayMode.ShowList) || mode == frm台帳.DisplayMode.Check);
 			FormManager.GetForm<frm写真管理>().SetViewState(mode.HasFlag(frm台帳.DisplayMode.ShowPhoto) || mode == frm台帳.DisplayMode.Check);
-			if (Setting.SysKind == Systems.MEMO && UserManager.IsHonbuUser)
+			if (Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
 			{
 				FormManager.GetForm<frmメモ>().SetViewState(mode.HasFlag(frm台帳.DisplayMode.ShowMemo) || mode == frm台帳.DisplayMode.Check);
 			}

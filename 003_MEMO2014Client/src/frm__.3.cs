@@ -2,21 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using MemoLibrary_OBLELOR.Framework;
-using MemoLibrary_OBLELOR.Log;
 using MemoLibrary_OBLELOR.Util;
-using ES.Lib;
 using MemoLibrary_OBLELOR.Controls;
 using System.IO;
-using MemoLibrary_OBLELOR.Reports;
 using MemoLibrary_OBLELOR;
 using System.Data;
 using System.Drawing;
 using MEMO2014.Dapper.Entities;
 using MEMO2014.Dapper.Dao;
-using MemoLibrary_OBLELOR.Framework.Declaration;
 using Newtonsoft.Json;
-using Ionic.Zip;
 using MEMO2014.DTO;
 using N_System.FormManager;
 using System.IO.Compression;
@@ -43,11 +37,11 @@ namespace MEMO2014Client
             // A fresh edit copy is created before the view mode is chosen. Its public properties
             // are copied from _MainRec further down.
             _MainEdited = new T_標識台帳();
-            if (Setting.SysKind == Systems.Saitama)
+            if (Setting.SysKind == Systems.埼玉)
             {
                 FormManager.GetForm<frm埼玉台帳>().NewEditData();
             }
-            else if (Setting.SysKind == Systems.Tokyo)
+            else if (Setting.SysKind == Systems.東京)
             {
                 FormManager.GetForm<frm東京台帳>().NewEditData();
             }
@@ -133,21 +127,21 @@ namespace MEMO2014Client
             txtHighwayName.Tag = sendData.HIGHWAY_NO;
             txtHighwayName.Text = _MainRec.高速道路ナンバリング;
 
-            if (Setting.SysKind == Systems.Saitama)
+            if (Setting.SysKind == Systems.埼玉)
             {
                 //埼玉台帳
                 FormManager.GetForm<frm埼玉台帳>().SetRecord(sendData.S_HSK);
                 FormManager.GetForm<frm埼玉台帳>().CopyRecData();
                 FormManager.GetForm<frm埼玉台帳>().ViewData();
             }
-            else if (Setting.SysKind == Systems.Tokyo)
+            else if (Setting.SysKind == Systems.東京)
             {
                 //東京台帳
                 FormManager.GetForm<frm東京台帳>().SetRecord(sendData.T_HSK, sendData.TOKYO_TENKEN);
                 FormManager.GetForm<frm東京台帳>().CopyRecData();
                 FormManager.GetForm<frm東京台帳>().ViewData();
             }
-            else if (Setting.SysKind == Systems.Honbu)
+            else if (Setting.SysKind == Systems.標識)
             {
                 //　本部の場合
                 if (UserManager.IsHonbuUser)
@@ -303,7 +297,7 @@ namespace MEMO2014Client
                 data.SEKOU_HIS = dapSekou.GetListByコード(cd);
                 data.TNKEN_HIS = dapTnken.GetListByコード(cd);
 
-                if (Setting.SysKind == Systems.Saitama)
+                if (Setting.SysKind == Systems.埼玉)
                 {
                     //埼玉点検
                     var dapS = new T_埼玉台帳Dap();
@@ -318,7 +312,7 @@ namespace MEMO2014Client
                     data.TENKEN_SOKUTEI = dapSokutei.GetListByコード(cd);
                 }
 
-                if (Setting.SysKind == Systems.Tokyo)
+                if (Setting.SysKind == Systems.東京)
                 {
                     //東京台帳
                     var dapT = new T_東京台帳Dap();
@@ -353,11 +347,11 @@ namespace MEMO2014Client
             int edogawa = 13; //都道府県コード　江戸川
             //新規登録
             _MainRec = new T_標識台帳();
-            if (Setting.SysKind == Systems.Saitama)
+            if (Setting.SysKind == Systems.埼玉)
             {
                 FormManager.GetForm<frm埼玉台帳>().NewData();
             }
-            else if (Setting.SysKind == Systems.Tokyo)
+            else if (Setting.SysKind == Systems.東京)
             {
                 FormManager.GetForm<frm東京台帳>().NewData();
             }
@@ -376,12 +370,12 @@ namespace MEMO2014Client
                 // a new record.
                 _MainRec.コード = "";
 
-                if (Setting.SysKind == Systems.Saitama)
+                if (Setting.SysKind == Systems.埼玉)
                 {
                     FormManager.GetForm<frm埼玉台帳>().PastCopyData();
 
                 }
-                else if (Setting.SysKind == Systems.Tokyo)
+                else if (Setting.SysKind == Systems.東京)
                 {
                     FormManager.GetForm<frm東京台帳>().PastCopyData();
                 }
@@ -422,13 +416,13 @@ namespace MEMO2014Client
             }
 
             //東京専用機能
-            if (Setting.SysKind == Systems.Saitama)
+            if (Setting.SysKind == Systems.埼玉)
             {
                 //北本市 仮支部
                 _MainRec.支部 = "300";
                 _MainRec.都道府県 = kitamoto;
             }
-            else if (Setting.SysKind == Systems.Tokyo)
+            else if (Setting.SysKind == Systems.東京)
             {
                 //江戸川区　仮支部
                 _MainRec.支部 = "300";
@@ -696,12 +690,12 @@ namespace MEMO2014Client
                         break;
                 }                
             }
-            else if (e.TableID.ToLower() == "sub" && Setting.SysKind == Systems.Saitama)
+            else if (e.TableID.ToLower() == "sub" && Setting.SysKind == Systems.埼玉)
             {
                 //機能ごとに独自のプロパティにセットして返す
                 e.Value = FormManager.GetForm<frm埼玉台帳>().GetValue(e.FieldID);
             }
-            else if (e.TableID.ToLower() == "sub" && Setting.SysKind == Systems.Tokyo)
+            else if (e.TableID.ToLower() == "sub" && Setting.SysKind == Systems.東京)
             {
                 //機能ごとに独自のプロパティにセットして返す
                 e.Value = FormManager.GetForm<frm東京台帳>().GetValue(e.FieldID);

@@ -15,7 +15,6 @@ using MEMO2014.Dapper.Dao;
 using System.Data;
 using MEMO2014.DTO;
 using MEMO2014.Dapper.Entities;
-using MemoLibrary_OBLELOR.Log;
 using N_System.Form;
 using N_System.FormManager;
 

@@ -9,7 +9,6 @@ using N_System.FormManager;
 using N_System.Form;
 using MemoLibrary_OBLELOR.Util;
 using MemoLibrary_OBLELOR.Controls;
-using MEMO2014.Dao;
 using MEMO2014.Dapper.Entities;
 using MEMO2014.Dapper;
 using MEMO2014.Dapper.Dao;
@@ -65,8 +64,8 @@ namespace MEMO2014Client
         {
             IEnumerable<ComboboxItemDto> cbox = null;
             DataTable dt = null;
-            dataMain.GetMasterData("M_コード", "コード区分=8000", "名称", "コード", DBType.connMemoShare2026, "付属物点検区分",
-                                   ref dt, ref cbox);
+            dataMain.GetMasterData("M_コード", "コード区分=8000", "名称", "コード", DBType.Decimal, "付属物点検区分",
+                                   out dt, out cbox);
 
             DataGridView grid = gridFuzoku;
             DataGridViewComboBoxColumn gridCombo = (DataGridViewComboBoxColumn)grid.Columns[0];
@@ -534,12 +533,12 @@ namespace MEMO2014Client
                 // does nothing.
                 switch (Setting.SysKind)
                 {
-                    case Systems.共通:
-                    case Systems.妻:
+                    case Systems.埼玉:
+                    case Systems.東京:
                         ViewTenkensokutei(e.RowIndex);
                         break;
-                    case Systems.環境アセス:
-                    case Systems.補修工事:
+                    case Systems.標識:
+                    case Systems.全標協:
                         ViewTenkenkekkahyoData(e.RowIndex);
                         break;
                 }
@@ -615,7 +614,7 @@ namespace MEMO2014Client
                     MessageManager.Show(this, "I029");
                     return;
                 }
-                frmFields frmTarget = FormManager.GetForm<frm一覧>().ListFields;
+                List<MemoGridField> frmTarget = FormManager.GetForm<frm一覧>().ListFields;
                 using( var form = new frm標識履歴(frmTarget))
                 {
                     form.HskList = hskList;
@@ -715,7 +714,7 @@ namespace MEMO2014Client
                     row.Cells[0].Value = rec.ファイル名;
 
                     // Loaded files are Stay, so a rollback and a commit both leave them alone.
-                    row.Tag = FileState.Stay;
+                    row.Tag = FileState.Unchage;
                     nrow++;
                 }
             }
@@ -813,7 +812,7 @@ namespace MEMO2014Client
             }
 
             grid.Rows[nrow].Cells[0].Value = oldFilename;
-            grid.Rows[nrow].Tag = FileState.NewFile;
+            grid.Rows[nrow].Tag = FileState.Append;
 
             checkAndViewGridTenpu();
         }
@@ -891,14 +890,14 @@ namespace MEMO2014Client
                 {
                     // A new file was copied into the folder on add, so a rollback deletes the copy
                     // along with its row.
-                    case FileState.NewFile:
+                    case FileState.Append:
                         string delFile = Path.Combine(AttachFilePath, Check.ToString(row.Cells[0].Value));
                         if (File.Exists(delFile)) File.Delete(delFile);
                         removeList.Add(row);
                         break;
                     // Rows marked Deleted are shown again as Stay.
                     case FileState.Deleted:
-                        row.Tag = FileState.Stay;
+                        row.Tag = FileState.Unchage;
                         row.Visible = true;
                         break;
                 }
@@ -924,8 +923,8 @@ namespace MEMO2014Client
                 switch ((FileState)row.Tag)
                 {
                     // A new file becomes Stay once committed, so a later rollback keeps it.
-                    case FileState.NewFile:
-                        row.Tag = FileState.Stay;
+                    case FileState.Append:
+                        row.Tag = FileState.Unchage;
                         break;
                     // Committing a removal deletes whatever file is still in the folder and then
                     // removes the hidden row.

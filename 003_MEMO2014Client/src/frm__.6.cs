@@ -122,7 +122,7 @@ namespace MEMO2014Client
                 // placeholder while the grid allows adding rows, so every file fills a fresh row;
                 // checkAndViewGridTenpu runs only after the whole loop.
                 grid.Rows[grid.RowCount - 1].Cells[0].Value = Path.GetFileName(path);
-                grid.Rows[grid.RowCount - 1].Tag = FileState.追加;
+                grid.Rows[grid.RowCount - 1].Tag = FileState.Append;
             }
             checkAndViewGridTenpu();
         }
@@ -314,8 +314,8 @@ namespace MEMO2014Client
 
                 tsmiMemo.Checked = chkInfo.Checked;
             }
-            else if (Setting.SysKind == Systems.道路附属物
-                   || Setting.SysKind == Systems.交差点)
+            else if (Setting.SysKind == Systems.埼玉
+                   || Setting.SysKind == Systems.東京)
             {
                 _DispMode = DisplayMode.UsuallyBase & _DispMode;
 
@@ -347,16 +347,16 @@ namespace MEMO2014Client
             // Any system kind not listed here opens no view.
             switch (Setting.SysKind)
             {
-                case Systems.交差点:
-                case Systems.道路附属物:
+                case Systems.東京:
+                case Systems.埼玉:
                     {
-                        ViewTenkensokutei();
+                        ViewTenkensokutei(-1);
                         break;
                     }
                 case Systems.標識:
-                case Systems.剛性柱:
+                case Systems.全標協:
                     {
-                        ViewTenkenkekkahyoData();
+                        ViewTenkenkekkahyoData(-1);
                         break;
                     }
             }
@@ -416,7 +416,7 @@ namespace MEMO2014Client
 
                     // When the address is empty for 道路附属物, the map opens at these fixed
                     // coordinates instead of an unset position.
-                    if (Setting.SysKind == Systems.道路附属物 && string.IsNullOrWhiteSpace(txtAddress.Text))
+                    if (Setting.SysKind == Systems.埼玉 && string.IsNullOrWhiteSpace(txtAddress.Text))
                     {
                         mapData.Latitude = 35.85694M;
                         mapData.Longitude = 139.64889M;
@@ -488,9 +488,9 @@ namespace MEMO2014Client
                 IEControl ieControl = new IEControl(Setting.GetSetting("MapViewerUrl"));
 
                 //路線選択）埼玉の場合
-                var site = (Setting.SysKind == Systems.道路附属物) ? "stm" : "zen";
+                var site = (Setting.SysKind == Systems.埼玉) ? "stm" : "zen";
                 //路線選択）東京の場合
-                if (Setting.SysKind == Systems.交差点)
+                if (Setting.SysKind == Systems.東京)
                 {
                     site = "tky";
                 }

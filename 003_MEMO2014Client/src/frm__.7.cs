@@ -5,10 +5,8 @@ using MEMO2014.Dapper.Entities;
 using MEMO2014.DTO;
 using MemoLibrary_OBLELOR.Controls;
 using MemoLibrary_OBLELOR.Util;
-using N_System.Dao;
 using N_System.FormManager;
 using N_System.Form;
-using N_System.Entities;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -21,12 +19,10 @@ using System.Security.Principal;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using N_Data.DataFactory;
 using System.Net;
 using System.IO;
 using MemoLibrary_OBLELOR.Import;
 using MemoLibrary_OBLELOR.Print;
-using MemoLibrary_OBLELOR.Upload;
 
 namespace MEMO2014Client
 {
@@ -508,7 +504,7 @@ namespace MEMO2014Client
                 Dictionary<string, object> result = f.HskMargedValue[_MainEdited.コード];
                 foreach (var item in result)
                 {
-                    dataMain.SetValue("main", item.Key, null, FieldCondition.New, DBType.String, item.Value);
+                    dataMain.SetValue("main", item.Key, null, FieldCondition.None, DBType.String, item.Value);
                 }
 
                 //本ユーザーの場合のみGridを使って一行で更新した時、保存時のエラー回避

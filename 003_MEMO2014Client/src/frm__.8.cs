@@ -39,7 +39,7 @@ namespace MEMO2014Client
                 }
 
                 //ドングルチェック
-                if (Setting.SysKind == Systems.Zenhyo) DongleAuthentication();
+                if (Setting.SysKind == Systems.全標協) DongleAuthentication();
 
                 //検索条件の取得(検索条件画面)
                 SearchConditions sc = ShowSeachDialog();
@@ -107,7 +107,7 @@ namespace MEMO2014Client
         SearchConditions ShowSeachDialog()
         {
             SearchConditions sc = new SearchConditions();
-            sc.SetFieldValue("状態フラグ", FieldCondition.Equal, 5);
+            sc.SetFieldValue("状態フラグ", FieldCondition.Single, 5);
 
             using (frm検索 frm = new frm検索())
             {
@@ -116,11 +116,11 @@ namespace MEMO2014Client
                 if (frm.IsCancel) return null;
                 sc = frm.SearchCondition;
             }
-            sc.SetFieldValue("状態フラグ", FieldCondition.Equal, 5);
-            if (Setting.SysKind == Systems.Zenhyo)
+            sc.SetFieldValue("状態フラグ", FieldCondition.Single, 5);
+            if (Setting.SysKind == Systems.全標協)
             {
-                sc.SetFieldValue("支部", FieldCondition.Equal, UserManager.User.支部);
-                sc.SetFieldValue("更新社", FieldCondition.Equal, DongleVerifier.CompanyName);
+                sc.SetFieldValue("支部", FieldCondition.Single, UserManager.User.支部);
+                sc.SetFieldValue("更新社", FieldCondition.Single, DongleVerifier.CompanyName);
             }
             return sc;
         }
@@ -191,7 +191,7 @@ namespace MEMO2014Client
             }
 
             //全標協、各標識協
-            if (Setting.SysKind == Systems.Zenhyo || Setting.SysKind == Systems.Gyoumu)
+            if (Setting.SysKind == Systems.全標協 || Setting.SysKind == Systems.全標協)
             {
                 frm送信先選択 frm = new frm送信先選択();
                 if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK || !(frm.Send全標本部 || frm.Send支部))
@@ -308,7 +308,7 @@ namespace MEMO2014Client
                 if (UserManager.IsHonbuUser) BeforePrintExt(codes);
 
                 //MEMO
-                if (kind == frm帳票様式選択.TokyoHskPrint.Memo)
+                if (kind == frm帳票様式選択.TokyoHskPrint.New)
                 {
                     using (PrintTokyoNew prn = new PrintTokyoNew())
                     {
@@ -544,8 +544,8 @@ namespace MEMO2014Client
                 dic.Add(LinkCols.Kanri3Data, "");
                 dic.Add(LinkCols.InputMode, 1); //交換で使用
                 dic.Add(LinkCols.DBFilePath, SourceFullDBpath);
-                FormExchange.NsExchangeArgs outdata = new FormExchange.NsExchangeArgs("SetOutSideData", dic);
-                FormExchange.Manager.SendParcel(ProcessName, outdata, true, false, true);
+                N_System.FormExchange.NsExchangeArgs outdata = new N_System.FormExchange.NsExchangeArgs("SetOutSideData", dic);
+                N_System.FormExchange.Manager.SendParcel(ProcessName, outdata, true, false, true);
 
             }
             finally
@@ -609,7 +609,7 @@ namespace MEMO2014Client
                 return;
             }
             bool confirmed = false;
-            if (Setting.SysKind == Systems.Shibu)
+            if (Setting.SysKind == Systems.全標協)
             {
                 int matchCnt = selRecs.Count(t => string.IsNullOrEmpty(t.全標協番号));
                 if (matchCnt > 0)

@@ -158,21 +158,6 @@ namespace MEMO2014Client
             /// </summary>
             public static string DBFilePath = "DBFilePath";
         }
-
-        /// <summary>
-        /// Until assigned, OldDate is DateTime.MinValue and both references are null.
-        /// </summary>
-        private class FTenkenData
-        {
-            public string OldCode;
-            public decimal OldKbn;
-            public DateTime OldDate;
-            public bool IsDeleted;
-            public bool IsEdited = false;
-
-            public List<T_点検記録> ListTenken;
-            public T_点検記録測定 Sokutei;
-        }
         #endregion
     }
 }

@@ -240,10 +240,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty1.Category = 3;
             baseCommonProperty1.CData = this.dataMain;
-            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty1.CStyle = this.styleInput;
             baseCommonProperty1.FieldID = "反射材料";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;
@@ -285,10 +285,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty2.Category = 3;
             baseCommonProperty2.CData = this.dataMain;
-            baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty2.CStyle = this.styleInput;
             baseCommonProperty2.FieldID = "設置方法1";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = false;
             baseCommonProperty2.IsRequired = false;
@@ -330,10 +330,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty3.Category = 3;
             baseCommonProperty3.CData = this.dataMain;
-            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty3.CStyle = this.styleInput;
             baseCommonProperty3.FieldID = "状態フラグ";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = false;
             baseCommonProperty3.IsRequired = false;
@@ -398,10 +398,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty4.Category = 4;
             baseCommonProperty4.CData = this.dataMain;
-            baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty4.CStyle = this.styleInput;
             baseCommonProperty4.FieldID = "標識番号";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.NVARCHAR;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = false;
             baseCommonProperty4.IsRequired = false;
@@ -431,10 +431,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty5.Category = 3;
             baseCommonProperty5.CData = this.dataMain;
-            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty5.CStyle = this.styleInput;
             baseCommonProperty5.FieldID = "道路管理者";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.NVARCHAR;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = false;
             baseCommonProperty5.IsRequired = false;
@@ -476,10 +476,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty6.Category = 4;
             baseCommonProperty6.CData = this.dataMain;
-            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty6.CStyle = this.styleInput;
             baseCommonProperty6.FieldID = "標識種別";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = false;
             baseCommonProperty6.IsRequired = false;
@@ -522,10 +522,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty7.Category = 4;
             baseCommonProperty7.CData = this.dataMain;
-            baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty7.CStyle = this.styleInput;
             baseCommonProperty7.FieldID = "住所";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.NVARCHAR;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty7.IsChanged = false;
             baseCommonProperty7.IsReadOnly = false;
             baseCommonProperty7.IsRequired = false;
@@ -554,10 +554,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty8.Category = 4;
             baseCommonProperty8.CData = this.dataMain;
-            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty8.CStyle = this.styleInput;
             baseCommonProperty8.FieldID = "都道府県";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = false;
             baseCommonProperty8.IsRequired = false;
@@ -599,10 +599,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty9.Category = 1;
             baseCommonProperty9.CData = this.dataMain;
-            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty9.CStyle = this.styleInput;
             baseCommonProperty9.FieldID = "道路番号";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.NVARCHAR;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = false;
             baseCommonProperty9.IsRequired = false;
@@ -632,10 +632,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty10.Category = 4;
             baseCommonProperty10.CData = this.dataMain;
-            baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty10.CStyle = this.styleInput;
             baseCommonProperty10.FieldID = "道路種別";
-            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.INT;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty10.IsChanged = false;
             baseCommonProperty10.IsReadOnly = false;
             baseCommonProperty10.IsRequired = false;
@@ -694,7 +694,7 @@ namespace MEMO2014Client
             baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = this.styleInput;
             baseCommonProperty11.FieldID = "";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = true;
             baseCommonProperty11.IsRequired = false;
@@ -727,10 +727,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty12.Category = 4;
             baseCommonProperty12.CData = this.dataMain;
-            baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Upper;
+            baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty12.CStyle = this.styleInput;
             baseCommonProperty12.FieldID = "供用年月日";
-            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty12.IsChanged = false;
             baseCommonProperty12.IsReadOnly = false;
             baseCommonProperty12.IsRequired = false;
@@ -763,10 +763,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty13.Category = 4;
             baseCommonProperty13.CData = this.dataMain;
-            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Lower;
+            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty13.CStyle = this.styleInput;
             baseCommonProperty13.FieldID = "供用年月日";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = false;
             baseCommonProperty13.IsRequired = false;
@@ -813,10 +813,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty14.Category = 4;
             baseCommonProperty14.CData = this.dataMain;
-            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Upper;
+            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty14.CStyle = this.styleInput;
             baseCommonProperty14.FieldID = "記入日";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = false;
             baseCommonProperty14.IsRequired = false;
@@ -852,7 +852,7 @@ namespace MEMO2014Client
             baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty15.CStyle = this.styleInput;
             baseCommonProperty15.FieldID = "";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = true;
             baseCommonProperty15.IsRequired = false;
@@ -874,10 +874,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty16.Category = 4;
             baseCommonProperty16.CData = this.dataMain;
-            baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Lower;
+            baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty16.CStyle = this.styleInput;
             baseCommonProperty16.FieldID = "記入日";
-            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty16.IsChanged = false;
             baseCommonProperty16.IsReadOnly = false;
             baseCommonProperty16.IsRequired = false;
@@ -922,10 +922,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty17.Category = 2;
             baseCommonProperty17.CData = this.dataMain;
-            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Default;
+            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty17.CStyle = this.styleInput;
             baseCommonProperty17.FieldID = "発注者";
-            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = true;
             baseCommonProperty17.IsRequired = false;
@@ -1000,7 +1000,7 @@ namespace MEMO2014Client
             baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty18.CStyle = this.styleLabel;
             baseCommonProperty18.FieldID = "";
-            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty18.IsChanged = false;
             baseCommonProperty18.IsReadOnly = true;
             baseCommonProperty18.IsRequired = false;
@@ -1028,7 +1028,7 @@ namespace MEMO2014Client
             baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty19.CStyle = this.styleLabel;
             baseCommonProperty19.FieldID = "";
-            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = true;
             baseCommonProperty19.IsRequired = false;
@@ -1070,7 +1070,7 @@ namespace MEMO2014Client
             baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty20.CStyle = this.styleLabel;
             baseCommonProperty20.FieldID = "";
-            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty20.IsChanged = false;
             baseCommonProperty20.IsReadOnly = true;
             baseCommonProperty20.IsRequired = false;
@@ -1098,7 +1098,7 @@ namespace MEMO2014Client
             baseCommonProperty21.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty21.CStyle = this.styleLabel;
             baseCommonProperty21.FieldID = "";
-            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty21.IsChanged = false;
             baseCommonProperty21.IsReadOnly = true;
             baseCommonProperty21.IsRequired = false;
@@ -1126,7 +1126,7 @@ namespace MEMO2014Client
             baseCommonProperty22.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty22.CStyle = this.styleLabel;
             baseCommonProperty22.FieldID = "";
-            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty22.IsChanged = false;
             baseCommonProperty22.IsReadOnly = true;
             baseCommonProperty22.IsRequired = false;
@@ -1154,7 +1154,7 @@ namespace MEMO2014Client
             baseCommonProperty23.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty23.CStyle = this.styleLabel;
             baseCommonProperty23.FieldID = "";
-            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty23.IsChanged = false;
             baseCommonProperty23.IsReadOnly = true;
             baseCommonProperty23.IsRequired = false;
@@ -1182,7 +1182,7 @@ namespace MEMO2014Client
             baseCommonProperty24.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty24.CStyle = this.styleLabel;
             baseCommonProperty24.FieldID = "";
-            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty24.IsChanged = false;
             baseCommonProperty24.IsReadOnly = true;
             baseCommonProperty24.IsRequired = false;
@@ -1210,7 +1210,7 @@ namespace MEMO2014Client
             baseCommonProperty25.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty25.CStyle = this.styleLabel;
             baseCommonProperty25.FieldID = "";
-            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty25.IsChanged = false;
             baseCommonProperty25.IsReadOnly = true;
             baseCommonProperty25.IsRequired = false;
@@ -1238,7 +1238,7 @@ namespace MEMO2014Client
             baseCommonProperty26.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty26.CStyle = this.styleLabel;
             baseCommonProperty26.FieldID = "";
-            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty26.IsChanged = false;
             baseCommonProperty26.IsReadOnly = true;
             baseCommonProperty26.IsRequired = false;
@@ -1266,7 +1266,7 @@ namespace MEMO2014Client
             baseCommonProperty27.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty27.CStyle = this.styleLabel;
             baseCommonProperty27.FieldID = "";
-            baseCommonProperty27.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty27.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty27.IsChanged = false;
             baseCommonProperty27.IsReadOnly = true;
             baseCommonProperty27.IsRequired = false;
@@ -1294,7 +1294,7 @@ namespace MEMO2014Client
             baseCommonProperty28.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty28.CStyle = this.styleLabel;
             baseCommonProperty28.FieldID = "";
-            baseCommonProperty28.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty28.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty28.IsChanged = false;
             baseCommonProperty28.IsReadOnly = true;
             baseCommonProperty28.IsRequired = false;
@@ -1322,7 +1322,7 @@ namespace MEMO2014Client
             baseCommonProperty29.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty29.CStyle = this.styleLabel;
             baseCommonProperty29.FieldID = "";
-            baseCommonProperty29.FieldType = MemoLibrary_OBLELOR.Controls.DBType.VARCHAR;
+            baseCommonProperty29.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty29.IsChanged = false;
             baseCommonProperty29.IsReadOnly = true;
             baseCommonProperty29.IsRequired = false;

@@ -1,27 +1,19 @@
 namespace MEMO2014Client
 {
-    using MemoFrmModel;
     using MemoLibrary_OBLELOR;
     using MemoLibrary_OBLELOR.Controls;
-    using MemoLibrary_OBLELOR.CustomControls;
-    using MemoLibrary_OBLELOR.DataModel;
-    using MemoLibrary_OBLELOR.Printing;
     using MemoLibrary_OBLELOR.Util;
     using MEMO2014;
     using MEMO2014.DTO;
     using MEMO2014.Dapper.Entities;
-    using MEMO2014.Dapper.Repositoryes;
-    using MEMO2014Client.Version6;
     using Newtonsoft.Json;
     using N_System.FormManager;
-    using N_System.Win32;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
-    using MEMO2014.ConstractType;
 
     public partial class frm台帳 : N_System.Form.frmBase
     {
@@ -132,7 +124,7 @@ namespace MEMO2014Client
         /// Send-target flags. Both start false, so nothing is sent to either head office unless one
         /// of them is set.
         /// </summary>
-        private bool _sendCalrevikHonbu = false;
+        private bool _sendZenhyoHonbu = false;
         private bool _sendShibuHonbu = false;
 
         private StyleModel styleInput;
@@ -440,19 +432,19 @@ namespace MEMO2014Client
                 // The memo screen is opened only when the mini system kind is combined with a
                 // head-office user. A mini-system user outside head office gets no third screen,
                 // because the region branches below compare against other kinds.
-                if ((Systems) (int) Setting.SysKind == Systems.MEMO2014mini && UserManager.IsHonbuUser)
+                if ((Systems) (int) Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
                 {
                     // chkInfo is shared by the memo, Saitama and Tokyo screens. At most one of
                     // them is created, so the box is never bound twice.
                     var f3 = N_System.FormManager.FormManager.GetForm<frmメモ>(this, chkInfo);
                     _SubForms.Add(f3);
                 }
-                else if ((Systems) (int) Setting.SysKind == Systems.埼玉県)
+                else if ((Systems) (int) Setting.SysKind == Systems.埼玉)
                 {
                     var f1_21 = N_System.FormManager.FormManager.GetForm<frm埼玉台帳>(this, chkInfo);
                     _SubForms.Add(f1_21);
                 }
-                else if ((Systems) (int) Setting.SysKind == Systems.東京都)
+                else if ((Systems) (int) Setting.SysKind == Systems.東京)
                 {
                     var f1_21 = N_System.FormManager.FormManager.GetForm<frm東京台帳>(this, chkInfo);
                     _SubForms.Add(f1_21);

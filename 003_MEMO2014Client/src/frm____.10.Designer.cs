@@ -32,12 +32,12 @@ namespace MEMO2014Client
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty206 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty207 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
 
-            baseCommonProperty181.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty181.Category = 0;
             baseCommonProperty181.CData = null;
-            baseCommonProperty181.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty181.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty181.CStyle = this.styleTitleC;
             baseCommonProperty181.FieldID = "";
-            baseCommonProperty181.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty181.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty181.IsChanged = false;
             baseCommonProperty181.IsReadOnly = true;
             baseCommonProperty181.IsRequired = false;
@@ -56,12 +56,12 @@ namespace MEMO2014Client
             memoLabel197.Text = "対策基準";
             memoLabel197.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty182.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty182.Category = 0;
             baseCommonProperty182.CData = null;
-            baseCommonProperty182.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty182.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty182.CStyle = this.styleTitleC;
             baseCommonProperty182.FieldID = "";
-            baseCommonProperty182.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty182.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty182.IsChanged = false;
             baseCommonProperty182.IsReadOnly = true;
             baseCommonProperty182.IsRequired = false;
@@ -80,12 +80,12 @@ namespace MEMO2014Client
             memoLabel196.Text = "判定基準";
             memoLabel196.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty183.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty183.Category = 0;
             baseCommonProperty183.CData = null;
-            baseCommonProperty183.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty183.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty183.CStyle = this.styleTitleC;
             baseCommonProperty183.FieldID = "";
-            baseCommonProperty183.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty183.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty183.IsChanged = false;
             baseCommonProperty183.IsReadOnly = true;
             baseCommonProperty183.IsRequired = false;
@@ -104,12 +104,12 @@ namespace MEMO2014Client
             memoLabel195.Text = "支柱下部\r\nGL上60mm以内";
             memoLabel195.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty184.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty184.Category = 0;
             baseCommonProperty184.CData = dataB;
-            baseCommonProperty184.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty184.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty184.CStyle = this.styleDetailC;
             baseCommonProperty184.FieldID = "所見";
-            baseCommonProperty184.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty184.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty184.IsChanged = false;
             baseCommonProperty184.IsReadOnly = false;
             baseCommonProperty184.IsRequired = false;
@@ -132,12 +132,12 @@ namespace MEMO2014Client
             memoTextBox30.Size = new System.Drawing.Size(430, 46);
             memoTextBox30.TabIndex = 351;
 
-            baseCommonProperty185.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty185.Category = 0;
             baseCommonProperty185.CData = dataB;
-            baseCommonProperty185.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty185.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty185.CStyle = this.styleDetailC;
             baseCommonProperty185.FieldID = "判定";
-            baseCommonProperty185.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty185.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty185.IsChanged = false;
             baseCommonProperty185.IsReadOnly = false;
             baseCommonProperty185.IsRequired = false;
@@ -160,12 +160,12 @@ namespace MEMO2014Client
             memoTextBox29.Size = new System.Drawing.Size(100, 46);
             memoTextBox29.TabIndex = 350;
 
-            baseCommonProperty186.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty186.Category = 0;
             baseCommonProperty186.CData = dataB;
-            baseCommonProperty186.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty186.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty186.CStyle = this.styleDetailC;
             baseCommonProperty186.FieldID = "限界板厚";
-            baseCommonProperty186.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty186.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty186.IsChanged = false;
             baseCommonProperty186.IsReadOnly = false;
             baseCommonProperty186.IsRequired = false;
@@ -188,12 +188,12 @@ namespace MEMO2014Client
             memoTextBox28.Size = new System.Drawing.Size(100, 46);
             memoTextBox28.TabIndex = 349;
 
-            baseCommonProperty187.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty187.Category = 0;
             baseCommonProperty187.CData = dataB;
-            baseCommonProperty187.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty187.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty187.CStyle = this.styleDetailC;
             baseCommonProperty187.FieldID = "管理板厚";
-            baseCommonProperty187.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty187.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty187.IsChanged = false;
             baseCommonProperty187.IsReadOnly = false;
             baseCommonProperty187.IsRequired = false;
@@ -216,12 +216,12 @@ namespace MEMO2014Client
             memoTextBox27.Size = new System.Drawing.Size(100, 46);
             memoTextBox27.TabIndex = 348;
 
-            baseCommonProperty188.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty188.Category = 0;
             baseCommonProperty188.CData = dataB;
-            baseCommonProperty188.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty188.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty188.CStyle = this.styleDetailC;
             baseCommonProperty188.FieldID = "最小板厚2";
-            baseCommonProperty188.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty188.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty188.IsChanged = false;
             baseCommonProperty188.IsReadOnly = false;
             baseCommonProperty188.IsRequired = false;
@@ -243,12 +243,12 @@ namespace MEMO2014Client
             memoTextBox25.Size = new System.Drawing.Size(100, 23);
             memoTextBox25.TabIndex = 347;
 
-            baseCommonProperty189.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty189.Category = 0;
             baseCommonProperty189.CData = dataB;
-            baseCommonProperty189.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty189.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty189.CStyle = this.styleDetailC;
             baseCommonProperty189.FieldID = "最小板厚1";
-            baseCommonProperty189.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty189.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty189.IsChanged = false;
             baseCommonProperty189.IsReadOnly = false;
             baseCommonProperty189.IsRequired = false;
@@ -270,12 +270,12 @@ namespace MEMO2014Client
             memoTextBox26.Size = new System.Drawing.Size(100, 23);
             memoTextBox26.TabIndex = 346;
 
-            baseCommonProperty190.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty190.Category = 0;
             baseCommonProperty190.CData = dataB;
-            baseCommonProperty190.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty190.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty190.CStyle = this.styleDetailC;
             baseCommonProperty190.FieldID = "測定位置D2";
-            baseCommonProperty190.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty190.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty190.IsChanged = false;
             baseCommonProperty190.IsReadOnly = false;
             baseCommonProperty190.IsRequired = false;
@@ -297,12 +297,12 @@ namespace MEMO2014Client
             memoTextBox21.Size = new System.Drawing.Size(54, 23);
             memoTextBox21.TabIndex = 345;
 
-            baseCommonProperty191.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty191.Category = 0;
             baseCommonProperty191.CData = dataB;
-            baseCommonProperty191.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty191.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty191.CStyle = this.styleDetailC;
             baseCommonProperty191.FieldID = "測定位置C2";
-            baseCommonProperty191.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty191.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty191.IsChanged = false;
             baseCommonProperty191.IsReadOnly = false;
             baseCommonProperty191.IsRequired = false;
@@ -324,12 +324,12 @@ namespace MEMO2014Client
             memoTextBox22.Size = new System.Drawing.Size(54, 23);
             memoTextBox22.TabIndex = 344;
 
-            baseCommonProperty192.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty192.Category = 0;
             baseCommonProperty192.CData = dataB;
-            baseCommonProperty192.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty192.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty192.CStyle = this.styleDetailC;
             baseCommonProperty192.FieldID = "測定位置B2";
-            baseCommonProperty192.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty192.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty192.IsChanged = false;
             baseCommonProperty192.IsReadOnly = false;
             baseCommonProperty192.IsRequired = false;
@@ -351,12 +351,12 @@ namespace MEMO2014Client
             memoTextBox23.Size = new System.Drawing.Size(54, 23);
             memoTextBox23.TabIndex = 343;
 
-            baseCommonProperty193.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty193.Category = 0;
             baseCommonProperty193.CData = null;
-            baseCommonProperty193.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty193.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty193.CStyle = this.styleTitleC;
             baseCommonProperty193.FieldID = "";
-            baseCommonProperty193.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty193.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty193.IsChanged = false;
             baseCommonProperty193.IsReadOnly = true;
             baseCommonProperty193.IsRequired = false;
@@ -375,12 +375,12 @@ namespace MEMO2014Client
             memoLabel194.Text = "2回目";
             memoLabel194.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty194.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty194.Category = 0;
             baseCommonProperty194.CData = dataB;
-            baseCommonProperty194.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty194.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty194.CStyle = this.styleDetailC;
             baseCommonProperty194.FieldID = "測定位置A2";
-            baseCommonProperty194.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty194.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty194.IsChanged = false;
             baseCommonProperty194.IsReadOnly = false;
             baseCommonProperty194.IsRequired = false;
@@ -402,12 +402,12 @@ namespace MEMO2014Client
             memoTextBox24.Size = new System.Drawing.Size(54, 23);
             memoTextBox24.TabIndex = 341;
 
-            baseCommonProperty195.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty195.Category = 0;
             baseCommonProperty195.CData = dataB;
-            baseCommonProperty195.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty195.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty195.CStyle = this.styleDetailC;
             baseCommonProperty195.FieldID = "測定位置D1";
-            baseCommonProperty195.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty195.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty195.IsChanged = false;
             baseCommonProperty195.IsReadOnly = false;
             baseCommonProperty195.IsRequired = false;
@@ -429,12 +429,12 @@ namespace MEMO2014Client
             memoTextBox19.Size = new System.Drawing.Size(54, 23);
             memoTextBox19.TabIndex = 340;
 
-            baseCommonProperty196.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty196.Category = 0;
             baseCommonProperty196.CData = dataB;
-            baseCommonProperty196.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty196.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty196.CStyle = this.styleDetailC;
             baseCommonProperty196.FieldID = "測定位置C1";
-            baseCommonProperty196.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty196.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty196.IsChanged = false;
             baseCommonProperty196.IsReadOnly = false;
             baseCommonProperty196.IsRequired = false;
@@ -456,12 +456,12 @@ namespace MEMO2014Client
             memoTextBox20.Size = new System.Drawing.Size(54, 23);
             memoTextBox20.TabIndex = 339;
 
-            baseCommonProperty197.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty197.Category = 0;
             baseCommonProperty197.CData = dataB;
-            baseCommonProperty197.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty197.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty197.CStyle = this.styleDetailC;
             baseCommonProperty197.FieldID = "測定位置B1";
-            baseCommonProperty197.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty197.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty197.IsChanged = false;
             baseCommonProperty197.IsReadOnly = false;
             baseCommonProperty197.IsRequired = false;
@@ -483,12 +483,12 @@ namespace MEMO2014Client
             memoTextBox18.Size = new System.Drawing.Size(54, 23);
             memoTextBox18.TabIndex = 338;
 
-            baseCommonProperty198.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty198.Category = 0;
             baseCommonProperty198.CData = null;
-            baseCommonProperty198.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty198.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty198.CStyle = this.styleTitleC;
             baseCommonProperty198.FieldID = "";
-            baseCommonProperty198.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty198.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty198.IsChanged = false;
             baseCommonProperty198.IsReadOnly = true;
             baseCommonProperty198.IsRequired = false;
@@ -507,12 +507,12 @@ namespace MEMO2014Client
             memoLabel193.Text = "所見(ある場合にのみ記入)";
             memoLabel193.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty199.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty199.Category = 0;
             baseCommonProperty199.CData = null;
-            baseCommonProperty199.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty199.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty199.CStyle = this.styleTitleC;
             baseCommonProperty199.FieldID = "";
-            baseCommonProperty199.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty199.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty199.IsChanged = false;
             baseCommonProperty199.IsReadOnly = true;
             baseCommonProperty199.IsRequired = false;
@@ -531,12 +531,12 @@ namespace MEMO2014Client
             memoLabel192.Text = "判定";
             memoLabel192.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty200.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty200.Category = 0;
             baseCommonProperty200.CData = null;
-            baseCommonProperty200.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty200.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty200.CStyle = this.styleTitleC;
             baseCommonProperty200.FieldID = "";
-            baseCommonProperty200.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty200.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty200.IsChanged = false;
             baseCommonProperty200.IsReadOnly = true;
             baseCommonProperty200.IsRequired = false;
@@ -555,12 +555,12 @@ namespace MEMO2014Client
             memoLabel191.Text = "限界板厚(tL)";
             memoLabel191.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty201.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty201.Category = 0;
             baseCommonProperty201.CData = null;
-            baseCommonProperty201.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty201.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty201.CStyle = this.styleTitleC;
             baseCommonProperty201.FieldID = "";
-            baseCommonProperty201.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty201.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty201.IsChanged = false;
             baseCommonProperty201.IsReadOnly = true;
             baseCommonProperty201.IsRequired = false;
@@ -579,12 +579,12 @@ namespace MEMO2014Client
             memoLabel190.Text = "管理板厚(tc)\r\ntc=tL+0.5mm";
             memoLabel190.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty202.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty202.Category = 0;
             baseCommonProperty202.CData = null;
-            baseCommonProperty202.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty202.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty202.CStyle = this.styleTitleC;
             baseCommonProperty202.FieldID = "";
-            baseCommonProperty202.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty202.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty202.IsChanged = false;
             baseCommonProperty202.IsReadOnly = true;
             baseCommonProperty202.IsRequired = false;
@@ -603,12 +603,12 @@ namespace MEMO2014Client
             memoLabel189.Text = "最小板厚(t)";
             memoLabel189.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty203.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty203.Category = 0;
             baseCommonProperty203.CData = null;
-            baseCommonProperty203.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty203.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty203.CStyle = this.styleTitleC;
             baseCommonProperty203.FieldID = "";
-            baseCommonProperty203.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty203.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty203.IsChanged = false;
             baseCommonProperty203.IsReadOnly = true;
             baseCommonProperty203.IsRequired = false;
@@ -627,12 +627,12 @@ namespace MEMO2014Client
             memoLabel188.Text = "1回目";
             memoLabel188.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty204.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty204.Category = 0;
             baseCommonProperty204.CData = null;
-            baseCommonProperty204.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty204.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty204.CStyle = this.styleTitleC;
             baseCommonProperty204.FieldID = "";
-            baseCommonProperty204.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty204.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty204.IsChanged = false;
             baseCommonProperty204.IsReadOnly = true;
             baseCommonProperty204.IsRequired = false;
@@ -651,12 +651,12 @@ namespace MEMO2014Client
             memoLabel186.Text = "D";
             memoLabel186.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty205.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty205.Category = 0;
             baseCommonProperty205.CData = null;
-            baseCommonProperty205.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty205.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty205.CStyle = this.styleTitleC;
             baseCommonProperty205.FieldID = "";
-            baseCommonProperty205.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty205.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty205.IsChanged = false;
             baseCommonProperty205.IsReadOnly = true;
             baseCommonProperty205.IsRequired = false;
@@ -675,12 +675,12 @@ namespace MEMO2014Client
             memoLabel187.Text = "C";
             memoLabel187.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
-            baseCommonProperty206.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty206.Category = 0;
             baseCommonProperty206.CData = dataB;
-            baseCommonProperty206.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty206.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty206.CStyle = this.styleDetailC;
             baseCommonProperty206.FieldID = "測定位置A1";
-            baseCommonProperty206.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty206.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty206.IsChanged = false;
             baseCommonProperty206.IsReadOnly = false;
             baseCommonProperty206.IsRequired = false;
@@ -702,12 +702,12 @@ namespace MEMO2014Client
             memoTextBox17.Size = new System.Drawing.Size(54, 23);
             memoTextBox17.TabIndex = 329;
 
-            baseCommonProperty207.Category = MemoLibrary_OBLELOR.Controls.Category.NotUsed;
+            baseCommonProperty207.Category = 0;
             baseCommonProperty207.CData = null;
-            baseCommonProperty207.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Fixed;
+            baseCommonProperty207.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty207.CStyle = this.styleTitleC;
             baseCommonProperty207.FieldID = "";
-            baseCommonProperty207.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Null;
+            baseCommonProperty207.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty207.IsChanged = false;
             baseCommonProperty207.IsReadOnly = true;
             baseCommonProperty207.IsRequired = false;

@@ -230,7 +230,7 @@ namespace MEMO2014Client
             baseCommonProperty1.Condition = 0;
             baseCommonProperty1.CStyle = null;
             baseCommonProperty1.FieldID = "";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;

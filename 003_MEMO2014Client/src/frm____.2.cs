@@ -297,7 +297,7 @@ namespace MEMO2014Client
             #region 点検調査区分のセット
             IEnumerable<ComboboxItemDto> comboItemData = null;
             DataTable dt = null;
-            dataMain.GetMasterData("M_コード", "コード区分=9010", "名称", "名称", DBType.Character, "点検調査区分", out dt, out comboItemData);
+            dataMain.GetMasterData("M_コード", "コード区分=9010", "名称", "名称", DBType.String, "点検調査区分", out dt, out comboItemData);
             // This lookup works only because GetMasterData raises GetMasterFromModel, which stores
             // the list in _Master under the field name passed here.
             this.colKubun.DataSource = _Master["点検調査区分"];
@@ -310,7 +310,7 @@ namespace MEMO2014Client
             #region 点検評価区分のセット
             comboItemData = null;
             dt = null;
-            dataMain.GetMasterData("M_コード", "コード区分=9011", "名称", "名称", DBType.Character, "点検評価区分", out dt, out comboItemData);
+            dataMain.GetMasterData("M_コード", "コード区分=9011", "名称", "名称", DBType.String, "点検評価区分", out dt, out comboItemData);
             this.colHyoshiki.DataSource = _Master["点検評価区分"];
             this.colHyoshiki.DisplayMember = "Value";
             this.colHyoshiki.ValueMember = "Key";

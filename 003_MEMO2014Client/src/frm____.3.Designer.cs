@@ -169,7 +169,7 @@ namespace MEMO2014Client {
             baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty1.CStyle = this.styleInput;
             baseCommonProperty1.FieldID = "張紙防止塗装の有無";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Number;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;
@@ -213,7 +213,7 @@ namespace MEMO2014Client {
             baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty2.CStyle = this.styleInput;
             baseCommonProperty2.FieldID = "地際防蝕塗装の有無";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Number;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = false;
             baseCommonProperty2.IsRequired = false;
@@ -257,7 +257,7 @@ namespace MEMO2014Client {
             baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty3.CStyle = this.styleLabel;
             baseCommonProperty3.FieldID = "";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = true;
             baseCommonProperty3.IsRequired = false;
@@ -283,7 +283,7 @@ namespace MEMO2014Client {
             baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty4.CStyle = this.styleLabel;
             baseCommonProperty4.FieldID = "";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = true;
             baseCommonProperty4.IsRequired = false;
@@ -309,7 +309,7 @@ namespace MEMO2014Client {
             baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty5.CStyle = this.styleInput;
             baseCommonProperty5.FieldID = "支柱の表面処理方法";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Number;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = false;
             baseCommonProperty5.IsRequired = false;
@@ -353,7 +353,7 @@ namespace MEMO2014Client {
             baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty6.CStyle = this.styleLabel;
             baseCommonProperty6.FieldID = "";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = true;
             baseCommonProperty6.IsRequired = false;
@@ -379,7 +379,7 @@ namespace MEMO2014Client {
             baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty7.CStyle = this.styleInput;
             baseCommonProperty7.FieldID = "路面境界部";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Number;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty7.IsChanged = false;
             baseCommonProperty7.IsReadOnly = false;
             baseCommonProperty7.IsRequired = false;
@@ -423,7 +423,7 @@ namespace MEMO2014Client {
             baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty8.CStyle = this.styleLabel;
             baseCommonProperty8.FieldID = "";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = true;
             baseCommonProperty8.IsRequired = false;
@@ -449,7 +449,7 @@ namespace MEMO2014Client {
             baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = this.styleInput;
             baseCommonProperty9.FieldID = "支柱形式";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Number;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = false;
             baseCommonProperty9.IsRequired = false;
@@ -493,7 +493,7 @@ namespace MEMO2014Client {
             baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty10.CStyle = this.styleLabel;
             baseCommonProperty10.FieldID = "";
-            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty10.IsChanged = false;
             baseCommonProperty10.IsReadOnly = true;
             baseCommonProperty10.IsRequired = false;
@@ -519,7 +519,7 @@ namespace MEMO2014Client {
             baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = this.styleInput;
             baseCommonProperty11.FieldID = "道路標識ID番号";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = false;
             baseCommonProperty11.IsRequired = false;
@@ -550,7 +550,7 @@ namespace MEMO2014Client {
             baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty12.CStyle = this.styleLabel;
             baseCommonProperty12.FieldID = "";
-            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty12.IsChanged = false;
             baseCommonProperty12.IsReadOnly = true;
             baseCommonProperty12.IsRequired = false;
@@ -576,7 +576,7 @@ namespace MEMO2014Client {
             baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty13.CStyle = this.styleInput;
             baseCommonProperty13.FieldID = "点検者";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = false;
             baseCommonProperty13.IsRequired = false;
@@ -607,7 +607,7 @@ namespace MEMO2014Client {
             baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty14.CStyle = this.styleLabel;
             baseCommonProperty14.FieldID = "";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = true;
             baseCommonProperty14.IsRequired = false;
@@ -643,7 +643,7 @@ namespace MEMO2014Client {
             baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty15.CStyle = this.styleInput;
             baseCommonProperty15.FieldID = "点検日";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = false;
             baseCommonProperty15.IsRequired = false;
@@ -659,7 +659,7 @@ namespace MEMO2014Client {
             this.dateTenken.Size = new System.Drawing.Size(164, 22);
             this.dateTenken.TabIndex = 0;
             this.dateTenken.Value = null;
-            this.dateTenken.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Date;
+            this.dateTenken.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
             // 
             // btnTenken
             // 
@@ -679,7 +679,7 @@ namespace MEMO2014Client {
             baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty16.CStyle = this.styleLabel;
             baseCommonProperty16.FieldID = "";
-            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty16.IsChanged = false;
             baseCommonProperty16.IsReadOnly = true;
             baseCommonProperty16.IsRequired = false;
@@ -705,7 +705,7 @@ namespace MEMO2014Client {
             baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty17.CStyle = this.styleInput;
             baseCommonProperty17.FieldID = "管理者";
-            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = false;
             baseCommonProperty17.IsRequired = false;
@@ -736,7 +736,7 @@ namespace MEMO2014Client {
             baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty18.CStyle = this.styleLabel;
             baseCommonProperty18.FieldID = "";
-            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty18.IsChanged = false;
             baseCommonProperty18.IsReadOnly = true;
             baseCommonProperty18.IsRequired = false;
@@ -762,7 +762,7 @@ namespace MEMO2014Client {
             baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty19.CStyle = this.styleLabel;
             baseCommonProperty19.FieldID = "";
-            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = true;
             baseCommonProperty19.IsRequired = false;
@@ -788,7 +788,7 @@ namespace MEMO2014Client {
             baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty20.CStyle = this.styleInput;
             baseCommonProperty20.FieldID = "杭番号";
-            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty20.IsChanged = false;
             baseCommonProperty20.IsReadOnly = false;
             baseCommonProperty20.IsRequired = false;
@@ -820,7 +820,7 @@ namespace MEMO2014Client {
             baseCommonProperty21.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty21.CStyle = this.styleInput;
             baseCommonProperty21.FieldID = "根巻寸法";
-            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty21.IsChanged = false;
             baseCommonProperty21.IsReadOnly = false;
             baseCommonProperty21.IsRequired = false;
@@ -852,7 +852,7 @@ namespace MEMO2014Client {
             baseCommonProperty22.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty22.CStyle = this.styleLabel;
             baseCommonProperty22.FieldID = "";
-            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Date;
+            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty22.IsChanged = false;
             baseCommonProperty22.IsReadOnly = true;
             baseCommonProperty22.IsRequired = false;

@@ -16,7 +16,6 @@ using System.Linq;
 using System.Drawing.Imaging;
 using static MEMO2014Client.frm台帳;
 using System.Drawing.Drawing2D;
-using MemoLibrary_OBLELOR.Controls.Fields;
 using System.Security.Policy;
 
 
@@ -99,7 +98,7 @@ namespace MEMO2014Client
 
                 // A section with a height of 1 is treated as collapsed: Point2State ignores it, so
                 // photos cannot be dropped into it.
-                if(Setting.SysKind == Systems.KenBosai &&  value < 2)
+                if(Setting.SysKind == Systems.標識 &&  value < 2)
                 {
                     flpState1.AutoSize = false;
                     flpState1.Height = 1;
@@ -122,7 +121,7 @@ namespace MEMO2014Client
         {
             get
             {
-                if (Setting.SysKind == Systems.SaiBosai || Setting.SysKind == Systems.SaiBosaiKobetsu)
+                if (Setting.SysKind == Systems.埼玉 || Setting.SysKind == Systems.東京)
                 {
                     // 10:付図
                     return 10;
@@ -380,7 +379,7 @@ namespace MEMO2014Client
                 {
                     flpPhoto.SuspendLayout();
                     flpState1.SuspendLayout();
-                    picS1.BeginInit();
+                    ((ISupportInitialize)picS1).BeginInit();
                     flpPicture.SuspendLayout();
                     this.SuspendLayout();
 
@@ -439,7 +438,7 @@ namespace MEMO2014Client
                     // ラベル表示設定
                     foreach (var dt in datas)
                     {
-                        if (Setting.SysKind == Systems.KenBosai)
+                        if (Setting.SysKind == Systems.標識)
                         {
                             if (_SetchiKbn < 2 && dt.id == 1)
                             {
@@ -459,7 +458,7 @@ namespace MEMO2014Client
                     flpPhoto.ResumeLayout(false);
                     flpPhoto.PerformLayout();
                     flpState1.ResumeLayout(false);
-                    picS1.EndInit();
+                    ((ISupportInitialize)picS1).EndInit();
                     flpPicture.ResumeLayout(false);
                     flpPicture.PerformLayout();
                     this.ResumeLayout(false);
@@ -601,16 +600,16 @@ namespace MEMO2014Client
 
             switch (Setting.SysKind)
             {
-                case Systems.KenBosai:
+                case Systems.標識:
                     // Each system reads its categories from a different master. Any other SysKind
                     // leaves datas null, and the loop below would then fail.
                     datas = m.GetComboData("M_コード", "コード区分=6000", "名称", "コード", false);
                     break;
-                case Systems.Kyoto:
+                case Systems.全標協:
                     datas = m.GetComboData("M_コード", "コード区分=6001", "名称", "コード", false);
                     break;
-                case Systems.SaiBosai:
-                case Systems.SaiBosaiKobetsu:
+                case Systems.埼玉:
+                case Systems.東京:
                     datas = m.GetComboData("M_埼玉台帳", "区分=4", "名称", "コード", false);
                     break;
             }
@@ -632,7 +631,7 @@ namespace MEMO2014Client
             {
                 // For KenBosai with a 設置区分 below 2, category 1 is left out of the combo box and
                 // its label is not set.
-                if (MemoLibrary_OBLELOR.Util.Setting.SysKind == Systems.KenBosai)
+                if (MemoLibrary_OBLELOR.Util.Setting.SysKind == Systems.標識)
                 {
                     if (_SetchiKbn < 2 && d.id == 1)
                     {
@@ -653,7 +652,7 @@ namespace MEMO2014Client
                 // ラベル表示設定
                 foreach (var d in datas)
                 {
-                    if (Setting.SysKind == Systems.KenBosai)
+                    if (Setting.SysKind == Systems.標識)
                     {
                         if (_SetchiKbn < 2 && d.id == 1)
                         {
@@ -776,8 +775,8 @@ namespace MEMO2014Client
 
             switch (Setting.SysKind)
             {
-                case Systems.SaiBosai:
-                case Systems.SaiBosaiKobetsu:
+                case Systems.埼玉:
+                case Systems.東京:
                     // For SaiBosai, sections 1 to 3 are always shown and the rest are hidden until
                     // a photo lands in them. Index 15 is shown only when 設置区分 is 1.
                     for (int i = 1; i < 4; i++)
@@ -958,7 +957,7 @@ namespace MEMO2014Client
                 {
                     // For KenBosai with a 設置区分 below 2, photos of category 1 are kept out of view,
                     // matching the section that is hidden in SetchiKbn.
-                    if (Setting.SysKind == Systems.KenBosai && _SetchiKbn < 2 && f1.State < 2) { continue; }
+                    if (Setting.SysKind == Systems.標識 && _SetchiKbn < 2 && f1.State < 2) { continue; }
 
                     var court = iStateMax[_DicState[f1.State]];
 
@@ -1014,8 +1013,8 @@ namespace MEMO2014Client
 
                     switch (Setting.SysKind)
                     {
-                        case Systems.SaiBosai:
-                        case Systems.SaiBosaiKobetsu:
+                        case Systems.埼玉:
+                        case Systems.東京:
                             _FlpPic[_DicState[f1.State]].Visible = true;
                             break;
                     }
@@ -1035,7 +1034,7 @@ namespace MEMO2014Client
                     // For KenBosai with a 設置区分 of 2 or more, the first section is selected by
                     // default. Below 2, the first section is hidden, so section 2 is selected
                     // instead.
-                    case Systems.KenBosai:
+                    case Systems.標識:
                         if (_SetchiKbn > 1)
                         {
                             // 確認を除外した物を初期選択にしたい

@@ -871,10 +871,10 @@ namespace MEMO2014Client
             // 
             memoLabel178_AccCommonProperty.Category = 0;
             memoLabel178_AccCommonProperty.CData = null;
-            memoLabel178_AccCommonProperty.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Visible;
+            memoLabel178_AccCommonProperty.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoLabel178_AccCommonProperty.CStyle = this.styleTitleA;
             memoLabel178_AccCommonProperty.FieldID = "";
-            memoLabel178_AccCommonProperty.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Varchar;
+            memoLabel178_AccCommonProperty.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             memoLabel178_AccCommonProperty.IsChanged = false;
             memoLabel178_AccCommonProperty.IsReadOnly = true;
             memoLabel178_AccCommonProperty.IsRequired = false;
@@ -897,10 +897,10 @@ namespace MEMO2014Client
             // 
             BaseCmnPrpty40.Category = 0;
             BaseCmnPrpty40.CData = this.dataA;
-            BaseCmnPrpty40.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Visible;
+            BaseCmnPrpty40.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             BaseCmnPrpty40.CStyle = this.styleDetailA;
             BaseCmnPrpty40.FieldID = "所見";
-            BaseCmnPrpty40.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Varchar;
+            BaseCmnPrpty40.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             BaseCmnPrpty40.IsChanged = false;
             BaseCmnPrpty40.IsReadOnly = false;
             BaseCmnPrpty40.IsRequired = false;

@@ -54,7 +54,7 @@ namespace MEMO2014Client
             baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty1.CStyle = styleDetailB;
             baseCommonProperty1.FieldID = "H_8";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty1.IsChanged = true;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;
@@ -98,7 +98,7 @@ namespace MEMO2014Client
             baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty2.CStyle = styleDetailA;
             baseCommonProperty2.FieldID = "S_8";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = true;
             baseCommonProperty2.IsRequired = false;
@@ -124,7 +124,7 @@ namespace MEMO2014Client
             baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty3.CStyle = styleDetailB;
             baseCommonProperty3.FieldID = "H_7";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty3.IsChanged = true;
             baseCommonProperty3.IsReadOnly = false;
             baseCommonProperty3.IsRequired = false;
@@ -168,7 +168,7 @@ namespace MEMO2014Client
             baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty4.CStyle = styleDetailA;
             baseCommonProperty4.FieldID = "S_7";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = true;
             baseCommonProperty4.IsRequired = false;
@@ -194,7 +194,7 @@ namespace MEMO2014Client
             baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty5.CStyle = styleDetailB;
             baseCommonProperty5.FieldID = "H_6";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty5.IsChanged = true;
             baseCommonProperty5.IsReadOnly = false;
             baseCommonProperty5.IsRequired = false;
@@ -238,7 +238,7 @@ namespace MEMO2014Client
             baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty6.CStyle = styleDetailA;
             baseCommonProperty6.FieldID = "S_6";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = true;
             baseCommonProperty6.IsRequired = false;
@@ -264,7 +264,7 @@ namespace MEMO2014Client
             baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty7.CStyle = styleDetailB;
             baseCommonProperty7.FieldID = "H_5";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty7.IsChanged = true;
             baseCommonProperty7.IsReadOnly = false;
             baseCommonProperty7.IsRequired = false;
@@ -308,7 +308,7 @@ namespace MEMO2014Client
             baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty8.CStyle = styleDetailA;
             baseCommonProperty8.FieldID = "S_5";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = true;
             baseCommonProperty8.IsRequired = false;
@@ -334,7 +334,7 @@ namespace MEMO2014Client
             baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = styleDetailB;
             baseCommonProperty9.FieldID = "H_4";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty9.IsChanged = true;
             baseCommonProperty9.IsReadOnly = false;
             baseCommonProperty9.IsRequired = false;
@@ -378,7 +378,7 @@ namespace MEMO2014Client
             baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty10.CStyle = styleDetailA;
             baseCommonProperty10.FieldID = "S_4";
-            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty10.IsChanged = false;
             baseCommonProperty10.IsReadOnly = true;
             baseCommonProperty10.IsRequired = false;
@@ -404,7 +404,7 @@ namespace MEMO2014Client
             baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = styleDetailB;
             baseCommonProperty11.FieldID = "H_3";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty11.IsChanged = true;
             baseCommonProperty11.IsReadOnly = false;
             baseCommonProperty11.IsRequired = false;
@@ -448,7 +448,7 @@ namespace MEMO2014Client
             baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty12.CStyle = styleDetailA;
             baseCommonProperty12.FieldID = "S_3";
-            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty12.IsChanged = false;
             baseCommonProperty12.IsReadOnly = true;
             baseCommonProperty12.IsRequired = false;
@@ -474,7 +474,7 @@ namespace MEMO2014Client
             baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty13.CStyle = styleDetailB;
             baseCommonProperty13.FieldID = "H_2";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty13.IsChanged = true;
             baseCommonProperty13.IsReadOnly = false;
             baseCommonProperty13.IsRequired = false;
@@ -518,7 +518,7 @@ namespace MEMO2014Client
             baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty14.CStyle = styleDetailA;
             baseCommonProperty14.FieldID = "S_2";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = true;
             baseCommonProperty14.IsRequired = false;
@@ -544,7 +544,7 @@ namespace MEMO2014Client
             baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty15.CStyle = styleDetailB;
             baseCommonProperty15.FieldID = "H_1";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty15.IsChanged = true;
             baseCommonProperty15.IsReadOnly = false;
             baseCommonProperty15.IsRequired = false;
@@ -588,7 +588,7 @@ namespace MEMO2014Client
             baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty16.CStyle = styleTitleA;
             baseCommonProperty16.FieldID = "";
-            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty16.IsChanged = false;
             baseCommonProperty16.IsReadOnly = true;
             baseCommonProperty16.IsRequired = false;
@@ -614,7 +614,7 @@ namespace MEMO2014Client
             baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty17.CStyle = styleDetailA;
             baseCommonProperty17.FieldID = "S_1";
-            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = true;
             baseCommonProperty17.IsRequired = false;
@@ -640,7 +640,7 @@ namespace MEMO2014Client
             baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty18.CStyle = styleTitleA;
             baseCommonProperty18.FieldID = "";
-            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty18.IsChanged = false;
             baseCommonProperty18.IsReadOnly = true;
             baseCommonProperty18.IsRequired = false;
@@ -666,7 +666,7 @@ namespace MEMO2014Client
             baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty19.CStyle = styleDetailA;
             baseCommonProperty19.FieldID = "所見";
-            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = false;
             baseCommonProperty19.IsRequired = false;
@@ -697,7 +697,7 @@ namespace MEMO2014Client
             baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty20.CStyle = styleDetailB;
             baseCommonProperty20.FieldID = "H_8";
-            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty20.IsChanged = true;
             baseCommonProperty20.IsReadOnly = false;
             baseCommonProperty20.IsRequired = false;
@@ -741,7 +741,7 @@ namespace MEMO2014Client
             baseCommonProperty21.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty21.CStyle = styleDetailA;
             baseCommonProperty21.FieldID = "S_8";
-            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty21.IsChanged = false;
             baseCommonProperty21.IsReadOnly = true;
             baseCommonProperty21.IsRequired = false;
@@ -767,7 +767,7 @@ namespace MEMO2014Client
             baseCommonProperty22.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty22.CStyle = styleDetailB;
             baseCommonProperty22.FieldID = "H_7";
-            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty22.IsChanged = true;
             baseCommonProperty22.IsReadOnly = false;
             baseCommonProperty22.IsRequired = false;
@@ -811,7 +811,7 @@ namespace MEMO2014Client
             baseCommonProperty23.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty23.CStyle = styleDetailA;
             baseCommonProperty23.FieldID = "S_7";
-            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty23.IsChanged = false;
             baseCommonProperty23.IsReadOnly = true;
             baseCommonProperty23.IsRequired = false;
@@ -837,7 +837,7 @@ namespace MEMO2014Client
             baseCommonProperty24.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty24.CStyle = styleDetailB;
             baseCommonProperty24.FieldID = "H_6";
-            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty24.IsChanged = true;
             baseCommonProperty24.IsReadOnly = false;
             baseCommonProperty24.IsRequired = false;
@@ -881,7 +881,7 @@ namespace MEMO2014Client
             baseCommonProperty25.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty25.CStyle = styleDetailA;
             baseCommonProperty25.FieldID = "S_6";
-            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty25.IsChanged = false;
             baseCommonProperty25.IsReadOnly = true;
             baseCommonProperty25.IsRequired = false;
@@ -907,7 +907,7 @@ namespace MEMO2014Client
             baseCommonProperty26.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty26.CStyle = styleDetailB;
             baseCommonProperty26.FieldID = "H_5";
-            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty26.IsChanged = true;
             baseCommonProperty26.IsReadOnly = false;
             baseCommonProperty26.IsRequired = false;
@@ -951,7 +951,7 @@ namespace MEMO2014Client
             baseCommonProperty27.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty27.CStyle = styleDetailA;
             baseCommonProperty27.FieldID = "S_5";
-            baseCommonProperty27.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty27.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty27.IsChanged = false;
             baseCommonProperty27.IsReadOnly = true;
             baseCommonProperty27.IsRequired = false;
@@ -977,7 +977,7 @@ namespace MEMO2014Client
             baseCommonProperty28.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty28.CStyle = styleDetailB;
             baseCommonProperty28.FieldID = "H_4";
-            baseCommonProperty28.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty28.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty28.IsChanged = true;
             baseCommonProperty28.IsReadOnly = false;
             baseCommonProperty28.IsRequired = false;
@@ -1021,7 +1021,7 @@ namespace MEMO2014Client
             baseCommonProperty29.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty29.CStyle = styleDetailA;
             baseCommonProperty29.FieldID = "S_4";
-            baseCommonProperty29.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            baseCommonProperty29.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty29.IsChanged = false;
             baseCommonProperty29.IsReadOnly = true;
             baseCommonProperty29.IsRequired = false;

@@ -45,7 +45,7 @@ namespace MEMO2014Client
             memoCommonProperty213.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty213.CStyle = styleDetailB;
             memoCommonProperty213.FieldID = "H_5";
-            memoCommonProperty213.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty213.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty213.IsChanged = true;
             memoCommonProperty213.IsReadOnly = false;
             memoCommonProperty213.IsRequired = false;
@@ -86,7 +86,7 @@ namespace MEMO2014Client
             memoCommonProperty214.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty214.CStyle = styleDetailA;
             memoCommonProperty214.FieldID = "S_5";
-            memoCommonProperty214.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty214.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty214.IsChanged = false;
             memoCommonProperty214.IsReadOnly = true;
             memoCommonProperty214.IsRequired = false;
@@ -109,7 +109,7 @@ namespace MEMO2014Client
             memoCommonProperty215.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty215.CStyle = styleDetailB;
             memoCommonProperty215.FieldID = "H_4";
-            memoCommonProperty215.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty215.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty215.IsChanged = true;
             memoCommonProperty215.IsReadOnly = false;
             memoCommonProperty215.IsRequired = false;
@@ -150,7 +150,7 @@ namespace MEMO2014Client
             memoCommonProperty216.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty216.CStyle = styleDetailA;
             memoCommonProperty216.FieldID = "S_4";
-            memoCommonProperty216.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty216.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty216.IsChanged = false;
             memoCommonProperty216.IsReadOnly = true;
             memoCommonProperty216.IsRequired = false;
@@ -173,7 +173,7 @@ namespace MEMO2014Client
             memoCommonProperty217.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty217.CStyle = styleDetailB;
             memoCommonProperty217.FieldID = "H_3";
-            memoCommonProperty217.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty217.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty217.IsChanged = true;
             memoCommonProperty217.IsReadOnly = false;
             memoCommonProperty217.IsRequired = false;
@@ -214,7 +214,7 @@ namespace MEMO2014Client
             memoCommonProperty218.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty218.CStyle = styleDetailA;
             memoCommonProperty218.FieldID = "S_3";
-            memoCommonProperty218.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty218.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty218.IsChanged = false;
             memoCommonProperty218.IsReadOnly = true;
             memoCommonProperty218.IsRequired = false;
@@ -237,7 +237,7 @@ namespace MEMO2014Client
             memoCommonProperty219.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty219.CStyle = styleDetailB;
             memoCommonProperty219.FieldID = "H_2";
-            memoCommonProperty219.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty219.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty219.IsChanged = true;
             memoCommonProperty219.IsReadOnly = false;
             memoCommonProperty219.IsRequired = false;
@@ -278,7 +278,7 @@ namespace MEMO2014Client
             memoCommonProperty220.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty220.CStyle = styleDetailA;
             memoCommonProperty220.FieldID = "S_2";
-            memoCommonProperty220.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty220.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty220.IsChanged = false;
             memoCommonProperty220.IsReadOnly = true;
             memoCommonProperty220.IsRequired = false;
@@ -301,7 +301,7 @@ namespace MEMO2014Client
             memoCommonProperty221.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty221.CStyle = styleDetailB;
             memoCommonProperty221.FieldID = "H_1";
-            memoCommonProperty221.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty221.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty221.IsChanged = true;
             memoCommonProperty221.IsReadOnly = false;
             memoCommonProperty221.IsRequired = false;
@@ -342,7 +342,7 @@ namespace MEMO2014Client
             memoCommonProperty222.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty222.CStyle = styleTitleA;
             memoCommonProperty222.FieldID = "";
-            memoCommonProperty222.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            memoCommonProperty222.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             memoCommonProperty222.IsChanged = false;
             memoCommonProperty222.IsReadOnly = true;
             memoCommonProperty222.IsRequired = false;
@@ -365,7 +365,7 @@ namespace MEMO2014Client
             memoCommonProperty223.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty223.CStyle = styleDetailA;
             memoCommonProperty223.FieldID = "S_1";
-            memoCommonProperty223.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty223.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty223.IsChanged = false;
             memoCommonProperty223.IsReadOnly = true;
             memoCommonProperty223.IsRequired = false;
@@ -388,7 +388,7 @@ namespace MEMO2014Client
             memoCommonProperty224.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty224.CStyle = styleDetailA;
             memoCommonProperty224.FieldID = "所見";
-            memoCommonProperty224.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            memoCommonProperty224.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             memoCommonProperty224.IsChanged = false;
             memoCommonProperty224.IsReadOnly = false;
             memoCommonProperty224.IsRequired = false;
@@ -416,7 +416,7 @@ namespace MEMO2014Client
             memoCommonProperty225.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty225.CStyle = styleDetailB;
             memoCommonProperty225.FieldID = "H_8";
-            memoCommonProperty225.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty225.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty225.IsChanged = true;
             memoCommonProperty225.IsReadOnly = false;
             memoCommonProperty225.IsRequired = false;
@@ -457,7 +457,7 @@ namespace MEMO2014Client
             memoCommonProperty226.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty226.CStyle = styleDetailA;
             memoCommonProperty226.FieldID = "S_8";
-            memoCommonProperty226.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty226.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty226.IsChanged = false;
             memoCommonProperty226.IsReadOnly = true;
             memoCommonProperty226.IsRequired = false;
@@ -480,7 +480,7 @@ namespace MEMO2014Client
             memoCommonProperty227.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty227.CStyle = styleDetailB;
             memoCommonProperty227.FieldID = "H_7";
-            memoCommonProperty227.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty227.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty227.IsChanged = true;
             memoCommonProperty227.IsReadOnly = false;
             memoCommonProperty227.IsRequired = false;
@@ -521,7 +521,7 @@ namespace MEMO2014Client
             memoCommonProperty228.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty228.CStyle = styleDetailA;
             memoCommonProperty228.FieldID = "S_7";
-            memoCommonProperty228.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty228.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty228.IsChanged = false;
             memoCommonProperty228.IsReadOnly = true;
             memoCommonProperty228.IsRequired = false;
@@ -544,7 +544,7 @@ namespace MEMO2014Client
             memoCommonProperty229.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty229.CStyle = styleDetailB;
             memoCommonProperty229.FieldID = "H_6";
-            memoCommonProperty229.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty229.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty229.IsChanged = true;
             memoCommonProperty229.IsReadOnly = false;
             memoCommonProperty229.IsRequired = false;
@@ -585,7 +585,7 @@ namespace MEMO2014Client
             memoCommonProperty230.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty230.CStyle = styleDetailA;
             memoCommonProperty230.FieldID = "S_6";
-            memoCommonProperty230.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty230.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty230.IsChanged = false;
             memoCommonProperty230.IsReadOnly = true;
             memoCommonProperty230.IsRequired = false;
@@ -608,7 +608,7 @@ namespace MEMO2014Client
             memoCommonProperty231.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty231.CStyle = styleDetailB;
             memoCommonProperty231.FieldID = "H_5";
-            memoCommonProperty231.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty231.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty231.IsChanged = true;
             memoCommonProperty231.IsReadOnly = false;
             memoCommonProperty231.IsRequired = false;
@@ -649,7 +649,7 @@ namespace MEMO2014Client
             memoCommonProperty232.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty232.CStyle = styleDetailA;
             memoCommonProperty232.FieldID = "S_5";
-            memoCommonProperty232.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty232.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty232.IsChanged = false;
             memoCommonProperty232.IsReadOnly = true;
             memoCommonProperty232.IsRequired = false;
@@ -673,7 +673,7 @@ namespace MEMO2014Client
             memoCommonProperty233.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty233.CStyle = styleDetailB;
             memoCommonProperty233.FieldID = "H_4";
-            memoCommonProperty233.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty233.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty233.IsChanged = true;
             memoCommonProperty233.IsReadOnly = false;
             memoCommonProperty233.IsRequired = false;
@@ -715,7 +715,7 @@ namespace MEMO2014Client
             memoCommonProperty234.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty234.CStyle = styleDetailA;
             memoCommonProperty234.FieldID = "S_4";
-            memoCommonProperty234.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty234.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty234.IsChanged = false;
             memoCommonProperty234.IsReadOnly = true;
             memoCommonProperty234.IsRequired = false;
@@ -739,7 +739,7 @@ namespace MEMO2014Client
             memoCommonProperty235.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty235.CStyle = styleDetailB;
             memoCommonProperty235.FieldID = "H_3";
-            memoCommonProperty235.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty235.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty235.IsChanged = true;
             memoCommonProperty235.IsReadOnly = false;
             memoCommonProperty235.IsRequired = false;
@@ -781,7 +781,7 @@ namespace MEMO2014Client
             memoCommonProperty236.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty236.CStyle = styleDetailA;
             memoCommonProperty236.FieldID = "S_3";
-            memoCommonProperty236.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty236.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty236.IsChanged = false;
             memoCommonProperty236.IsReadOnly = true;
             memoCommonProperty236.IsRequired = false;
@@ -805,7 +805,7 @@ namespace MEMO2014Client
             memoCommonProperty237.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty237.CStyle = styleDetailB;
             memoCommonProperty237.FieldID = "H_2";
-            memoCommonProperty237.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty237.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty237.IsChanged = true;
             memoCommonProperty237.IsReadOnly = false;
             memoCommonProperty237.IsRequired = false;
@@ -847,7 +847,7 @@ namespace MEMO2014Client
             memoCommonProperty238.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty238.CStyle = styleDetailA;
             memoCommonProperty238.FieldID = "S_2";
-            memoCommonProperty238.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty238.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty238.IsChanged = false;
             memoCommonProperty238.IsReadOnly = true;
             memoCommonProperty238.IsRequired = false;
@@ -871,7 +871,7 @@ namespace MEMO2014Client
             memoCommonProperty239.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty239.CStyle = styleDetailB;
             memoCommonProperty239.FieldID = "H_1";
-            memoCommonProperty239.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty239.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty239.IsChanged = true;
             memoCommonProperty239.IsReadOnly = false;
             memoCommonProperty239.IsRequired = false;
@@ -913,7 +913,7 @@ namespace MEMO2014Client
             memoCommonProperty240.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty240.CStyle = styleTitleA;
             memoCommonProperty240.FieldID = "";
-            memoCommonProperty240.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            memoCommonProperty240.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             memoCommonProperty240.IsChanged = false;
             memoCommonProperty240.IsReadOnly = true;
             memoCommonProperty240.IsRequired = false;
@@ -937,7 +937,7 @@ namespace MEMO2014Client
             memoCommonProperty241.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             memoCommonProperty241.CStyle = styleDetailA;
             memoCommonProperty241.FieldID = "S_1";
-            memoCommonProperty241.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            memoCommonProperty241.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             memoCommonProperty241.IsChanged = false;
             memoCommonProperty241.IsReadOnly = true;
             memoCommonProperty241.IsRequired = false;

@@ -35,7 +35,7 @@ namespace MEMO2014Client {
             accCommonProperty176.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty176.CStyle = this.styleDetailB;
             accCommonProperty176.FieldID = "H_7";
-            accCommonProperty176.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty176.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty176.IsChanged = true;
             accCommonProperty176.IsReadOnly = false;
             accCommonProperty176.IsRequired = false;
@@ -76,7 +76,7 @@ namespace MEMO2014Client {
             accCommonProperty177.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty177.CStyle = this.styleDetailA;
             accCommonProperty177.FieldID = "S_7";
-            accCommonProperty177.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty177.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty177.IsChanged = false;
             accCommonProperty177.IsReadOnly = true;
             accCommonProperty177.IsRequired = false;
@@ -99,7 +99,7 @@ namespace MEMO2014Client {
             accCommonProperty178.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty178.CStyle = this.styleDetailB2;
             accCommonProperty178.FieldID = "H_6";
-            accCommonProperty178.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty178.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty178.IsChanged = true;
             accCommonProperty178.IsReadOnly = false;
             accCommonProperty178.IsRequired = false;
@@ -140,7 +140,7 @@ namespace MEMO2014Client {
             accCommonProperty179.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty179.CStyle = this.styleDetailA2;
             accCommonProperty179.FieldID = "S_6";
-            accCommonProperty179.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty179.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty179.IsChanged = false;
             accCommonProperty179.IsReadOnly = true;
             accCommonProperty179.IsRequired = false;
@@ -163,7 +163,7 @@ namespace MEMO2014Client {
             accCommonProperty180.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty180.CStyle = this.styleDetailB2;
             accCommonProperty180.FieldID = "H_5";
-            accCommonProperty180.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty180.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty180.IsChanged = true;
             accCommonProperty180.IsReadOnly = false;
             accCommonProperty180.IsRequired = false;
@@ -204,7 +204,7 @@ namespace MEMO2014Client {
             accCommonProperty181.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty181.CStyle = this.styleDetailA2;
             accCommonProperty181.FieldID = "S_5";
-            accCommonProperty181.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty181.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty181.IsChanged = false;
             accCommonProperty181.IsReadOnly = true;
             accCommonProperty181.IsRequired = false;
@@ -227,7 +227,7 @@ namespace MEMO2014Client {
             accCommonProperty182.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty182.CStyle = this.styleDetailB2;
             accCommonProperty182.FieldID = "H_4";
-            accCommonProperty182.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty182.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty182.IsChanged = true;
             accCommonProperty182.IsReadOnly = false;
             accCommonProperty182.IsRequired = false;
@@ -268,7 +268,7 @@ namespace MEMO2014Client {
             accCommonProperty183.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty183.CStyle = this.styleDetailA2;
             accCommonProperty183.FieldID = "S_4";
-            accCommonProperty183.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty183.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty183.IsChanged = false;
             accCommonProperty183.IsReadOnly = true;
             accCommonProperty183.IsRequired = false;
@@ -291,7 +291,7 @@ namespace MEMO2014Client {
             accCommonProperty184.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty184.CStyle = this.styleDetailB2;
             accCommonProperty184.FieldID = "H_3";
-            accCommonProperty184.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty184.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty184.IsChanged = true;
             accCommonProperty184.IsReadOnly = false;
             accCommonProperty184.IsRequired = false;
@@ -332,7 +332,7 @@ namespace MEMO2014Client {
             accCommonProperty185.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty185.CStyle = this.styleDetailA2;
             accCommonProperty185.FieldID = "S_3";
-            accCommonProperty185.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty185.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty185.IsChanged = false;
             accCommonProperty185.IsReadOnly = true;
             accCommonProperty185.IsRequired = false;
@@ -355,7 +355,7 @@ namespace MEMO2014Client {
             accCommonProperty186.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty186.CStyle = this.styleDetailB2;
             accCommonProperty186.FieldID = "H_2";
-            accCommonProperty186.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty186.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty186.IsChanged = true;
             accCommonProperty186.IsReadOnly = false;
             accCommonProperty186.IsRequired = false;
@@ -396,7 +396,7 @@ namespace MEMO2014Client {
             accCommonProperty187.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty187.CStyle = this.styleDetailA2;
             accCommonProperty187.FieldID = "S_2";
-            accCommonProperty187.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty187.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty187.IsChanged = false;
             accCommonProperty187.IsReadOnly = true;
             accCommonProperty187.IsRequired = false;
@@ -419,7 +419,7 @@ namespace MEMO2014Client {
             accCommonProperty188.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty188.CStyle = this.styleDetailB2;
             accCommonProperty188.FieldID = "H_1";
-            accCommonProperty188.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty188.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty188.IsChanged = true;
             accCommonProperty188.IsReadOnly = false;
             accCommonProperty188.IsRequired = false;
@@ -460,7 +460,7 @@ namespace MEMO2014Client {
             accCommonProperty189.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty189.CStyle = this.styleTitleA;
             accCommonProperty189.FieldID = "";
-            accCommonProperty189.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
+            accCommonProperty189.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             accCommonProperty189.IsChanged = false;
             accCommonProperty189.IsReadOnly = true;
             accCommonProperty189.IsRequired = false;
@@ -483,7 +483,7 @@ namespace MEMO2014Client {
             accCommonProperty190.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty190.CStyle = this.styleDetailA2;
             accCommonProperty190.FieldID = "S_1";
-            accCommonProperty190.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty190.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty190.IsChanged = false;
             accCommonProperty190.IsReadOnly = true;
             accCommonProperty190.IsRequired = false;
@@ -506,7 +506,7 @@ namespace MEMO2014Client {
             accCommonProperty191.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty191.CStyle = this.styleDetailA;
             accCommonProperty191.FieldID = "所見";
-            accCommonProperty191.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
+            accCommonProperty191.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             accCommonProperty191.IsChanged = false;
             accCommonProperty191.IsReadOnly = false;
             accCommonProperty191.IsRequired = false;
@@ -534,7 +534,7 @@ namespace MEMO2014Client {
             accCommonProperty192.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty192.CStyle = this.styleDetailB;
             accCommonProperty192.FieldID = "H_8";
-            accCommonProperty192.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty192.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty192.IsChanged = true;
             accCommonProperty192.IsReadOnly = false;
             accCommonProperty192.IsRequired = false;
@@ -575,7 +575,7 @@ namespace MEMO2014Client {
             accCommonProperty193.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty193.CStyle = this.styleDetailA;
             accCommonProperty193.FieldID = "S_8";
-            accCommonProperty193.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty193.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty193.IsChanged = false;
             accCommonProperty193.IsReadOnly = true;
             accCommonProperty193.IsRequired = false;
@@ -598,7 +598,7 @@ namespace MEMO2014Client {
             accCommonProperty194.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty194.CStyle = this.styleDetailB;
             accCommonProperty194.FieldID = "H_7";
-            accCommonProperty194.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty194.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty194.IsChanged = true;
             accCommonProperty194.IsReadOnly = false;
             accCommonProperty194.IsRequired = false;
@@ -639,7 +639,7 @@ namespace MEMO2014Client {
             accCommonProperty195.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty195.CStyle = this.styleDetailA;
             accCommonProperty195.FieldID = "S_7";
-            accCommonProperty195.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty195.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty195.IsChanged = false;
             accCommonProperty195.IsReadOnly = true;
             accCommonProperty195.IsRequired = false;
@@ -662,7 +662,7 @@ namespace MEMO2014Client {
             accCommonProperty196.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty196.CStyle = this.styleDetailB2;
             accCommonProperty196.FieldID = "H_6";
-            accCommonProperty196.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty196.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty196.IsChanged = true;
             accCommonProperty196.IsReadOnly = false;
             accCommonProperty196.IsRequired = false;
@@ -703,7 +703,7 @@ namespace MEMO2014Client {
             accCommonProperty197.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty197.CStyle = this.styleDetailA2;
             accCommonProperty197.FieldID = "S_6";
-            accCommonProperty197.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty197.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty197.IsChanged = false;
             accCommonProperty197.IsReadOnly = true;
             accCommonProperty197.IsRequired = false;
@@ -726,7 +726,7 @@ namespace MEMO2014Client {
             accCommonProperty198.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty198.CStyle = this.styleDetailB2;
             accCommonProperty198.FieldID = "H_5";
-            accCommonProperty198.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty198.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty198.IsChanged = true;
             accCommonProperty198.IsReadOnly = false;
             accCommonProperty198.IsRequired = false;
@@ -767,7 +767,7 @@ namespace MEMO2014Client {
             accCommonProperty199.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty199.CStyle = this.styleDetailA2;
             accCommonProperty199.FieldID = "S_5";
-            accCommonProperty199.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty199.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty199.IsChanged = false;
             accCommonProperty199.IsReadOnly = true;
             accCommonProperty199.IsRequired = false;
@@ -790,7 +790,7 @@ namespace MEMO2014Client {
             accCommonProperty200.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty200.CStyle = this.styleDetailB2;
             accCommonProperty200.FieldID = "H_4";
-            accCommonProperty200.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty200.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty200.IsChanged = true;
             accCommonProperty200.IsReadOnly = false;
             accCommonProperty200.IsRequired = false;
@@ -831,7 +831,7 @@ namespace MEMO2014Client {
             accCommonProperty201.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty201.CStyle = this.styleDetailA2;
             accCommonProperty201.FieldID = "S_4";
-            accCommonProperty201.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty201.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty201.IsChanged = false;
             accCommonProperty201.IsReadOnly = true;
             accCommonProperty201.IsRequired = false;
@@ -854,7 +854,7 @@ namespace MEMO2014Client {
             accCommonProperty202.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty202.CStyle = this.styleDetailB2;
             accCommonProperty202.FieldID = "H_3";
-            accCommonProperty202.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty202.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty202.IsChanged = true;
             accCommonProperty202.IsReadOnly = false;
             accCommonProperty202.IsRequired = false;
@@ -895,7 +895,7 @@ namespace MEMO2014Client {
             accCommonProperty203.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty203.CStyle = this.styleDetailA2;
             accCommonProperty203.FieldID = "S_3";
-            accCommonProperty203.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty203.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty203.IsChanged = false;
             accCommonProperty203.IsReadOnly = true;
             accCommonProperty203.IsRequired = false;
@@ -918,7 +918,7 @@ namespace MEMO2014Client {
             accCommonProperty204.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             accCommonProperty204.CStyle = this.styleDetailB2;
             accCommonProperty204.FieldID = "H_2";
-            accCommonProperty204.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
+            accCommonProperty204.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             accCommonProperty204.IsChanged = true;
             accCommonProperty204.IsReadOnly = false;
             accCommonProperty204.IsRequired = false;

@@ -18,7 +18,7 @@ namespace MEMO2014Client
             memoLabel63.TabIndex = 90;
             memoLabel63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel63.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox32.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "4", TableID = "" };
+            memoComboBox32.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "4", TableID = "" };
             memoComboBox32.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox32.BorderColor = System.Drawing.Color.Gray;
             memoComboBox32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -48,7 +48,7 @@ namespace MEMO2014Client
             0});
             memoComboBox32.Size = new System.Drawing.Size(46, 24);
             memoComboBox32.TabIndex = 86;
-            memoLabel64.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleTitleA, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.文字列, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            memoLabel64.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleTitleA, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             memoLabel64.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             memoLabel64.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel64.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -60,7 +60,7 @@ namespace MEMO2014Client
             memoLabel64.TabIndex = 88;
             memoLabel64.Text = "横梁トラス本体";
             memoLabel64.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            memoLabel65.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "4", TableID = "" };
+            memoLabel65.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "4", TableID = "" };
             memoLabel65.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel65.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel65.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -72,7 +72,7 @@ namespace MEMO2014Client
             memoLabel65.TabIndex = 87;
             memoLabel65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel65.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoTextBox3.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "所見", FieldType = MemoLibrary_OBLELOR.Controls.DBType.文字列, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoTextBox3.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "所見", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoTextBox3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoTextBox3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoTextBox3.DescriptionText = "";
@@ -89,7 +89,7 @@ namespace MEMO2014Client
             memoTextBox3.RegexPattern = null;
             memoTextBox3.Size = new System.Drawing.Size(191, 24);
             memoTextBox3.TabIndex = 85;
-            memoComboBox17.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox17.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox17.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox17.BorderColor = System.Drawing.Color.Gray;
             memoComboBox17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -119,7 +119,7 @@ namespace MEMO2014Client
             0});
             memoComboBox17.Size = new System.Drawing.Size(46, 24);
             memoComboBox17.TabIndex = 83;
-            memoLabel47.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel47.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel47.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel47.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -131,7 +131,7 @@ namespace MEMO2014Client
             memoLabel47.TabIndex = 84;
             memoLabel47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel47.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox18.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox18.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox18.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox18.BorderColor = System.Drawing.Color.Gray;
             memoComboBox18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -161,7 +161,7 @@ namespace MEMO2014Client
             0});
             memoComboBox18.Size = new System.Drawing.Size(46, 24);
             memoComboBox18.TabIndex = 81;
-            memoLabel49.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel49.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel49.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -173,7 +173,7 @@ namespace MEMO2014Client
             memoLabel49.TabIndex = 82;
             memoLabel49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel49.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox19.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox19.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox19.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox19.BorderColor = System.Drawing.Color.Gray;
             memoComboBox19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -203,7 +203,7 @@ namespace MEMO2014Client
             0});
             memoComboBox19.Size = new System.Drawing.Size(46, 24);
             memoComboBox19.TabIndex = 79;
-            memoLabel50.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel50.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel50.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel50.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -215,7 +215,7 @@ namespace MEMO2014Client
             memoLabel50.TabIndex = 80;
             memoLabel50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel50.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox20.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox20.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox20.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox20.BorderColor = System.Drawing.Color.Gray;
             memoComboBox20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -245,7 +245,7 @@ namespace MEMO2014Client
             0});
             memoComboBox20.Size = new System.Drawing.Size(46, 24);
             memoComboBox20.TabIndex = 77;
-            memoLabel51.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel51.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel51.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -257,7 +257,7 @@ namespace MEMO2014Client
             memoLabel51.TabIndex = 78;
             memoLabel51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel51.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox21.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_4", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox21.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_4", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox21.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox21.BorderColor = System.Drawing.Color.Gray;
             memoComboBox21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -287,7 +287,7 @@ namespace MEMO2014Client
             0});
             memoComboBox21.Size = new System.Drawing.Size(46, 24);
             memoComboBox21.TabIndex = 75;
-            memoLabel52.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_4", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel52.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_4", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel52.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel52.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -299,7 +299,7 @@ namespace MEMO2014Client
             memoLabel52.TabIndex = 76;
             memoLabel52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel52.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox22.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_3", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox22.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_3", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox22.BorderColor = System.Drawing.Color.Gray;
             memoComboBox22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -329,7 +329,7 @@ namespace MEMO2014Client
             0});
             memoComboBox22.Size = new System.Drawing.Size(46, 24);
             memoComboBox22.TabIndex = 73;
-            memoLabel53.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_3", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel53.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_3", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel53.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel53.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -341,7 +341,7 @@ namespace MEMO2014Client
             memoLabel53.TabIndex = 74;
             memoLabel53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel53.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox23.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox23.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox23.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox23.BorderColor = System.Drawing.Color.Gray;
             memoComboBox23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -371,7 +371,7 @@ namespace MEMO2014Client
             0});
             memoComboBox23.Size = new System.Drawing.Size(46, 24);
             memoComboBox23.TabIndex = 71;
-            memoLabel54.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel54.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel54.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel54.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -383,7 +383,7 @@ namespace MEMO2014Client
             memoLabel54.TabIndex = 72;
             memoLabel54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel54.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox24.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoComboBox24.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoComboBox24.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox24.BorderColor = System.Drawing.Color.Gray;
             memoComboBox24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -413,7 +413,7 @@ namespace MEMO2014Client
             0});
             memoComboBox24.Size = new System.Drawing.Size(46, 24);
             memoComboBox24.TabIndex = 68;
-            memoLabel55.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleTitleA, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.文字列, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            memoLabel55.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleTitleA, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             memoLabel55.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             memoLabel55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel55.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -425,7 +425,7 @@ namespace MEMO2014Client
             memoLabel55.TabIndex = 70;
             memoLabel55.Text = "横梁本体";
             memoLabel55.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            memoLabel56.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
+            memoLabel56.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "3", TableID = "" };
             memoLabel56.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel56.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel56.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -437,7 +437,7 @@ namespace MEMO2014Client
             memoLabel56.TabIndex = 69;
             memoLabel56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel56.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoTextBox2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "所見", FieldType = MemoLibrary_OBLELOR.Controls.DBType.文字列, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoTextBox2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "所見", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoTextBox2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoTextBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoTextBox2.DescriptionText = "";
@@ -454,7 +454,7 @@ namespace MEMO2014Client
             memoTextBox2.RegexPattern = null;
             memoTextBox2.Size = new System.Drawing.Size(191, 24);
             memoTextBox2.TabIndex = 67;
-            memoComboBox9.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoComboBox9.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoComboBox9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox9.BorderColor = System.Drawing.Color.Gray;
             memoComboBox9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -484,7 +484,7 @@ namespace MEMO2014Client
             0});
             memoComboBox9.Size = new System.Drawing.Size(46, 24);
             memoComboBox9.TabIndex = 65;
-            memoLabel39.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoLabel39.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_8", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoLabel39.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel39.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -496,7 +496,7 @@ namespace MEMO2014Client
             memoLabel39.TabIndex = 66;
             memoLabel39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel39.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoComboBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoComboBox10.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox10.BorderColor = System.Drawing.Color.Gray;
             memoComboBox10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -526,7 +526,7 @@ namespace MEMO2014Client
             0});
             memoComboBox10.Size = new System.Drawing.Size(46, 24);
             memoComboBox10.TabIndex = 63;
-            memoLabel40.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoLabel40.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_7", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoLabel40.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel40.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -538,7 +538,7 @@ namespace MEMO2014Client
             memoLabel40.TabIndex = 64;
             memoLabel40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel40.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoComboBox11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoComboBox11.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox11.BorderColor = System.Drawing.Color.Gray;
             memoComboBox11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -568,7 +568,7 @@ namespace MEMO2014Client
             0});
             memoComboBox11.Size = new System.Drawing.Size(46, 24);
             memoComboBox11.TabIndex = 61;
-            memoLabel41.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailA, FieldID = "S_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoLabel41.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailA, FieldID = "S_6", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoLabel41.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoLabel41.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             memoLabel41.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -580,7 +580,7 @@ namespace MEMO2014Client
             memoLabel41.TabIndex = 62;
             memoLabel41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             memoLabel41.Click += new System.EventHandler(this.lblSonsyou_Click);
-            memoComboBox12.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = styleDetailB, FieldID = "H_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.数値, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
+            memoComboBox12.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = this.dataA, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = styleDetailB, FieldID = "H_5", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = true, IsReadOnly = false, IsRequired = false, SubFieldID = "2", TableID = "" };
             memoComboBox12.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(240)))), ((int)(((byte)(240)))), ((int)(((byte)(240)))));
             memoComboBox12.BorderColor = System.Drawing.Color.Gray;
             memoComboBox12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;

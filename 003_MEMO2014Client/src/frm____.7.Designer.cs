@@ -20,7 +20,7 @@ namespace MEMO2014Client
 			BasePropC138.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC138.CStyle = styleDetailA2;
 			BasePropC138.FieldID = "S_2";
-			BasePropC138.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC138.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC138.IsChanged = false;
 			BasePropC138.IsReadOnly = true;
 			BasePropC138.IsRequired = false;
@@ -50,7 +50,7 @@ namespace MEMO2014Client
 			BasePropCB96.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB96.CStyle = styleDetailB2;
 			BasePropCB96.FieldID = "H_1";
-			BasePropCB96.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB96.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB96.IsChanged = true;
 			BasePropCB96.IsReadOnly = false;
 			BasePropCB96.IsRequired = false;
@@ -124,7 +124,7 @@ namespace MEMO2014Client
 			BasePropC140.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC140.CStyle = styleDetailA2;
 			BasePropC140.FieldID = "S_1";
-			BasePropC140.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC140.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC140.IsChanged = false;
 			BasePropC140.IsReadOnly = true;
 			BasePropC140.IsRequired = false;
@@ -189,7 +189,7 @@ namespace MEMO2014Client
 			BasePropCB97.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB97.CStyle = styleDetailB;
 			BasePropCB97.FieldID = "H_8";
-			BasePropCB97.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB97.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB97.IsChanged = true;
 			BasePropCB97.IsReadOnly = false;
 			BasePropCB97.IsRequired = false;
@@ -233,7 +233,7 @@ namespace MEMO2014Client
 			BasePropCB98.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB98.CStyle = styleDetailB;
 			BasePropCB98.FieldID = "H_7";
-			BasePropCB98.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB98.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB98.IsChanged = true;
 			BasePropCB98.IsReadOnly = false;
 			BasePropCB98.IsRequired = false;
@@ -277,7 +277,7 @@ namespace MEMO2014Client
 			BasePropC141.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC141.CStyle = styleDetailA;
 			BasePropC141.FieldID = "S_8";
-			BasePropC141.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC141.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC141.IsChanged = false;
 			BasePropC141.IsReadOnly = true;
 			BasePropC141.IsRequired = false;
@@ -307,7 +307,7 @@ namespace MEMO2014Client
 			BasePropCB99.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB99.CStyle = styleDetailB2;
 			BasePropCB99.FieldID = "H_6";
-			BasePropCB99.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB99.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB99.IsChanged = true;
 			BasePropCB99.IsReadOnly = false;
 			BasePropCB99.IsRequired = false;
@@ -351,7 +351,7 @@ namespace MEMO2014Client
 			BasePropC142.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC142.CStyle = styleDetailA;
 			BasePropC142.FieldID = "S_7";
-			BasePropC142.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC142.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC142.IsChanged = false;
 			BasePropC142.IsReadOnly = true;
 			BasePropC142.IsRequired = false;
@@ -381,7 +381,7 @@ namespace MEMO2014Client
 			BasePropCB100.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB100.CStyle = styleDetailB2;
 			BasePropCB100.FieldID = "H_5";
-			BasePropCB100.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB100.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB100.IsChanged = true;
 			BasePropCB100.IsReadOnly = false;
 			BasePropCB100.IsRequired = false;
@@ -425,7 +425,7 @@ namespace MEMO2014Client
 			BasePropC143.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC143.CStyle = styleDetailA2;
 			BasePropC143.FieldID = "S_6";
-			BasePropC143.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC143.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC143.IsChanged = false;
 			BasePropC143.IsReadOnly = true;
 			BasePropC143.IsRequired = false;
@@ -455,7 +455,7 @@ namespace MEMO2014Client
 			BasePropCB101.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB101.CStyle = styleDetailB2;
 			BasePropCB101.FieldID = "H_4";
-			BasePropCB101.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB101.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB101.IsChanged = true;
 			BasePropCB101.IsReadOnly = false;
 			BasePropCB101.IsRequired = false;
@@ -499,7 +499,7 @@ namespace MEMO2014Client
 			BasePropC144.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC144.CStyle = styleDetailA2;
 			BasePropC144.FieldID = "S_5";
-			BasePropC144.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC144.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC144.IsChanged = false;
 			BasePropC144.IsReadOnly = true;
 			BasePropC144.IsRequired = false;
@@ -529,7 +529,7 @@ namespace MEMO2014Client
 			BasePropCB102.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB102.CStyle = styleDetailB2;
 			BasePropCB102.FieldID = "H_3";
-			BasePropCB102.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB102.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB102.IsChanged = true;
 			BasePropCB102.IsReadOnly = false;
 			BasePropCB102.IsRequired = false;
@@ -573,7 +573,7 @@ namespace MEMO2014Client
 			BasePropC145.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC145.CStyle = styleDetailA2;
 			BasePropC145.FieldID = "S_4";
-			BasePropC145.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC145.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC145.IsChanged = false;
 			BasePropC145.IsReadOnly = true;
 			BasePropC145.IsRequired = false;
@@ -603,7 +603,7 @@ namespace MEMO2014Client
 			BasePropCB103.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB103.CStyle = styleDetailB2;
 			BasePropCB103.FieldID = "H_2";
-			BasePropCB103.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB103.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB103.IsChanged = true;
 			BasePropCB103.IsReadOnly = false;
 			BasePropCB103.IsRequired = false;
@@ -647,7 +647,7 @@ namespace MEMO2014Client
 			BasePropC146.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC146.CStyle = styleDetailA2;
 			BasePropC146.FieldID = "S_3";
-			BasePropC146.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC146.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC146.IsChanged = false;
 			BasePropC146.IsReadOnly = true;
 			BasePropC146.IsRequired = false;
@@ -677,7 +677,7 @@ namespace MEMO2014Client
 			BasePropCB104.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB104.CStyle = styleDetailB2;
 			BasePropCB104.FieldID = "H_1";
-			BasePropCB104.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB104.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB104.IsChanged = true;
 			BasePropCB104.IsReadOnly = false;
 			BasePropCB104.IsRequired = false;
@@ -721,7 +721,7 @@ namespace MEMO2014Client
 			BasePropC147.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC147.CStyle = styleDetailA2;
 			BasePropC147.FieldID = "S_2";
-			BasePropC147.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC147.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC147.IsChanged = false;
 			BasePropC147.IsReadOnly = true;
 			BasePropC147.IsRequired = false;
@@ -781,7 +781,7 @@ namespace MEMO2014Client
 			BasePropC149.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC149.CStyle = styleDetailA2;
 			BasePropC149.FieldID = "S_1";
-			BasePropC149.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC149.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC149.IsChanged = false;
 			BasePropC149.IsReadOnly = true;
 			BasePropC149.IsRequired = false;
@@ -876,7 +876,7 @@ namespace MEMO2014Client
 			BasePropCB57.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB57.CStyle = styleDetailB;
 			BasePropCB57.FieldID = "H_8";
-			BasePropCB57.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB57.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB57.IsChanged = true;
 			BasePropCB57.IsReadOnly = false;
 			BasePropCB57.IsRequired = false;
@@ -920,7 +920,7 @@ namespace MEMO2014Client
 			BasePropC94.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC94.CStyle = styleDetailA;
 			BasePropC94.FieldID = "S_8";
-			BasePropC94.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC94.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC94.IsChanged = false;
 			BasePropC94.IsReadOnly = true;
 			BasePropC94.IsRequired = false;
@@ -950,7 +950,7 @@ namespace MEMO2014Client
 			BasePropCB58.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB58.CStyle = styleDetailB;
 			BasePropCB58.FieldID = "H_7";
-			BasePropCB58.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB58.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB58.IsChanged = true;
 			BasePropCB58.IsReadOnly = false;
 			BasePropCB58.IsRequired = false;
@@ -994,7 +994,7 @@ namespace MEMO2014Client
 			BasePropC95.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC95.CStyle = styleDetailA;
 			BasePropC95.FieldID = "S_7";
-			BasePropC95.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC95.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC95.IsChanged = false;
 			BasePropC95.IsReadOnly = true;
 			BasePropC95.IsRequired = false;
@@ -1024,7 +1024,7 @@ namespace MEMO2014Client
 			BasePropCB59.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropCB59.CStyle = styleDetailB;
 			BasePropCB59.FieldID = "H_6";
-			BasePropCB59.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropCB59.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropCB59.IsChanged = true;
 			BasePropCB59.IsReadOnly = false;
 			BasePropCB59.IsRequired = false;
@@ -1068,7 +1068,7 @@ namespace MEMO2014Client
 			BasePropC96.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
 			BasePropC96.CStyle = styleDetailA;
 			BasePropC96.FieldID = "S_6";
-			BasePropC96.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+			BasePropC96.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
 			BasePropC96.IsChanged = false;
 			BasePropC96.IsReadOnly = true;
 			BasePropC96.IsRequired = false;

@@ -50,7 +50,7 @@ namespace MEMO2014Client
             baseCommonProperty1.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty1.CStyle = this.styleDetailA;
             baseCommonProperty1.FieldID = "S_4";
-            baseCommonProperty1.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = true;
             baseCommonProperty1.IsRequired = false;
@@ -76,7 +76,7 @@ namespace MEMO2014Client
             baseCommonProperty2.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty2.CStyle = this.styleDetailB;
             baseCommonProperty2.FieldID = "H_3";
-            baseCommonProperty2.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty2.IsChanged = true;
             baseCommonProperty2.IsReadOnly = false;
             baseCommonProperty2.IsRequired = false;
@@ -120,7 +120,7 @@ namespace MEMO2014Client
             baseCommonProperty3.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty3.CStyle = this.styleDetailA;
             baseCommonProperty3.FieldID = "S_3";
-            baseCommonProperty3.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = true;
             baseCommonProperty3.IsRequired = false;
@@ -146,7 +146,7 @@ namespace MEMO2014Client
             baseCommonProperty4.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty4.CStyle = this.styleDetailB;
             baseCommonProperty4.FieldID = "H_2";
-            baseCommonProperty4.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty4.IsChanged = true;
             baseCommonProperty4.IsReadOnly = false;
             baseCommonProperty4.IsRequired = false;
@@ -190,7 +190,7 @@ namespace MEMO2014Client
             baseCommonProperty5.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty5.CStyle = this.styleDetailA;
             baseCommonProperty5.FieldID = "S_2";
-            baseCommonProperty5.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = true;
             baseCommonProperty5.IsRequired = false;
@@ -216,7 +216,7 @@ namespace MEMO2014Client
             baseCommonProperty6.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty6.CStyle = this.styleDetailB;
             baseCommonProperty6.FieldID = "H_1";
-            baseCommonProperty6.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty6.IsChanged = true;
             baseCommonProperty6.IsReadOnly = false;
             baseCommonProperty6.IsRequired = false;
@@ -286,7 +286,7 @@ namespace MEMO2014Client
             baseCommonProperty8.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty8.CStyle = this.styleDetailA;
             baseCommonProperty8.FieldID = "S_1";
-            baseCommonProperty8.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = true;
             baseCommonProperty8.IsRequired = false;
@@ -343,7 +343,7 @@ namespace MEMO2014Client
             baseCommonProperty10.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty10.CStyle = this.styleDetailB;
             baseCommonProperty10.FieldID = "H_8";
-            baseCommonProperty10.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty10.IsChanged = true;
             baseCommonProperty10.IsReadOnly = false;
             baseCommonProperty10.IsRequired = false;
@@ -387,7 +387,7 @@ namespace MEMO2014Client
             baseCommonProperty11.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty11.CStyle = this.styleDetailA;
             baseCommonProperty11.FieldID = "S_8";
-            baseCommonProperty11.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = true;
             baseCommonProperty11.IsRequired = false;
@@ -413,7 +413,7 @@ namespace MEMO2014Client
             baseCommonProperty12.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty12.CStyle = this.styleDetailB;
             baseCommonProperty12.FieldID = "H_7";
-            baseCommonProperty12.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty12.IsChanged = true;
             baseCommonProperty12.IsReadOnly = false;
             baseCommonProperty12.IsRequired = false;
@@ -457,7 +457,7 @@ namespace MEMO2014Client
             baseCommonProperty13.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty13.CStyle = this.styleDetailA;
             baseCommonProperty13.FieldID = "S_7";
-            baseCommonProperty13.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = true;
             baseCommonProperty13.IsRequired = false;
@@ -483,7 +483,7 @@ namespace MEMO2014Client
             baseCommonProperty14.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty14.CStyle = this.styleDetailB;
             baseCommonProperty14.FieldID = "H_6";
-            baseCommonProperty14.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty14.IsChanged = true;
             baseCommonProperty14.IsReadOnly = false;
             baseCommonProperty14.IsRequired = false;
@@ -527,7 +527,7 @@ namespace MEMO2014Client
             baseCommonProperty15.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty15.CStyle = this.styleDetailA;
             baseCommonProperty15.FieldID = "S_6";
-            baseCommonProperty15.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = true;
             baseCommonProperty15.IsRequired = false;
@@ -553,7 +553,7 @@ namespace MEMO2014Client
             baseCommonProperty16.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty16.CStyle = this.styleDetailB;
             baseCommonProperty16.FieldID = "H_5";
-            baseCommonProperty16.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty16.IsChanged = true;
             baseCommonProperty16.IsReadOnly = false;
             baseCommonProperty16.IsRequired = false;
@@ -597,7 +597,7 @@ namespace MEMO2014Client
             baseCommonProperty17.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty17.CStyle = this.styleDetailA;
             baseCommonProperty17.FieldID = "S_5";
-            baseCommonProperty17.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = true;
             baseCommonProperty17.IsRequired = false;
@@ -623,7 +623,7 @@ namespace MEMO2014Client
             baseCommonProperty18.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty18.CStyle = this.styleDetailB;
             baseCommonProperty18.FieldID = "H_4";
-            baseCommonProperty18.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty18.IsChanged = true;
             baseCommonProperty18.IsReadOnly = false;
             baseCommonProperty18.IsRequired = false;
@@ -667,7 +667,7 @@ namespace MEMO2014Client
             baseCommonProperty19.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty19.CStyle = this.styleDetailA;
             baseCommonProperty19.FieldID = "S_4";
-            baseCommonProperty19.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = true;
             baseCommonProperty19.IsRequired = false;
@@ -693,7 +693,7 @@ namespace MEMO2014Client
             baseCommonProperty20.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty20.CStyle = this.styleDetailB;
             baseCommonProperty20.FieldID = "H_3";
-            baseCommonProperty20.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty20.IsChanged = true;
             baseCommonProperty20.IsReadOnly = false;
             baseCommonProperty20.IsRequired = false;
@@ -737,7 +737,7 @@ namespace MEMO2014Client
             baseCommonProperty21.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty21.CStyle = this.styleDetailA;
             baseCommonProperty21.FieldID = "S_3";
-            baseCommonProperty21.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty21.IsChanged = false;
             baseCommonProperty21.IsReadOnly = true;
             baseCommonProperty21.IsRequired = false;
@@ -763,7 +763,7 @@ namespace MEMO2014Client
             baseCommonProperty22.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty22.CStyle = this.styleDetailB;
             baseCommonProperty22.FieldID = "H_2";
-            baseCommonProperty22.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty22.IsChanged = true;
             baseCommonProperty22.IsReadOnly = false;
             baseCommonProperty22.IsRequired = false;
@@ -807,7 +807,7 @@ namespace MEMO2014Client
             baseCommonProperty23.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty23.CStyle = this.styleDetailA;
             baseCommonProperty23.FieldID = "S_2";
-            baseCommonProperty23.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty23.IsChanged = false;
             baseCommonProperty23.IsReadOnly = true;
             baseCommonProperty23.IsRequired = false;
@@ -833,7 +833,7 @@ namespace MEMO2014Client
             baseCommonProperty24.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty24.CStyle = this.styleDetailB;
             baseCommonProperty24.FieldID = "H_1";
-            baseCommonProperty24.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty24.IsChanged = true;
             baseCommonProperty24.IsReadOnly = false;
             baseCommonProperty24.IsRequired = false;
@@ -903,7 +903,7 @@ namespace MEMO2014Client
             baseCommonProperty26.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty26.CStyle = this.styleDetailA;
             baseCommonProperty26.FieldID = "S_1";
-            baseCommonProperty26.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty26.IsChanged = false;
             baseCommonProperty26.IsReadOnly = true;
             baseCommonProperty26.IsRequired = false;
@@ -960,7 +960,7 @@ namespace MEMO2014Client
             baseCommonProperty28.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty28.CStyle = this.styleDetailB;
             baseCommonProperty28.FieldID = "H_8";
-            baseCommonProperty28.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty28.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty28.IsChanged = true;
             baseCommonProperty28.IsReadOnly = false;
             baseCommonProperty28.IsRequired = false;
@@ -1004,7 +1004,7 @@ namespace MEMO2014Client
             baseCommonProperty29.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty29.CStyle = this.styleDetailA;
             baseCommonProperty29.FieldID = "S_8";
-            baseCommonProperty29.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty29.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty29.IsChanged = false;
             baseCommonProperty29.IsReadOnly = true;
             baseCommonProperty29.IsRequired = false;
@@ -1030,7 +1030,7 @@ namespace MEMO2014Client
             baseCommonProperty30.Condition = (MemoLibrary_OBLELOR.Controls.FieldCondition)0;
             baseCommonProperty30.CStyle = this.styleDetailB;
             baseCommonProperty30.FieldID = "H_7";
-            baseCommonProperty30.FieldType = (MemoLibrary_OBLELOR.Controls.DBType)3;
+            baseCommonProperty30.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty30.IsChanged = true;
             baseCommonProperty30.IsReadOnly = false;
             baseCommonProperty30.IsRequired = false;

@@ -189,7 +189,7 @@ namespace MEMO2014Client
             baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty1.CStyle = this.styleInput;
             baseCommonProperty1.FieldID = "路線名補足";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Character;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;
@@ -234,7 +234,7 @@ namespace MEMO2014Client
             baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty2.CStyle = this.styleInput;
             baseCommonProperty2.FieldID = "路線コード";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = false;
             baseCommonProperty2.IsRequired = false;
@@ -280,7 +280,7 @@ namespace MEMO2014Client
             baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty3.CStyle = this.styleInput;
             baseCommonProperty3.FieldID = "事務所コード";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = false;
             baseCommonProperty3.IsRequired = false;
@@ -327,7 +327,7 @@ namespace MEMO2014Client
             baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty4.CStyle = this.styleInput;
             baseCommonProperty4.FieldID = "工区コード";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = false;
             baseCommonProperty4.IsRequired = false;
@@ -373,7 +373,7 @@ namespace MEMO2014Client
             baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty5.CStyle = this.styleLabel;
             baseCommonProperty5.FieldID = "";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = true;
             baseCommonProperty5.IsRequired = false;
@@ -399,7 +399,7 @@ namespace MEMO2014Client
             baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty6.CStyle = this.styleLabel;
             baseCommonProperty6.FieldID = "";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = true;
             baseCommonProperty6.IsRequired = false;
@@ -425,7 +425,7 @@ namespace MEMO2014Client
             baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty7.CStyle = this.styleLabel;
             baseCommonProperty7.FieldID = "";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty7.IsChanged = false;
             baseCommonProperty7.IsReadOnly = true;
             baseCommonProperty7.IsRequired = false;
@@ -451,7 +451,7 @@ namespace MEMO2014Client
             baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty8.CStyle = this.styleLabel;
             baseCommonProperty8.FieldID = "";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = true;
             baseCommonProperty8.IsRequired = false;
@@ -477,7 +477,7 @@ namespace MEMO2014Client
             baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = this.styleLabel;
             baseCommonProperty9.FieldID = "";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = true;
             baseCommonProperty9.IsRequired = false;
@@ -503,7 +503,7 @@ namespace MEMO2014Client
             baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty10.CStyle = this.styleLabel;
             baseCommonProperty10.FieldID = "";
-            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty10.IsChanged = false;
             baseCommonProperty10.IsReadOnly = true;
             baseCommonProperty10.IsRequired = false;
@@ -529,7 +529,7 @@ namespace MEMO2014Client
             baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = this.styleLabel;
             baseCommonProperty11.FieldID = "";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = true;
             baseCommonProperty11.IsRequired = false;
@@ -555,7 +555,7 @@ namespace MEMO2014Client
             baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty12.CStyle = this.styleLabel;
             baseCommonProperty12.FieldID = "";
-            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty12.IsChanged = false;
             baseCommonProperty12.IsReadOnly = true;
             baseCommonProperty12.IsRequired = false;
@@ -581,7 +581,7 @@ namespace MEMO2014Client
             baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty13.CStyle = this.styleInput;
             baseCommonProperty13.FieldID = "添架";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Character;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = false;
             baseCommonProperty13.IsRequired = false;
@@ -612,7 +612,7 @@ namespace MEMO2014Client
             baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty14.CStyle = this.styleInput;
             baseCommonProperty14.FieldID = "設置パターンコード";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Numeric;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Decimal;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = false;
             baseCommonProperty14.IsRequired = false;
@@ -658,7 +658,7 @@ namespace MEMO2014Client
             baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty15.CStyle = this.styleInput;
             baseCommonProperty15.FieldID = "旧管理番号整理番号";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Character;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = false;
             baseCommonProperty15.IsRequired = false;
@@ -689,7 +689,7 @@ namespace MEMO2014Client
             baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty16.CStyle = this.styleInput;
             baseCommonProperty16.FieldID = "旧管理番号路線名";
-            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Character;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty16.IsChanged = false;
             baseCommonProperty16.IsReadOnly = false;
             baseCommonProperty16.IsRequired = false;

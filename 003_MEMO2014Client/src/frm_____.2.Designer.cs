@@ -10,10 +10,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty.Category = 1;
             baseCommonProperty.CData = this.dataMain;
-            baseCommonProperty.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyTo;
+            baseCommonProperty.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty.CStyle = this.styleInput;
             baseCommonProperty.FieldID = "施工日付";
-            baseCommonProperty.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty.IsChanged = false;
             baseCommonProperty.IsReadOnly = false;
             baseCommonProperty.IsRequired = false;
@@ -29,17 +29,17 @@ namespace MEMO2014Client {
             this.dateSek2.Size = new System.Drawing.Size(167, 22);
             this.dateSek2.TabIndex = 131;
             this.dateSek2.Value = null;
-            this.dateSek2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateSek2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoLabel40
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty1 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty1.Category = 0;
             baseCommonProperty1.CData = null;
-            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty1.CStyle = this.styleInput;
             baseCommonProperty1.FieldID = "";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = true;
             baseCommonProperty1.IsRequired = false;
@@ -74,10 +74,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty2 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty2.Category = 1;
             baseCommonProperty2.CData = this.dataMain;
-            baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyFrom;
+            baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty2.CStyle = this.styleInput;
             baseCommonProperty2.FieldID = "施工日付";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = false;
             baseCommonProperty2.IsRequired = false;
@@ -93,17 +93,17 @@ namespace MEMO2014Client {
             this.dateSek1.Size = new System.Drawing.Size(167, 22);
             this.dateSek1.TabIndex = 128;
             this.dateSek1.Value = null;
-            this.dateSek1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateSek1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoComboBox1
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty3 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty3.Category = 2;
             baseCommonProperty3.CData = this.dataMain;
-            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty3.CStyle = this.styleInput;
             baseCommonProperty3.FieldID = "施工区分";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.IntType;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = false;
             baseCommonProperty3.IsRequired = false;
@@ -148,10 +148,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty4 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty4.Category = 1;
             baseCommonProperty4.CData = this.dataMain;
-            baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty4.CStyle = this.styleInput;
             baseCommonProperty4.FieldID = "施工内容";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = false;
             baseCommonProperty4.IsRequired = false;
@@ -232,10 +232,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty5 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty5.Category = 1;
             baseCommonProperty5.CData = this.dataMain;
-            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty5.CStyle = this.styleInput;
             baseCommonProperty5.FieldID = "アドレス";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = false;
             baseCommonProperty5.IsRequired = false;
@@ -296,10 +296,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty6 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty6.Category = 1;
             baseCommonProperty6.CData = this.dataMain;
-            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyTo;
+            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty6.CStyle = this.styleInput;
             baseCommonProperty6.FieldID = "記入日";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = false;
             baseCommonProperty6.IsRequired = false;
@@ -315,17 +315,17 @@ namespace MEMO2014Client {
             this.dateKinyu2.Size = new System.Drawing.Size(167, 22);
             this.dateKinyu2.TabIndex = 131;
             this.dateKinyu2.Value = null;
-            this.dateKinyu2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateKinyu2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoLabel39
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty7 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty7.Category = 0;
             baseCommonProperty7.CData = null;
-            baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty7.CStyle = this.styleInput;
             baseCommonProperty7.FieldID = "";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty7.IsChanged = false;
             baseCommonProperty7.IsReadOnly = true;
             baseCommonProperty7.IsRequired = false;
@@ -360,10 +360,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty8 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty8.Category = 1;
             baseCommonProperty8.CData = this.dataMain;
-            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyFrom;
+            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty8.CStyle = this.styleInput;
             baseCommonProperty8.FieldID = "記入日";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = false;
             baseCommonProperty8.IsRequired = false;
@@ -379,17 +379,17 @@ namespace MEMO2014Client {
             this.dateKinyu1.Size = new System.Drawing.Size(167, 22);
             this.dateKinyu1.TabIndex = 128;
             this.dateKinyu1.Value = null;
-            this.dateKinyu1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateKinyu1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoLabel31
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty9 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty9.Category = 2;
             baseCommonProperty9.CData = null;
-            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = this.styleLabel;
             baseCommonProperty9.FieldID = "";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = true;
             baseCommonProperty9.IsRequired = false;
@@ -413,10 +413,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty10 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty10.Category = 2;
             baseCommonProperty10.CData = null;
-            baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty10.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty10.CStyle = this.styleLabel;
             baseCommonProperty10.FieldID = "";
-            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty10.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty10.IsChanged = false;
             baseCommonProperty10.IsReadOnly = true;
             baseCommonProperty10.IsRequired = false;
@@ -440,10 +440,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty11 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty11.Category = 2;
             baseCommonProperty11.CData = null;
-            baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = this.styleLabel;
             baseCommonProperty11.FieldID = "";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = true;
             baseCommonProperty11.IsRequired = false;
@@ -467,10 +467,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty12 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty12.Category = 2;
             baseCommonProperty12.CData = null;
-            baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty12.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty12.CStyle = this.styleLabel;
             baseCommonProperty12.FieldID = "";
-            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty12.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty12.IsChanged = false;
             baseCommonProperty12.IsReadOnly = true;
             baseCommonProperty12.IsRequired = false;
@@ -494,10 +494,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty13 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty13.Category = 2;
             baseCommonProperty13.CData = null;
-            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty13.CStyle = this.styleLabel;
             baseCommonProperty13.FieldID = "";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = true;
             baseCommonProperty13.IsRequired = false;
@@ -521,10 +521,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty14 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty14.Category = 2;
             baseCommonProperty14.CData = null;
-            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty14.CStyle = this.styleLabel;
             baseCommonProperty14.FieldID = "";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = true;
             baseCommonProperty14.IsRequired = false;
@@ -576,10 +576,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty15 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty15.Category = 1;
             baseCommonProperty15.CData = this.dataMain;
-            baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyTo;
+            baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty15.CStyle = this.styleInput;
             baseCommonProperty15.FieldID = "登録日";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = false;
             baseCommonProperty15.IsRequired = false;
@@ -595,17 +595,17 @@ namespace MEMO2014Client {
             this.dateTouroku2.Size = new System.Drawing.Size(167, 22);
             this.dateTouroku2.TabIndex = 126;
             this.dateTouroku2.Value = null;
-            this.dateTouroku2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateTouroku2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoLabel38
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty16 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty16.Category = 0;
             baseCommonProperty16.CData = null;
-            baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty16.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty16.CStyle = this.styleInput;
             baseCommonProperty16.FieldID = "";
-            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty16.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty16.IsChanged = false;
             baseCommonProperty16.IsReadOnly = true;
             baseCommonProperty16.IsRequired = false;
@@ -640,10 +640,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty17 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty17.Category = 1;
             baseCommonProperty17.CData = this.dataMain;
-            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.UserCopyFrom;
+            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty17.CStyle = this.styleInput;
             baseCommonProperty17.FieldID = "登録日";
-            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DateType;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = false;
             baseCommonProperty17.IsRequired = false;
@@ -659,17 +659,17 @@ namespace MEMO2014Client {
             this.dateTouroku1.Size = new System.Drawing.Size(167, 22);
             this.dateTouroku1.TabIndex = 2;
             this.dateTouroku1.Value = null;
-            this.dateTouroku1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.YYYY_MM_DD;
+            this.dateTouroku1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             // 
             // memoTextBox1
             // 
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty18 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty18.Category = 1;
             baseCommonProperty18.CData = this.dataMain;
-            baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty18.CStyle = this.styleInput;
             baseCommonProperty18.FieldID = "記入者";
-            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty18.IsChanged = false;
             baseCommonProperty18.IsReadOnly = false;
             baseCommonProperty18.IsRequired = false;
@@ -702,10 +702,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty19 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty19.Category = 1;
             baseCommonProperty19.CData = this.dataMain;
-            baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty19.CStyle = this.styleInput;
             baseCommonProperty19.FieldID = "会社名";
-            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = false;
             baseCommonProperty19.IsRequired = false;
@@ -735,10 +735,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty20 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty20.Category = 1;
             baseCommonProperty20.CData = this.dataMain;
-            baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty20.CStyle = this.styleInput;
             baseCommonProperty20.FieldID = "連絡先TEL";
-            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty20.IsChanged = false;
             baseCommonProperty20.IsReadOnly = false;
             baseCommonProperty20.IsRequired = false;
@@ -820,10 +820,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty21 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty21.Category = 1;
             baseCommonProperty21.CData = this.dataMain;
-            baseCommonProperty21.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty21.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty21.CStyle = this.styleInput;
             baseCommonProperty21.FieldID = "備考";
-            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty21.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty21.IsChanged = false;
             baseCommonProperty21.IsReadOnly = false;
             baseCommonProperty21.IsRequired = false;
@@ -856,10 +856,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty22 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty22.Category = 3;
             baseCommonProperty22.CData = this.dataMain;
-            baseCommonProperty22.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty22.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty22.CStyle = this.styleInput;
             baseCommonProperty22.FieldID = "道路管理者";
-            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty22.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty22.IsChanged = false;
             baseCommonProperty22.IsReadOnly = false;
             baseCommonProperty22.IsRequired = false;
@@ -905,10 +905,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty23 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty23.Category = 2;
             baseCommonProperty23.CData = null;
-            baseCommonProperty23.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty23.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty23.CStyle = this.styleLabel;
             baseCommonProperty23.FieldID = "";
-            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty23.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty23.IsChanged = false;
             baseCommonProperty23.IsReadOnly = true;
             baseCommonProperty23.IsRequired = false;
@@ -932,10 +932,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty24 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty24.Category = 2;
             baseCommonProperty24.CData = null;
-            baseCommonProperty24.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty24.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty24.CStyle = this.styleLabel;
             baseCommonProperty24.FieldID = "";
-            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty24.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty24.IsChanged = false;
             baseCommonProperty24.IsReadOnly = true;
             baseCommonProperty24.IsRequired = false;
@@ -959,10 +959,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty25 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty25.Category = 2;
             baseCommonProperty25.CData = null;
-            baseCommonProperty25.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.NoSet;
+            baseCommonProperty25.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty25.CStyle = this.styleLabel;
             baseCommonProperty25.FieldID = "";
-            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty25.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty25.IsChanged = false;
             baseCommonProperty25.IsReadOnly = true;
             baseCommonProperty25.IsRequired = false;
@@ -986,10 +986,10 @@ namespace MEMO2014Client {
             MemoLibrary_OBLELOR.Controls.BaseCommonProperty baseCommonProperty26 = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty();
             baseCommonProperty26.Category = 2;
             baseCommonProperty26.CData = this.dataMain;
-            baseCommonProperty26.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ValueExists;
+            baseCommonProperty26.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty26.CStyle = this.styleInput;
             baseCommonProperty26.FieldID = "路線名_番号";
-            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.StringType;
+            baseCommonProperty26.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty26.IsChanged = false;
             baseCommonProperty26.IsReadOnly = false;
             baseCommonProperty26.IsRequired = false;

@@ -81,10 +81,10 @@ namespace MEMO2014Client
 
             accCommonProperty_374266102493316705.Category = 1;
             accCommonProperty_374266102493316705.CData = dataMain;
-            accCommonProperty_374266102493316705.Condition = FieldCondition.ONLYBETWEEN;
+            accCommonProperty_374266102493316705.Condition = FieldCondition.Single;
             accCommonProperty_374266102493316705.CStyle = styleInput;
             accCommonProperty_374266102493316705.FieldID = "標識番号";
-            accCommonProperty_374266102493316705.FieldType = DBType.Integer;
+            accCommonProperty_374266102493316705.FieldType = DBType.String;
             accCommonProperty_374266102493316705.IsChanged = false;
             accCommonProperty_374266102493316705.IsReadOnly = false;
             accCommonProperty_374266102493316705.IsRequired = false;
@@ -114,10 +114,10 @@ namespace MEMO2014Client
 
             accCommonProperty_08428885849148573.Category = 4;
             accCommonProperty_08428885849148573.CData = null;
-            accCommonProperty_08428885849148573.Condition = FieldCondition.NONE;
+            accCommonProperty_08428885849148573.Condition = FieldCondition.None;
             accCommonProperty_08428885849148573.CStyle = styleLabel;
             accCommonProperty_08428885849148573.FieldID = "";
-            accCommonProperty_08428885849148573.FieldType = DBType.None;
+            accCommonProperty_08428885849148573.FieldType = DBType.Empty;
             accCommonProperty_08428885849148573.IsChanged = false;
             accCommonProperty_08428885849148573.IsReadOnly = true;
             accCommonProperty_08428885849148573.IsRequired = false;
@@ -141,10 +141,10 @@ namespace MEMO2014Client
             //高速道路ナンバリング有無
             accCommonProperty_1410066030137498175.Category = 1;
             accCommonProperty_1410066030137498175.CData = dataMain;
-            accCommonProperty_1410066030137498175.Condition = FieldCondition.ONLYBETWEEN;
+            accCommonProperty_1410066030137498175.Condition = FieldCondition.Single;
             accCommonProperty_1410066030137498175.CStyle = styleInput;
             accCommonProperty_1410066030137498175.FieldID = "高速道路ナンバリング有無";
-            accCommonProperty_1410066030137498175.FieldType = DBType.SmallInt;
+            accCommonProperty_1410066030137498175.FieldType = DBType.Integer;
             accCommonProperty_1410066030137498175.IsChanged = false;
             accCommonProperty_1410066030137498175.IsReadOnly = false;
             accCommonProperty_1410066030137498175.IsRequired = false;
@@ -202,10 +202,10 @@ namespace MEMO2014Client
             //高速道路路線番号
             accCommonProperty_08315330579483787.Category = 1;
             accCommonProperty_08315330579483787.CData = dataMain;
-            accCommonProperty_08315330579483787.Condition = FieldCondition.ONLYBETWEEN;
+            accCommonProperty_08315330579483787.Condition = FieldCondition.Single;
             accCommonProperty_08315330579483787.CStyle = styleInput;
             accCommonProperty_08315330579483787.FieldID = "高速道路路線番号";
-            accCommonProperty_08315330579483787.FieldType = DBType.Integer;
+            accCommonProperty_08315330579483787.FieldType = DBType.String;
             accCommonProperty_08315330579483787.IsChanged = false;
             accCommonProperty_08315330579483787.IsReadOnly = false;
             accCommonProperty_08315330579483787.IsRequired = false;
@@ -252,10 +252,10 @@ namespace MEMO2014Client
             //高速道路路線名
             accCommonProperty_618376876505288699.Category = 0;
             accCommonProperty_618376876505288699.CData = dataMain;
-            accCommonProperty_618376876505288699.Condition = FieldCondition.ONLYBETWEEN;
+            accCommonProperty_618376876505288699.Condition = FieldCondition.Single;
             accCommonProperty_618376876505288699.CStyle = styleInput;
             accCommonProperty_618376876505288699.FieldID = "高速道路路線名";
-            accCommonProperty_618376876505288699.FieldType = DBType.Integer;
+            accCommonProperty_618376876505288699.FieldType = DBType.String;
             accCommonProperty_618376876505288699.IsChanged = false;
             accCommonProperty_618376876505288699.IsReadOnly = false;
             accCommonProperty_618376876505288699.IsRequired = false;
@@ -284,10 +284,10 @@ namespace MEMO2014Client
 
             accCommonProperty_1073717745039126316.Category = 4;
             accCommonProperty_1073717745039126316.CData = null;
-            accCommonProperty_1073717745039126316.Condition = FieldCondition.NONE;
+            accCommonProperty_1073717745039126316.Condition = FieldCondition.None;
             accCommonProperty_1073717745039126316.CStyle = styleLabel;
             accCommonProperty_1073717745039126316.FieldID = "";
-            accCommonProperty_1073717745039126316.FieldType = DBType.None;
+            accCommonProperty_1073717745039126316.FieldType = DBType.Empty;
             accCommonProperty_1073717745039126316.IsChanged = false;
             accCommonProperty_1073717745039126316.IsReadOnly = true;
             accCommonProperty_1073717745039126316.IsRequired = false;
@@ -310,10 +310,10 @@ namespace MEMO2014Client
             //支部
             accCommonProperty_1487392917219224654.Category = 1;
             accCommonProperty_1487392917219224654.CData = dataMain;
-            accCommonProperty_1487392917219224654.Condition = FieldCondition.ONLYBETWEEN;
+            accCommonProperty_1487392917219224654.Condition = FieldCondition.Single;
             accCommonProperty_1487392917219224654.CStyle = styleInput;
             accCommonProperty_1487392917219224654.FieldID = "支部";
-            accCommonProperty_1487392917219224654.FieldType = DBType.Integer;
+            accCommonProperty_1487392917219224654.FieldType = DBType.String;
             accCommonProperty_1487392917219224654.IsChanged = false;
             accCommonProperty_1487392917219224654.IsReadOnly = false;
             accCommonProperty_1487392917219224654.IsRequired = false;
@@ -357,10 +357,10 @@ namespace MEMO2014Client
             this.cboShibu.TabIndex = 79;
             accCommonProperty_3592342675466276.Category = 4;
             accCommonProperty_3592342675466276.CData = null;
-            accCommonProperty_3592342675466276.Condition = FieldCondition.NONE;
+            accCommonProperty_3592342675466276.Condition = FieldCondition.None;
             accCommonProperty_3592342675466276.CStyle = styleLabel;
             accCommonProperty_3592342675466276.FieldID = "";
-            accCommonProperty_3592342675466276.FieldType = DBType.None;
+            accCommonProperty_3592342675466276.FieldType = DBType.Empty;
             accCommonProperty_3592342675466276.IsChanged = false;
             accCommonProperty_3592342675466276.IsReadOnly = true;
             accCommonProperty_3592342675466276.IsRequired = false;
@@ -406,10 +406,10 @@ namespace MEMO2014Client
             //供用年月日
             accCommonProperty_255434933091616297.Category = 1;
             accCommonProperty_255434933091616297.CData = dataMain;
-            accCommonProperty_255434933091616297.Condition = FieldCondition.ONLYMOREEQUAL;
+            accCommonProperty_255434933091616297.Condition = FieldCondition.To;
             accCommonProperty_255434933091616297.CStyle = styleInput;
             accCommonProperty_255434933091616297.FieldID = "供用年月日";
-            accCommonProperty_255434933091616297.FieldType = DBType.Date;
+            accCommonProperty_255434933091616297.FieldType = DBType.DeteTime;
             accCommonProperty_255434933091616297.IsChanged = false;
             accCommonProperty_255434933091616297.IsReadOnly = false;
             accCommonProperty_255434933091616297.IsRequired = false;
@@ -427,16 +427,16 @@ namespace MEMO2014Client
             this.dateKyoyo2.Size = new System.Drawing.Size(163, 22);
             this.dateKyoyo2.TabIndex = 8;
             this.dateKyoyo2.Value = null;
-            this.dateKyoyo2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Y4MD;
+            this.dateKyoyo2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
             #region label引数
 
             //arraw
             accCommonProperty_620998767174461808.Category = 0;
             accCommonProperty_620998767174461808.CData = null;
-            accCommonProperty_620998767174461808.Condition = FieldCondition.NONE;
+            accCommonProperty_620998767174461808.Condition = FieldCondition.None;
             accCommonProperty_620998767174461808.CStyle = styleInput;
             accCommonProperty_620998767174461808.FieldID = "";
-            accCommonProperty_620998767174461808.FieldType = DBType.None;
+            accCommonProperty_620998767174461808.FieldType = DBType.Empty;
             accCommonProperty_620998767174461808.IsChanged = false;
             accCommonProperty_620998767174461808.IsReadOnly = true;
             accCommonProperty_620998767174461808.IsRequired = false;
@@ -471,10 +471,10 @@ namespace MEMO2014Client
             //供用年月日
             accCommonProperty_1250811782242412507.Category = 1;
             accCommonProperty_1250811782242412507.CData = dataMain;
-            accCommonProperty_1250811782242412507.Condition = FieldCondition.ONLYLESSEQUAL;
+            accCommonProperty_1250811782242412507.Condition = FieldCondition.From;
             accCommonProperty_1250811782242412507.CStyle = styleInput;
             accCommonProperty_1250811782242412507.FieldID = "供用年月日";
-            accCommonProperty_1250811782242412507.FieldType = DBType.Date;
+            accCommonProperty_1250811782242412507.FieldType = DBType.DeteTime;
             accCommonProperty_1250811782242412507.IsChanged = false;
             accCommonProperty_1250811782242412507.IsReadOnly = false;
             accCommonProperty_1250811782242412507.IsRequired = false;
@@ -492,7 +492,7 @@ namespace MEMO2014Client
             this.dateKyoyo1.Size = new System.Drawing.Size(163, 22);
             this.dateKyoyo1.TabIndex = 3;
             this.dateKyoyo1.Value = null;
-            this.dateKyoyo1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Y4MD;
+            this.dateKyoyo1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.WEST;
 
             #endregion
 

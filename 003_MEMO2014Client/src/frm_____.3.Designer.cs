@@ -46,7 +46,7 @@ namespace MEMO2014Client
             //=====================
             // dateSetchi2
             //=====================
-            this.dateSetchi2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.以前, CStyle = this.styleInput, FieldID = "設置年月日", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DATE, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.dateSetchi2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To, CStyle = this.styleInput, FieldID = "設置年月日", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.dateSetchi2.BackColor = System.Drawing.Color.Transparent;
             this.dateSetchi2.Font = new System.Drawing.Font( "MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.dateSetchi2.IsUsingValue = true;
@@ -56,12 +56,12 @@ namespace MEMO2014Client
             this.dateSetchi2.Size = new System.Drawing.Size( 167, 22 );
             this.dateSetchi2.TabIndex = 125;
             this.dateSetchi2.Value = null;
-            this.dateSetchi2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.日;
+            this.dateSetchi2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
 
             //=====================
             // memoLabel27
             //=====================
-            this.memoLabel27.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleInput, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel27.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 0, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleInput, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel27.BackColor = System.Drawing.Color.White;
             this.memoLabel27.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel27.IsDirectViewValue = true;
@@ -89,7 +89,7 @@ namespace MEMO2014Client
             //=====================
             // dateSetchi1
             //=====================
-            this.dateSetchi1.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.以降, CStyle = this.styleInput, FieldID = "設置年月日", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DATE, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.dateSetchi1.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From, CStyle = this.styleInput, FieldID = "設置年月日", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.dateSetchi1.BackColor = System.Drawing.Color.Transparent;
             this.dateSetchi1.Font = new System.Drawing.Font( "MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.dateSetchi1.IsUsingValue = true;
@@ -99,12 +99,12 @@ namespace MEMO2014Client
             this.dateSetchi1.Size = new System.Drawing.Size( 167, 22 );
             this.dateSetchi1.TabIndex = 122;
             this.dateSetchi1.Value = null;
-            this.dateSetchi1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.日;
+            this.dateSetchi1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
 
             //=====================
             // memoTextBox10
             //=====================
-            this.memoTextBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "通称名", FieldType = MemoLibrary_OBLELOR.Controls.DBType.CHAR, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoTextBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "通称名", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoTextBox10.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.memoTextBox10.BackColor = System.Drawing.Color.White;
             this.tableLayoutPanel3.SetColumnSpan( this.memoTextBox10, 2 );
@@ -128,7 +128,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel25
             //=====================
-            this.memoLabel25.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel25.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel25.BackColor = System.Drawing.Color.FromArgb( 150, 190, 240 );
             this.memoLabel25.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel25.IsDirectViewValue = true;
@@ -144,7 +144,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel28
             //=====================
-            this.memoLabel28.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel28.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel28.BackColor = System.Drawing.Color.FromArgb( 150, 190, 240 );
             this.memoLabel28.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel28.IsDirectViewValue = true;
@@ -160,7 +160,7 @@ namespace MEMO2014Client
             //=====================
             // memoComboBox6
             //=====================
-            this.memoComboBox6.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "上下種別", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoComboBox6.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "上下種別", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoComboBox6.BackColor = System.Drawing.Color.White;
             this.memoComboBox6.BorderColor = System.Drawing.Color.Gray;
             this.memoComboBox6.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -197,7 +197,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel29
             //=====================
-            this.memoLabel29.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel29.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel29.BackColor = System.Drawing.Color.FromArgb( 150, 190, 240 );
             this.memoLabel29.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel29.IsDirectViewValue = true;
@@ -213,7 +213,7 @@ namespace MEMO2014Client
             //=====================
             // memoComboBox3
             //=====================
-            this.memoComboBox3.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "設置位置", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoComboBox3.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "設置位置", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoComboBox3.BackColor = System.Drawing.Color.White;
             this.memoComboBox3.BorderColor = System.Drawing.Color.Gray;
             this.memoComboBox3.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -250,7 +250,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel30
             //=====================
-            this.memoLabel30.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel30.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 2, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel30.BackColor = System.Drawing.Color.FromArgb( 150, 190, 240 );
             this.memoLabel30.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel30.IsDirectViewValue = true;
@@ -321,7 +321,7 @@ namespace MEMO2014Client
             //=====================
             // memoTextBox19
             //=====================
-            this.memoTextBox19.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "基礎寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.CHAR, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoTextBox19.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "基礎寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoTextBox19.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.memoTextBox19.BackColor = System.Drawing.Color.White;
             this.tableLayoutPanel2.SetColumnSpan( this.memoTextBox19, 2 );
@@ -346,7 +346,7 @@ namespace MEMO2014Client
             //=====================
             // memoComboBox10
             //=====================
-            this.memoComboBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "標識板材質", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoComboBox10.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "標識板材質", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoComboBox10.BackColor = System.Drawing.Color.White;
             this.memoComboBox10.BorderColor = System.Drawing.Color.Gray;
             this.memoComboBox10.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -383,7 +383,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel15
             //=====================
-            this.memoLabel15.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel15.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel15.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel15.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel15.IsDirectViewValue = true;
@@ -428,7 +428,7 @@ namespace MEMO2014Client
             //=====================
             // txtHattusha
             //=====================
-            this.txtHattusha.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "発注者", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.txtHattusha.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "発注者", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "main" };
 
             this.txtHattusha.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.txtHattusha.BackColor = System.Drawing.Color.White;
@@ -456,7 +456,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel4
             //=====================
-            this.memoLabel4.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel4.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel4.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel4.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel4.IsDirectViewValue = true;
@@ -472,7 +472,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel5
             //=====================
-            this.memoLabel5.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel5.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel5.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel5.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel5.IsDirectViewValue = true;
@@ -488,7 +488,7 @@ namespace MEMO2014Client
             //=====================
             // cboSetHousiki
             //=====================
-            this.cboSetHousiki.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "設置方法1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.cboSetHousiki.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "設置方法1", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.cboSetHousiki.BackColor = System.Drawing.Color.White;
             this.cboSetHousiki.BorderColor = System.Drawing.Color.Gray;
             this.cboSetHousiki.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -526,7 +526,7 @@ namespace MEMO2014Client
             //=====================
             // cboSetHousiki2
             //=====================
-            this.cboSetHousiki2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "設置方法2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.cboSetHousiki2.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "設置方法2", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.cboSetHousiki2.BackColor = System.Drawing.Color.White;
             this.cboSetHousiki2.BorderColor = System.Drawing.Color.Gray;
             this.cboSetHousiki2.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -563,7 +563,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel6
             //=====================
-            this.memoLabel6.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel6.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel6.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel6.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel6.IsDirectViewValue = true;
@@ -579,7 +579,7 @@ namespace MEMO2014Client
             //=====================
             // memoTextBox16
             //=====================
-            this.memoTextBox16.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "標識板寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.CHAR, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoTextBox16.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "標識板寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoTextBox16.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
             this.memoTextBox16.BackColor = System.Drawing.Color.White;
             this.tableLayoutPanel2.SetColumnSpan( this.memoTextBox16, 4 );
@@ -604,7 +604,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel33
             //=====================
-            this.memoLabel33.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel33.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel33.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel33.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel33.IsDirectViewValue = true;
@@ -620,7 +620,7 @@ namespace MEMO2014Client
             //=====================
             // memoComboBox11
             //=====================
-            this.memoComboBox11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "反射材料", FieldType = MemoLibrary_OBLELOR.Controls.DBType.DECIMAL, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoComboBox11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "反射材料", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoComboBox11.BackColor = System.Drawing.Color.White;
             this.memoComboBox11.BorderColor = System.Drawing.Color.Gray;
             this.memoComboBox11.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -657,7 +657,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel7
             //=====================
-            this.memoLabel7.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel7.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel7.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel7.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel7.IsDirectViewValue = true;
@@ -673,7 +673,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel11
             //=====================
-            this.memoLabel11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel11.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel11.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel11.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
             this.memoLabel11.IsDirectViewValue = true;
@@ -689,7 +689,7 @@ namespace MEMO2014Client
             //=====================
             // memoTextBox17
             //=====================
-            this.memoTextBox17.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.含, CStyle = this.styleInput, FieldID = "支柱寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.CHAR, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
+            this.memoTextBox17.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 1, CData = this.dataMain, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single, CStyle = this.styleInput, FieldID = "支柱寸法", FieldType = MemoLibrary_OBLELOR.Controls.DBType.String, IsChanged = false, IsReadOnly = false, IsRequired = false, SubFieldID = "", TableID = "main" };
             this.memoTextBox17.BackColor = System.Drawing.Color.White;
             this.memoTextBox17.DescriptionText = "φ × 肉厚 (mm)";
             this.memoTextBox17.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
@@ -712,7 +712,7 @@ namespace MEMO2014Client
             //=====================
             // memoLabel12
             //=====================
-            this.memoLabel12.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.なし, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.NONE, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
+            this.memoLabel12.AccCommonProperty = new MemoLibrary_OBLELOR.Controls.BaseCommonProperty() { Category = 3, CData = null, Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None, CStyle = this.styleLabel, FieldID = "", FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty, IsChanged = false, IsReadOnly = true, IsRequired = false, SubFieldID = "", TableID = "" };
             this.memoLabel12.BackColor = System.Drawing.Color.FromArgb( 250, 250, 180 );
             this.memoLabel12.Font = new System.Drawing.Font( "MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte ) ( 128 ) ) );
         }

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using N_System.Form;
 using MemoLibrary_OBLELOR.Util;
 using MemoLibrary_OBLELOR.Controls;
-using MEMO2014.Common.AdoModel;
-using MEMO2014.Common;
-using MEMO2014.Common.AdoModel2;
 using MEMO2014.Dapper;
 using MEMO2014.Dapper.Entities;
-using MEMO2014.Dapper.Entities.CustomEntities;
 
 namespace MEMO2014Client
 {

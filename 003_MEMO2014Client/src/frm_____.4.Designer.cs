@@ -51,10 +51,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty661.Category = 1;
             baseCommonProperty661.CData = this.dataMain;
-            baseCommonProperty661.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty661.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty661.CStyle = this.styleInput;
             baseCommonProperty661.FieldID = "梁寸法";
-            baseCommonProperty661.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty661.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty661.IsChanged = false;
             baseCommonProperty661.IsReadOnly = false;
             baseCommonProperty661.IsRequired = false;
@@ -87,10 +87,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty662.Category = 3;
             baseCommonProperty662.CData = null;
-            baseCommonProperty662.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty662.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty662.CStyle = this.styleLabel;
             baseCommonProperty662.FieldID = "";
-            baseCommonProperty662.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty662.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty662.IsChanged = false;
             baseCommonProperty662.IsReadOnly = true;
             baseCommonProperty662.IsRequired = false;
@@ -113,10 +113,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty663.Category = 3;
             baseCommonProperty663.CData = null;
-            baseCommonProperty663.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty663.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty663.CStyle = this.styleLabel;
             baseCommonProperty663.FieldID = "";
-            baseCommonProperty663.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty663.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty663.IsChanged = false;
             baseCommonProperty663.IsReadOnly = true;
             baseCommonProperty663.IsRequired = false;
@@ -139,10 +139,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty664.Category = 1;
             baseCommonProperty664.CData = this.dataMain;
-            baseCommonProperty664.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty664.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty664.CStyle = this.styleInput;
             baseCommonProperty664.FieldID = "支柱材質1";
-            baseCommonProperty664.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty664.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty664.IsChanged = false;
             baseCommonProperty664.IsReadOnly = false;
             baseCommonProperty664.IsRequired = false;
@@ -186,10 +186,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty665.Category = 1;
             baseCommonProperty665.CData = this.dataMain;
-            baseCommonProperty665.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty665.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty665.CStyle = this.styleInput;
             baseCommonProperty665.FieldID = "支柱材質2";
-            baseCommonProperty665.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty665.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty665.IsChanged = false;
             baseCommonProperty665.IsReadOnly = false;
             baseCommonProperty665.IsRequired = false;
@@ -233,10 +233,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty666.Category = 3;
             baseCommonProperty666.CData = null;
-            baseCommonProperty666.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty666.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty666.CStyle = this.styleLabel;
             baseCommonProperty666.FieldID = "";
-            baseCommonProperty666.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty666.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty666.IsChanged = false;
             baseCommonProperty666.IsReadOnly = true;
             baseCommonProperty666.IsRequired = false;
@@ -259,10 +259,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty667.Category = 3;
             baseCommonProperty667.CData = null;
-            baseCommonProperty667.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty667.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty667.CStyle = this.styleLabel;
             baseCommonProperty667.FieldID = "";
-            baseCommonProperty667.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty667.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty667.IsChanged = false;
             baseCommonProperty667.IsReadOnly = true;
             baseCommonProperty667.IsRequired = false;
@@ -285,10 +285,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty668.Category = 1;
             baseCommonProperty668.CData = this.dataMain;
-            baseCommonProperty668.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty668.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty668.CStyle = this.styleInput;
             baseCommonProperty668.FieldID = "基礎種別";
-            baseCommonProperty668.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty668.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty668.IsChanged = false;
             baseCommonProperty668.IsReadOnly = false;
             baseCommonProperty668.IsRequired = false;
@@ -332,10 +332,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty669.Category = 3;
             baseCommonProperty669.CData = null;
-            baseCommonProperty669.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty669.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty669.CStyle = this.styleLabel;
             baseCommonProperty669.FieldID = "";
-            baseCommonProperty669.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty669.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty669.IsChanged = false;
             baseCommonProperty669.IsReadOnly = true;
             baseCommonProperty669.IsRequired = false;
@@ -358,10 +358,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty670.Category = 1;
             baseCommonProperty670.CData = this.dataMain;
-            baseCommonProperty670.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty670.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty670.CStyle = this.styleInput;
             baseCommonProperty670.FieldID = "設置情報1";
-            baseCommonProperty670.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty670.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty670.IsChanged = false;
             baseCommonProperty670.IsReadOnly = false;
             baseCommonProperty670.IsRequired = false;
@@ -394,10 +394,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty671.Category = 3;
             baseCommonProperty671.CData = null;
-            baseCommonProperty671.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty671.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty671.CStyle = this.styleLabel;
             baseCommonProperty671.FieldID = "";
-            baseCommonProperty671.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty671.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty671.IsChanged = false;
             baseCommonProperty671.IsReadOnly = true;
             baseCommonProperty671.IsRequired = false;
@@ -420,10 +420,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty672.Category = 1;
             baseCommonProperty672.CData = this.dataMain;
-            baseCommonProperty672.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty672.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty672.CStyle = this.styleInput;
             baseCommonProperty672.FieldID = "管理番号";
-            baseCommonProperty672.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty672.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty672.IsChanged = false;
             baseCommonProperty672.IsReadOnly = false;
             baseCommonProperty672.IsRequired = false;
@@ -521,10 +521,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty673.Category = 4;
             baseCommonProperty673.CData = null;
-            baseCommonProperty673.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty673.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty673.CStyle = this.styleLabel;
             baseCommonProperty673.FieldID = "";
-            baseCommonProperty673.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty673.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty673.IsChanged = false;
             baseCommonProperty673.IsReadOnly = true;
             baseCommonProperty673.IsRequired = false;
@@ -547,10 +547,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty674.Category = 4;
             baseCommonProperty674.CData = null;
-            baseCommonProperty674.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty674.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty674.CStyle = this.styleLabel;
             baseCommonProperty674.FieldID = "";
-            baseCommonProperty674.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty674.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty674.IsChanged = false;
             baseCommonProperty674.IsReadOnly = true;
             baseCommonProperty674.IsRequired = false;
@@ -573,10 +573,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty675.Category = 1;
             baseCommonProperty675.CData = this.dataMain;
-            baseCommonProperty675.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty675.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty675.CStyle = this.styleInput;
             baseCommonProperty675.FieldID = "標識種別";
-            baseCommonProperty675.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty675.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty675.IsChanged = false;
             baseCommonProperty675.IsReadOnly = false;
             baseCommonProperty675.IsRequired = false;
@@ -621,10 +621,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty676.Category = 4;
             baseCommonProperty676.CData = null;
-            baseCommonProperty676.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty676.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty676.CStyle = this.styleLabel;
             baseCommonProperty676.FieldID = "";
-            baseCommonProperty676.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty676.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty676.IsChanged = false;
             baseCommonProperty676.IsReadOnly = true;
             baseCommonProperty676.IsRequired = false;
@@ -647,10 +647,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty677.Category = 1;
             baseCommonProperty677.CData = this.dataMain;
-            baseCommonProperty677.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty677.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty677.CStyle = this.styleInput;
             baseCommonProperty677.FieldID = "設置区分";
-            baseCommonProperty677.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty677.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty677.IsChanged = false;
             baseCommonProperty677.IsReadOnly = false;
             baseCommonProperty677.IsRequired = false;
@@ -694,10 +694,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty678.Category = 1;
             baseCommonProperty678.CData = this.dataMain;
-            baseCommonProperty678.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty678.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty678.CStyle = this.styleInput;
             baseCommonProperty678.FieldID = "道路番号";
-            baseCommonProperty678.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty678.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty678.IsChanged = false;
             baseCommonProperty678.IsReadOnly = false;
             baseCommonProperty678.IsRequired = false;
@@ -730,10 +730,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty679.Category = 4;
             baseCommonProperty679.CData = null;
-            baseCommonProperty679.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty679.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty679.CStyle = this.styleLabel;
             baseCommonProperty679.FieldID = "";
-            baseCommonProperty679.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty679.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty679.IsChanged = false;
             baseCommonProperty679.IsReadOnly = true;
             baseCommonProperty679.IsRequired = false;
@@ -756,10 +756,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty680.Category = 4;
             baseCommonProperty680.CData = null;
-            baseCommonProperty680.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty680.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty680.CStyle = this.styleLabel;
             baseCommonProperty680.FieldID = "";
-            baseCommonProperty680.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty680.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty680.IsChanged = false;
             baseCommonProperty680.IsReadOnly = true;
             baseCommonProperty680.IsRequired = false;
@@ -782,10 +782,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty681.Category = 1;
             baseCommonProperty681.CData = this.dataMain;
-            baseCommonProperty681.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty681.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty681.CStyle = this.styleInput;
             baseCommonProperty681.FieldID = "道路種別";
-            baseCommonProperty681.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty681.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty681.IsChanged = false;
             baseCommonProperty681.IsReadOnly = false;
             baseCommonProperty681.IsRequired = false;
@@ -829,10 +829,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty682.Category = 4;
             baseCommonProperty682.CData = null;
-            baseCommonProperty682.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty682.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty682.CStyle = this.styleLabel;
             baseCommonProperty682.FieldID = "";
-            baseCommonProperty682.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty682.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty682.IsChanged = false;
             baseCommonProperty682.IsReadOnly = true;
             baseCommonProperty682.IsRequired = false;
@@ -855,10 +855,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty683.Category = 4;
             baseCommonProperty683.CData = null;
-            baseCommonProperty683.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty683.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty683.CStyle = this.styleLabel;
             baseCommonProperty683.FieldID = "";
-            baseCommonProperty683.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty683.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty683.IsChanged = false;
             baseCommonProperty683.IsReadOnly = true;
             baseCommonProperty683.IsRequired = false;
@@ -881,10 +881,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty684.Category = 1;
             baseCommonProperty684.CData = this.dataMain;
-            baseCommonProperty684.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty684.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty684.CStyle = this.styleInput;
             baseCommonProperty684.FieldID = "コード";
-            baseCommonProperty684.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty684.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty684.IsChanged = false;
             baseCommonProperty684.IsReadOnly = false;
             baseCommonProperty684.IsRequired = false;
@@ -916,10 +916,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty685.Category = 1;
             baseCommonProperty685.CData = this.dataMain;
-            baseCommonProperty685.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty685.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty685.CStyle = this.styleInput;
             baseCommonProperty685.FieldID = "都道府県";
-            baseCommonProperty685.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB数値;
+            baseCommonProperty685.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty685.IsChanged = false;
             baseCommonProperty685.IsReadOnly = false;
             baseCommonProperty685.IsRequired = false;
@@ -963,10 +963,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty686.Category = 4;
             baseCommonProperty686.CData = null;
-            baseCommonProperty686.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.指定なし;
+            baseCommonProperty686.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty686.CStyle = this.styleLabel;
             baseCommonProperty686.FieldID = "";
-            baseCommonProperty686.FieldType = MemoLibrary_OBLELOR.Controls.DBType.指定なし;
+            baseCommonProperty686.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty686.IsChanged = false;
             baseCommonProperty686.IsReadOnly = true;
             baseCommonProperty686.IsRequired = false;
@@ -989,10 +989,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty687.Category = 1;
             baseCommonProperty687.CData = this.dataMain;
-            baseCommonProperty687.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.マスタ_テーブルのみ;
+            baseCommonProperty687.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty687.CStyle = this.styleInput;
             baseCommonProperty687.FieldID = "住所";
-            baseCommonProperty687.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DB文字;
+            baseCommonProperty687.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty687.IsChanged = false;
             baseCommonProperty687.IsReadOnly = false;
             baseCommonProperty687.IsRequired = false;

@@ -82,7 +82,7 @@ namespace MEMO2014Client
 				this.btnKinyu.Enabled = false;
 			}
 			// Locks only the company field, independent of the read-only user check above.
-			if (Setting.SysKind == Systems.県) {
+			if (Setting.SysKind == Systems.埼玉) {
 				this.txtCompany.ReadOnly = true;
 			}
 		}
@@ -374,7 +374,7 @@ namespace MEMO2014Client
 			baseCommonProperty1.Condition = default(FieldCondition);
 			baseCommonProperty1.CStyle = this.styleInput;
 			baseCommonProperty1.FieldID = "記入日";
-			baseCommonProperty1.FieldType = DBType.Date;
+			baseCommonProperty1.FieldType = DBType.DeteTime;
 			baseCommonProperty1.IsChanged = false;
 			baseCommonProperty1.IsReadOnly = false;
 			baseCommonProperty1.IsRequired = false;

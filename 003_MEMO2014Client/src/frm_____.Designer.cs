@@ -434,10 +434,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty1.Category = ((short)(1));
             baseCommonProperty1.CData = this.dataMain;
-            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ToEnd;
+            baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty1.CStyle = this.styleInput;
             baseCommonProperty1.FieldID = "対象期間";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.timestamp;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = false;
             baseCommonProperty1.IsRequired = false;
@@ -453,16 +453,16 @@ namespace MEMO2014Client
             this.dateTaisho2.Size = new System.Drawing.Size(167, 22);
             this.dateTaisho2.TabIndex = 2;
             this.dateTaisho2.Value = null;
-            this.dateTaisho2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.NengappiType;
+            this.dateTaisho2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
             // 
             // memoLabel49
             // 
             baseCommonProperty3.Category = ((short)(0));
             baseCommonProperty3.CData = null;
-            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty3.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty3.CStyle = null;
             baseCommonProperty3.FieldID = "";
-            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty3.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty3.IsChanged = false;
             baseCommonProperty3.IsReadOnly = true;
             baseCommonProperty3.IsRequired = false;
@@ -496,10 +496,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty5.Category = ((short)(1));
             baseCommonProperty5.CData = this.dataMain;
-            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromStart;
+            baseCommonProperty5.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty5.CStyle = this.styleInput;
             baseCommonProperty5.FieldID = "対象期間";
-            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.timestamp;
+            baseCommonProperty5.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty5.IsChanged = false;
             baseCommonProperty5.IsReadOnly = false;
             baseCommonProperty5.IsRequired = false;
@@ -515,7 +515,7 @@ namespace MEMO2014Client
             this.dateTaisho1.Size = new System.Drawing.Size(167, 22);
             this.dateTaisho1.TabIndex = 0;
             this.dateTaisho1.Value = null;
-            this.dateTaisho1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.NengappiType;
+            this.dateTaisho1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
             // 
             // panel14
             // 
@@ -627,10 +627,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty6.Category = ((short)(2));
             baseCommonProperty6.CData = null;
-            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty6.CStyle = this.styleLabel;
             baseCommonProperty6.FieldID = "";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = true;
             baseCommonProperty6.IsRequired = false;
@@ -653,10 +653,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty8.Category = ((short)(2));
             baseCommonProperty8.CData = null;
-            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty8.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty8.CStyle = this.styleLabel;
             baseCommonProperty8.FieldID = "";
-            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty8.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty8.IsChanged = false;
             baseCommonProperty8.IsReadOnly = true;
             baseCommonProperty8.IsRequired = false;
@@ -679,10 +679,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty9.Category = ((short)(2));
             baseCommonProperty9.CData = null;
-            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = this.styleLabel;
             baseCommonProperty9.FieldID = "";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = true;
             baseCommonProperty9.IsRequired = false;
@@ -732,10 +732,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty11.Category = ((short)(1));
             baseCommonProperty11.CData = this.dataMain;
-            baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.ToEnd;
+            baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.To;
             baseCommonProperty11.CStyle = this.styleInput;
             baseCommonProperty11.FieldID = "点検日付";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.timestamp;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = false;
             baseCommonProperty11.IsRequired = false;
@@ -751,16 +751,16 @@ namespace MEMO2014Client
             this.dateTenken2.Size = new System.Drawing.Size(167, 22);
             this.dateTenken2.TabIndex = 131;
             this.dateTenken2.Value = null;
-            this.dateTenken2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.NengappiType;
+            this.dateTenken2.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
             // 
             // memoLabel47
             // 
             baseCommonProperty13.Category = ((short)(0));
             baseCommonProperty13.CData = null;
-            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty13.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty13.CStyle = this.styleInput;
             baseCommonProperty13.FieldID = "";
-            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty13.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty13.IsChanged = false;
             baseCommonProperty13.IsReadOnly = true;
             baseCommonProperty13.IsRequired = false;
@@ -794,10 +794,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty14.Category = ((short)(1));
             baseCommonProperty14.CData = this.dataMain;
-            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromStart;
+            baseCommonProperty14.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.From;
             baseCommonProperty14.CStyle = this.styleInput;
             baseCommonProperty14.FieldID = "点検日付";
-            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.timestamp;
+            baseCommonProperty14.FieldType = MemoLibrary_OBLELOR.Controls.DBType.DeteTime;
             baseCommonProperty14.IsChanged = false;
             baseCommonProperty14.IsReadOnly = false;
             baseCommonProperty14.IsRequired = false;
@@ -813,16 +813,16 @@ namespace MEMO2014Client
             this.dateTenken1.Size = new System.Drawing.Size(167, 22);
             this.dateTenken1.TabIndex = 128;
             this.dateTenken1.Value = null;
-            this.dateTenken1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.NengappiType;
+            this.dateTenken1.ViewType = MemoLibrary_OBLELOR.Controls.DateType.Default;
             // 
             // memoComboBox4
             // 
             baseCommonProperty15.Category = ((short)(2));
             baseCommonProperty15.CData = this.dataMain;
-            baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Like;
+            baseCommonProperty15.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty15.CStyle = this.styleInput;
             baseCommonProperty15.FieldID = "点検区分";
-            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.int4;
+            baseCommonProperty15.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Integer;
             baseCommonProperty15.IsChanged = false;
             baseCommonProperty15.IsReadOnly = false;
             baseCommonProperty15.IsRequired = false;
@@ -866,10 +866,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty17.Category = ((short)(1));
             baseCommonProperty17.CData = this.dataMain;
-            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Like;
+            baseCommonProperty17.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.Single;
             baseCommonProperty17.CStyle = this.styleInput;
             baseCommonProperty17.FieldID = "点検内容";
-            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.text;
+            baseCommonProperty17.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty17.IsChanged = false;
             baseCommonProperty17.IsReadOnly = false;
             baseCommonProperty17.IsRequired = false;
@@ -948,10 +948,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty18.Category = ((short)(2));
             baseCommonProperty18.CData = null;
-            baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty18.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty18.CStyle = this.styleLabel;
             baseCommonProperty18.FieldID = "";
-            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty18.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty18.IsChanged = false;
             baseCommonProperty18.IsReadOnly = true;
             baseCommonProperty18.IsRequired = false;
@@ -974,10 +974,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty19.Category = ((short)(2));
             baseCommonProperty19.CData = null;
-            baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty19.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty19.CStyle = this.styleLabel;
             baseCommonProperty19.FieldID = "";
-            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty19.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty19.IsChanged = false;
             baseCommonProperty19.IsReadOnly = true;
             baseCommonProperty19.IsRequired = false;
@@ -1000,10 +1000,10 @@ namespace MEMO2014Client
             // 
             baseCommonProperty20.Category = ((short)(2));
             baseCommonProperty20.CData = null;
-            baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.FromGeneral;
+            baseCommonProperty20.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty20.CStyle = this.styleLabel;
             baseCommonProperty20.FieldID = "";
-            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.varchar;
+            baseCommonProperty20.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty20.IsChanged = false;
             baseCommonProperty20.IsReadOnly = true;
             baseCommonProperty20.IsRequired = false;

@@ -303,15 +303,15 @@ namespace MEMO2014Client
 			dataMain.SetValueByControls();
 			if (chkIchijiHozon.Checked)
 			{
-				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Equal_Or, 1);
+				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Or, 1);
 			}
 			if (chkMishonin.Checked)
 			{
-				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Equal_Or, 3);
+				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Or, 3);
 			}
 			if (chkShonin.Checked)
 			{
-				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Equal_Or, 5);
+				SearchConditions.MainSearch.SetFieldValue("状態フラグ", FieldCondition.Or, 5);
 				// The approval year flags and the target period are stored only while the approved
 				// box is checked.
 				SearchConditions.MainSearch.承認前年度 = chkYearNow.Checked;

@@ -182,7 +182,7 @@ namespace MEMO2014Client
             baseCommonProperty2.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty2.CStyle = null;
             baseCommonProperty2.FieldID = "";
-            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty2.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty2.IsChanged = false;
             baseCommonProperty2.IsReadOnly = true;
             baseCommonProperty2.IsRequired = false;
@@ -240,7 +240,7 @@ namespace MEMO2014Client
             baseCommonProperty4.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty4.CStyle = null;
             baseCommonProperty4.FieldID = "";
-            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty4.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty4.IsChanged = false;
             baseCommonProperty4.IsReadOnly = true;
             baseCommonProperty4.IsRequired = false;
@@ -312,7 +312,7 @@ namespace MEMO2014Client
             baseCommonProperty6.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty6.CStyle = null;
             baseCommonProperty6.FieldID = "";
-            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty6.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty6.IsChanged = false;
             baseCommonProperty6.IsReadOnly = true;
             baseCommonProperty6.IsRequired = false;
@@ -338,7 +338,7 @@ namespace MEMO2014Client
             baseCommonProperty7.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty7.CStyle = null;
             baseCommonProperty7.FieldID = "";
-            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty7.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty7.IsChanged = false;
             baseCommonProperty7.IsReadOnly = true;
             baseCommonProperty7.IsRequired = false;
@@ -396,7 +396,7 @@ namespace MEMO2014Client
             baseCommonProperty9.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty9.CStyle = null;
             baseCommonProperty9.FieldID = "";
-            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty9.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty9.IsChanged = false;
             baseCommonProperty9.IsReadOnly = true;
             baseCommonProperty9.IsRequired = false;
@@ -455,7 +455,7 @@ namespace MEMO2014Client
             baseCommonProperty11.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty11.CStyle = null;
             baseCommonProperty11.FieldID = "";
-            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.None;
+            baseCommonProperty11.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Empty;
             baseCommonProperty11.IsChanged = false;
             baseCommonProperty11.IsReadOnly = true;
             baseCommonProperty11.IsRequired = false;

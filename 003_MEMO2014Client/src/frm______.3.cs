@@ -2,7 +2,6 @@ using MEMO2014.Dapper;
 using MEMO2014.Dapper.Base;
 using MEMO2014.Dapper.Dao;
 using MEMO2014.Dapper.Entities;
-using MEMO2014.Dapper.Helper;
 using MemoLibrary_OBLELOR.Controls;
 using MemoLibrary_OBLELOR.Util;
 using System;
@@ -96,7 +95,7 @@ namespace MEMO2014Client
 
             // Under MM2018 the company comes from the dongle (see ClearFields) and cannot be
             // edited.
-            if (Setting.SysKind == Systems.MM2018)
+            if (Setting.SysKind == Systems.ブラウザ版)
             {
                 txt会社名.ReadOnly = true;
             }
@@ -132,7 +131,7 @@ namespace MEMO2014Client
             field.FieldTitle = "コード";
             field.IsVisible = false;
             field.IsUsing = false;
-            field.CellType = MemoGridCellType.Label;
+            field.CellType = MemoGridCellType.Text;
             field.Order = 0;
             field.IsReadOnly = true;
             field.Order = -1;
@@ -152,11 +151,11 @@ namespace MEMO2014Client
 
                     field.FieldName = ctrl.CommonProperty.FieldID;
                     field.FieldTitle = ctrl.CommonProperty.FieldID;
-                    field.CellType = MemoGridCellType.TextBox;
+                    field.CellType = MemoGridCellType.Text;
                     field.Order = ((Control)item).TabIndex;
                     if (item is MemoComboBox)
                     {
-                        field.CellType = MemoGridCellType.ComboBox;
+                        field.CellType = MemoGridCellType.Combo;
                         // _Master is filled by dataModel1_GetMasterFromModel. A combo column built
                         // before that handler runs gets no list.
                         if (_Master.ContainsKey(ctrl.CommonProperty.FieldID))
@@ -568,7 +567,7 @@ namespace MEMO2014Client
             M_ユーザー ent = new M_ユーザー();
             // A new record starts as role 1 (一般).
             ent.権限区分 = 1;
-            if (Setting.SysKind == Systems.MM2018)
+            if (Setting.SysKind == Systems.ブラウザ版)
             {
                 ent.所属 = DongleVerifier.CompanyName;
             }
@@ -590,7 +589,7 @@ namespace MEMO2014Client
             }
 
             // The dongle must pass before a blank record is offered.
-            if (Setting.SysKind == Systems.MM2018)
+            if (Setting.SysKind == Systems.ブラウザ版)
             {
                 DongleAuthentication();
             }
@@ -736,7 +735,7 @@ namespace MEMO2014Client
             // Picking a user by double-click works only when nobody is signed in.
             if (UserManager.IsLogin) return;
 
-            if (Setting.SysKind == Systems.MM2018)
+            if (Setting.SysKind == Systems.ブラウザ版)
             {
                 DongleAuthentication();
             }

@@ -46,7 +46,7 @@ namespace MEMO2014Client
             baseCommonProperty1.Condition = MemoLibrary_OBLELOR.Controls.FieldCondition.None;
             baseCommonProperty1.CStyle = null;
             baseCommonProperty1.FieldID = "";
-            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.Text;
+            baseCommonProperty1.FieldType = MemoLibrary_OBLELOR.Controls.DBType.String;
             baseCommonProperty1.IsChanged = false;
             baseCommonProperty1.IsReadOnly = true;
             baseCommonProperty1.IsRequired = false;

@@ -164,7 +164,7 @@ namespace MEMO2014Client
                 this.dataMain.SetValueByControls();
 
                 // メモシス本部ユーザー
-                if (Setting.SysKind == Systems.メモシス && UserManager.IsHonbuUser)
+                if (Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
                 {
                     // For the メモシス headquarters user, the memo form writes its own data before the
                     // change check, so its values are part of the comparison.
@@ -497,7 +497,7 @@ namespace MEMO2014Client
                 // データが変更されるので、編集中であることを解消する
                 N_System.FormManager.FormManager.GetForm<frm写真管理>().IsEdited = false;
 
-                if (Setting.SysKind == Systems.メモシス && UserManager.IsHonbuUser)
+                if (Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
                 {
                     // データが変更されるので、編集中であることを解消する
                     N_System.FormManager.FormManager.GetForm<frmメモ>().IsEdited = false;
@@ -765,13 +765,13 @@ namespace MEMO2014Client
             // ここから下は、参照dtoの値を入力項目に入れるだけ。
 
             // 施工履歴をコピー先に張る
-            var lstRec1 = new CopyHelper().CopyList<T_施工履歴>(this._CopyRows_1, string.Empty, false);
+            var lstRec1 = UtilConvert.CopyList<T_施工履歴>(this._CopyRows_1, string.Empty, false);
             // 添付資料
-            var lstRec3 = new CopyHelper().CopyList<T_添付資料>(this._CopyRows_3, string.Empty, false);
+            var lstRec3 = UtilConvert.CopyList<T_添付資料>(this._CopyRows_3, string.Empty, false);
             // 点検履歴
-            var lstRec4 = new CopyHelper().CopyList<T_点検履歴>(this._CopyRows_4, string.Empty, false);
+            var lstRec4 = UtilConvert.CopyList<T_点検履歴>(this._CopyRows_4, string.Empty, false);
             // 写真管理
-            var lstRec5 = new CopyHelper().CopyList<T_写真>(this._CopyRows_5, string.Empty, false);
+            var lstRec5 = UtilConvert.CopyList<T_写真>(this._CopyRows_5, string.Empty, false);
 
 
             //貼り付けをする前に保存先の一時フォルダを空にする
@@ -843,7 +843,7 @@ namespace MEMO2014Client
             {
                 // Every attachment row is tagged EDIT, so the pasted attachments are handled as
                 // changed on the next save.
-                row.Tag = FileState.EDIT;
+                row.Tag = FileState.Overwrite;
             }
             //転記で画面に反映したら、下段も変更が入る形で。
             checkAndViewSeikaiin();
@@ -878,10 +878,10 @@ namespace MEMO2014Client
                 , "コード区分=7000"
                 , "名称"
                 , "コード"
-                , DBType.FirebirdSql
+                , DBType.Decimal
                 , "施工履歴区分"
-                , ref dt
-                , ref kind1s
+                , out dt
+                , out kind1s
             );
 
             var col = this.gridSekou.Columns[0] as DataGridViewComboBoxColumn;
