@@ -17,6 +17,7 @@ namespace Tenken2015.Data
         public static string Kanri3Data = "Kanri3Data";
         public static string InputMode = "InputMode";
         public static string HyoID = "HyoID";
+        public static string DBFilePath = "DBFilePath";
 
     }
 }

@@ -107,14 +107,32 @@ namespace Tenken2015.Forms
         {
             // In link mode the received parcels supply the labels, the header values and the data
             // link code. InputMode is only replaced when the parcels include it.
+            var oldData = DT.ReceivedData;
+            var oldExecMode = DT.ExecMode;
+            var oldInputMode = DT.InputMode;
+            var oldList = new List<T_点検表ヘッダ>(DT.MainList);
             DT.ReceivedData = args.Parcels;
             DT.ExecMode = EnumExecMode.Link;
             if (DT.ReceivedData.ContainsKey(LinkCols.InputMode))
             {
                 DT.InputMode = (EnumInputMode)Check.ToInt32(DT.ReceivedData[LinkCols.InputMode]);
             }
+            // 送られてきたDB(DBFilePath)で開く
+            UseDB(DT.ReceivedData);
             ViewByFixedInfo();
             DT.Search();
+            // 点検表が見つからなかった(W030)ときは前の状態に戻す
+            if (!DT.ReceivedData.ContainsKey(LinkCols.HyoID))
+            {
+                DT.ReceivedData = oldData;
+                DT.ExecMode = oldExecMode;
+                DT.InputMode = oldInputMode;
+                DT.MainList = oldList;
+                UseDB(oldData);
+                ViewByFixedInfo();
+                SetControlStatus();
+                return;
+            }
             try
             {
                 // TopMost is set briefly to bring the window to the front. The finally block
@@ -130,6 +148,20 @@ namespace Tenken2015.Forms
             {
                 this.TopMost = false;
             }
+        }
+
+        /// <summary>
+        /// 連携情報の DBFilePath のDBに切り替える（なければマスタのDB）
+        /// </summary>
+        private static void UseDB(Dictionary<string, object> data)
+        {
+            object path = null;
+            if (data != null)
+            {
+                data.TryGetValue(LinkCols.DBFilePath, out path);
+            }
+            ConnectionManager.DBPath = path == null ? Const.File_DB : (string)path;
+            DT.DB.SetConnection();
         }
 
         #region 画面表示更新

@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using OfficeOpenXml;
+using Tenken2015.Dapper;
+using Tenken2015.Dapper.AccessPricipal;
+using Tenken2015.Dapper.Entities;
+using Tenken2015.Data;
+using Tenken2015.Forms;
+using N_System.FormExchange;
+using Xunit;
+
+/// <summary>009 as the program runs it: frmInspectionTable on the master DB in the run root's data folder.</summary>
+public class TenkenFormTests
+{
+    /// <summary>Opens the main form in single mode on the master database.</summary>
+    static frmInspectionTable Open()
+    {
+        DT.ExecMode = EnumExecMode.Single;
+        DT.EditMode = EnumEditMode.Non;
+        DT.ReceivedData = null;
+        ConnectionManager.DBPath = Const.File_DB;
+        ConnectionManager.ConnectionStrings = Setting.GetSetting("ConnectionString");
+        DT.DB.SetConnection();
+        var frm = new frmInspectionTable();
+        frm.Show();
+        return frm;
+    }
+
+    static void Close(frmInspectionTable frm)
+    {
+        DT.EditData.CopyTo(DT.MainData);
+        frm.Close();
+        frm.Dispose();
+    }
+
+    /// <summary>Picks the sheet for a new record in the combo, as the user does.</summary>
+    static void PickSheet(frmInspectionTable frm, int id)
+    {
+        var cbo = Dialogs.Field<ComboBox>(frm, "cboTenkenhyo");
+        cbo.SelectedIndex = cbo.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == id);
+    }
+
+    /// <summary>Clicks a matrix cell and picks a choice in the frmInspColumn popup.</summary>
+    static void Enter(frmInspectionTable frm, string bui, string field, string value)
+    {
+        var grid = Dialogs.Field<DataGridView>(frm, "gridMain");
+        var cell = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Single(c =>
+            ((CellTagLinkItemData)c.Tag).LeftLinkItem.Text == bui && ((CellTagLinkItemData)c.Tag).TopLinkItem.Text == field);
+        using (new Dialogs(f =>
+        {
+            if (!(f is frmInspColumn)) return false;
+            var lsb = f.Controls.OfType<ListBox>().Single();
+            lsb.SelectedValue = value;
+            f.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+            return true;
+        }))
+            Dialogs.Call(frm, "showfrmInspColumn", cell);
+        Assert.Equal(value, cell.Value);
+    }
+
+    static int SheetId(string code)
+    {
+        using (var con = ConnectionManager.GetConnection()) return new M_点検表Dap(con).GetBy連携コード(code).ID;
+    }
+
+    [Fact]
+    public void SingleModeSheetIsFilledSavedAndReadBack()
+    {
+        using (var dlg = new Dialogs())
+        {
+            var frm = Open();
+            Dialogs.Call(frm, "btnAddNew_Click", frm, EventArgs.Empty);
+            PickSheet(frm, 1);
+            Dialogs.Field<TextBox>(frm, "txtKNum1").Text = "S-0001";
+            Enter(frm, "板面", "腐食", "e");
+            Enter(frm, "基礎", "判定", "Ⅲ");
+            Dialogs.Call(frm, "btnUpdate_Click", frm, EventArgs.Empty);
+            Assert.Contains(dlg.Seen, s => s.Contains("保存しました"));
+            Close(frm);
+        }
+        using (var con = ConnectionManager.GetConnection())
+        {
+            var head = new T_点検表ヘッダDap(con).GetAll().Single(h => h.管理番号1 == "S-0001");
+            Assert.Equal(1, head.点検表ID);
+            var details = new T_点検表詳細Dap(con).GetBy点検表ヘッダID(head.ID);
+            Assert.Equal(new[] { "e", "Ⅲ" }, details.Select(d => d.点検結果));
+            Assert.Equal(3m, details[0].点検点数);
+        }
+    }
+
+    static NsExchangeArgs Parcel(string code, string tableKind, string dbFile) =>
+        new NsExchangeArgs("SetOutSideData", new Dictionary<string, object> {
+            { "DataLinkCode", code }, { "TableKind", tableKind }, { "Address", "さいたま市" }, { "Kanribango", "L-7" },
+            { "Kanri1Title", "事務所名" }, { "Kanri1Data", "本部" }, { "Kanri2Title", "路線名" }, { "Kanri2Data", "国道17号" },
+            { "Kanri3Title", "工区名" }, { "Kanri3Data", "" }, { "InputMode", 1 }, { "DBFilePath", dbFile } });
+
+    [Fact]
+    public void LinkParcelOpensAndSavesTheRecordsOwnDatabase()
+    {
+        var recDb = TenkenDb.NewCopy();
+        using (var dlg = new Dialogs())
+        {
+            var frm = Open();
+            frm.SetOutSideData(Parcel("A0000120160401", "0201", recDb));
+            Assert.Equal(EnumExecMode.Link, DT.ExecMode);
+            Assert.Equal(EnumEditMode.AddNew, DT.EditMode);
+            Assert.Equal("片持式 点検表", DT.EditData.M_Tenken.点検表名称);
+            Enter(frm, "横梁", "き裂", "c");
+            Dialogs.Call(frm, "btnUpdate_Click", frm, EventArgs.Empty);
+            Close(frm);
+        }
+        var id = SheetId("0201");
+        using (var con = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + recDb))
+        {
+            var head = new T_点検表ヘッダDap(con).GetByリンクデータ("A0000120160401", id).Single();
+            Assert.Equal("L-7", head.管理番号1);
+            Assert.Equal(new[] { "c" }, new T_点検表詳細Dap(con).GetBy点検表ヘッダID(head.ID).Select(d => d.点検結果));
+        }
+        using (var con = new System.Data.SqlServerCe.SqlCeConnection("Data Source=" + Const.File_DB))
+            Assert.Empty(new T_点検表ヘッダDap(con).GetByリンクデータ("A0000120160401", id));
+    }
+
+    [Fact]
+    public void UnknownTableKindWarnsAndKeepsThePreviousState()
+    {
+        using (var dlg = new Dialogs())
+        {
+            var frm = Open();
+            var list = DT.MainList.ToList();
+            var header = DT.EditData.T_Header;
+            frm.SetOutSideData(Parcel("B0000120160401", "0999", TenkenDb.NewCopy()));
+            Assert.Contains(dlg.Seen, s => s.StartsWith("警告") && s.Contains("0999"));
+            Assert.Equal(EnumExecMode.Single, DT.ExecMode);
+            Assert.Null(DT.ReceivedData);
+            Assert.Equal(list, DT.MainList);
+            Assert.Same(header, DT.EditData.T_Header);
+            Assert.Equal(list.Count, DT.DB.T_HeaderDap.GetAll().Count);
+            Close(frm);
+        }
+    }
+
+    [Fact]
+    public void PrintSheetWritesTheSheetToXlsx()
+    {
+        var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+        using (new Dialogs())
+        {
+            var frm = Open();
+            Dialogs.Call(frm, "btnAddNew_Click", frm, EventArgs.Empty);
+            PickSheet(frm, 3);
+            Enter(frm, "横梁接合部", "腐食", "e");
+            using (var prn = new Tenken2015.Print.PrintSheet())
+                prn.OutExcel(file, Dialogs.Field<DrawComponentLibrary.MainLinkPanel>(frm, "mainLinkPanel1"),
+                    Dialogs.Field<DataGridView>(frm, "gridMain"), "さいたま市", "P-1");
+            Close(frm);
+        }
+        using (var xl = new ExcelPackage(new FileInfo(file)))
+        {
+            var ws = xl.Workbook.Worksheets["点検表"];
+            Assert.Equal("さいたま市", ws.Cells[1, 2].Text);
+            Assert.Equal("P-1", ws.Cells[2, 2].Text);
+            var texts = ws.Cells[1, 1, 40, 20].Select(c => c.Text).ToList();
+            Assert.Contains("損傷の状況", texts);
+            Assert.Contains("横梁接合部", texts.Select(t => t.Trim()));
+            Assert.Contains("e", texts);
+        }
+    }
+
+    [Fact]
+    public void ColumnMasterAddsAnItemThatIsReadBack()
+    {
+        var frm = Open();
+        Close(frm);
+        int before;
+        using (var con = ConnectionManager.GetConnection()) before = new M_点検項目Dap(con).GetBy点検表ID(4).Count;
+        using (var dlg = new Dialogs(f =>
+        {
+            if (f is frmPassword)
+            {
+                f.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                return true;
+            }
+            if (!(f is frmColumnMaster)) return false;
+            var cbo = Dialogs.Field<ComboBox>(f, "cboTenkenHyo");
+            cbo.SelectedIndex = cbo.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == 4);
+            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Dialogs.Field<Button>(f, "btnAddF").PerformClick();
+            Dialogs.Field<Button>(f, "btnUpdate").PerformClick();
+            Dialogs.Field<Button>(f, "btnCancel").PerformClick();
+            return true;
+        }))
+        using (var master = new frmColumnMaster())
+        {
+            master.ShowDialog();
+            Assert.Contains(dlg.Seen, s => s.Contains("保存しました"));
+        }
+        using (var con = ConnectionManager.GetConnection())
+        {
+            var items = new M_点検項目Dap(con).GetBy点検表ID(4);
+            Assert.Equal(before + 1, items.Count);
+            Assert.Equal("新規", items.Last().点検項目名称);
+        }
+    }
+}
