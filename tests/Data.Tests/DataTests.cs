@@ -121,6 +121,7 @@ namespace Data.Tests
         public void FindsUserForLogin()
         {
             var dap = new M_ユーザーDap();
+            dap.Insert(new M_ユーザー { コード = 1, 名前 = "山田太郎", 所属 = "サンプル建設", 権限区分 = 1 });
             Assert.Equal(1m, dap.GetForLogin("サンプル建設", "山田太郎").権限区分);
             Assert.Null(dap.GetForLogin("サンプル建設", "本部管理者"));
         }
