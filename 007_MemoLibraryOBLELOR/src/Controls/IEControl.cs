@@ -31,8 +31,10 @@ namespace MemoLibrary_OBLELOR.Controls
 
             IE.Navigate(引数);
             IE.Visible = true;
-            // Runs after Visible is set, so the window being raised is already shown.
-            SetForegroundWindow((IntPtr)IE.HWND);
+            // Runs after Visible is set, so the window being raised is already shown. Only
+            // Windows has user32; elsewhere the system's browser raises its own window.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                SetForegroundWindow((IntPtr)IE.HWND);
         }
     }
 }

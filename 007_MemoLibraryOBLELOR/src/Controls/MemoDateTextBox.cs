@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Memo_OBLELOR.Controls;
 
 using System.Globalization;
 
@@ -480,7 +479,16 @@ namespace MemoLibrary_OBLELOR.Controls
         }
 
 
-
+        /// <summary>
+        /// 対応するDB項目値(ICommonControl.FieldValueと同じ)
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object FieldValue
+        {
+            get { return ((ICommonControl)this).FieldValue; }
+            set { ((ICommonControl)this).FieldValue = value; }
+        }
         /// <summary>
         /// 日付の値
         /// クエリを介さない使い方の場合

@@ -23,9 +23,8 @@ namespace MemoLibrary_OBLELOR.Import
 
         public string ToXlsx(string excelFilPath, ExcelComConfig config)
         {
-            // Excel is started through its COM class id, so it must be installed; the same
-            // instance serves every sheet of this workbook and is quit in finally.
-            EXCEL.Application ep = (EXCEL.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // The same Excel instance serves every sheet of this workbook and is quit in finally.
+            EXCEL.Application ep = new EXCEL.Application();
             ep.Visible = false;                  //Excelを非表示に
             ep.DisplayAlerts = false;           //処理中の警告を無効化
 
@@ -167,27 +166,15 @@ namespace MemoLibrary_OBLELOR.Import
         [System.Runtime.InteropServices.DllImport("user32.dll")]
         static extern int CloseClipboard();
 
-        private Metafile GetEnhMetafileOnClipboard()
+        private Image GetEnhMetafileOnClipboard()
         {
-            Metafile mf = null;
-            // When the clipboard cannot be opened, null is returned just as if no metafile were
-            // present.
-            if (OpenClipboard(System.IntPtr.Zero))
+            Image mf = null;
+            //拡張メタファイルが取得できるデータが
+            //クリップボード上に存在するか調べる
+            if (Clipboard.ContainsData(DataFormats.EnhancedMetafile))
             {
-                try
-                {
-                    //拡張メタファイルが取得できるデータが
-                    //クリップボード上に存在するか調べる
-                    if (IsClipboardFormatAvailable(CF_ENHMETAFILE) != 0)
-                    {
-                        //クリップボードから拡張メタファイルを取得
-                        mf = new Metafile(GetClipboardData(CF_ENHMETAFILE), true);
-                    }
-                }
-                finally
-                {
-                    CloseClipboard();
-                }
+                //クリップボードから拡張メタファイルを取得
+                mf = Clipboard.GetData(DataFormats.EnhancedMetafile) as Image;
             }
             return mf;
         }
@@ -263,7 +250,7 @@ namespace MemoLibrary_OBLELOR.Import
                 return false;
             }
 
-            EXCEL.Application ep = (EXCEL.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            EXCEL.Application ep = new EXCEL.Application();
             ep.Visible = false;                  //Excelを非表示に
             ep.DisplayAlerts = false;           //処理中の警告を無効化
 

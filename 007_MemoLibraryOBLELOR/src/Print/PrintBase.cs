@@ -48,9 +48,9 @@ namespace MemoLibrary_OBLELOR.Print
 
         protected ExcelShape InsertShape(ExcelWorksheet ws, string name)
         {
-            var s = ws.Drawings.AddShape(name, OfficeOpenXml.Drawing.eShapeStyle.Ellipse);
-            s.Fill.Style = OfficeOpenXml.Drawing.eFillStyle.NoFill;
-            s.Border.Fill.Style = OfficeOpenXml.Drawing.eFillStyle.SolidFill;
+            var s = ws.Drawings.AddShape(name, eShapeStyle.Ellipse);
+            s.Fill.Style = eFillStyle.NoFill;
+            s.Border.Fill.Style = eFillStyle.SolidFill;
             s.Border.LineStyle = OfficeOpenXml.Drawing.eLineStyle.Solid;
             s.Border.Width = 1;
             s.Border.Fill.Color = Color.Black;
@@ -95,7 +95,7 @@ namespace MemoLibrary_OBLELOR.Print
             // Counts drawings whose names start with the file name and appends that count, so a
             // photo inserted twice gets distinct drawing names.
             var num = ws.Drawings.Count(d => d.Name.StartsWith(name));
-            var pic = ws.Drawings.AddPicture(name + num, System.Drawing.Image.FromFile(photoPath));
+            var pic = ws.Drawings.AddPicture(name + num, LoadPicture(photoPath));
             pic.SetPosition(ws.Cells[cell].Start.Row - 1, margin, ws.Cells[cell].Start.Column - 1, margin);
             pic.SetSize(imW, imH);
             _xpics.Add(pic);
@@ -186,7 +186,7 @@ namespace MemoLibrary_OBLELOR.Print
 
                 var name = Path.GetFileNameWithoutExtension(base_img.Path);
                 var num = ws.Drawings.Count(d => d.Name.StartsWith(name));
-                var pic = ws.Drawings.AddPicture(name + num, System.Drawing.Image.FromFile(base_img.Path));
+                var pic = ws.Drawings.AddPicture(name + num, LoadPicture(base_img.Path));
                 pic.SetSize(base_img.PicW, base_img.PicH);
                 pic.SetPosition(base_img.PicY, base_img.PicX);
                 _xpics.Add(pic);
@@ -200,6 +200,17 @@ namespace MemoLibrary_OBLELOR.Print
             }
         }
 
+
+        /// <summary>
+        /// 貼り付ける写真を読む。解像度の無い画像（libgdiplus では 0dpi）は 96dpi とする（EPPlus
+        /// は解像度で割って大きさを決めるため）
+        /// </summary>
+        private static Image LoadPicture(string path)
+        {
+            var img = System.Drawing.Image.FromFile(path);
+            if (img.HorizontalResolution == 0 || img.VerticalResolution == 0) ((Bitmap)img).SetResolution(96, 96);
+            return img;
+        }
 
         /// <summary>
         /// Truncates (does not round) to 7 decimal places. Example: 35.123456789 becomes

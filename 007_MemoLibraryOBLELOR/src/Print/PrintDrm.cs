@@ -296,7 +296,7 @@ namespace MemoLibrary_OBLELOR.Print
             int kansyokuKBN;
 
             //  フォーマット2019版対応
-            if (Setting.SysKind == Systems.Saitama || Setting.SysKind == Systems.Tokyo)
+            if (Setting.SysKind == Systems.埼玉 || Setting.SysKind == Systems.東京)
             {
                 hyojiKbn = 23;
                 hojaKBN = 11;

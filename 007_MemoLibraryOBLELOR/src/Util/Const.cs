@@ -1,4 +1,3 @@
-using MemoLibrary_OBLELOR.Entity.System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;

@@ -120,5 +120,17 @@ namespace MemoLibrary_OBLELOR.Util
             // number of parameters throws a FormatException.
             return string.Format(text, paras);
         }
+
+        /// <summary>
+        /// メッセージコード
+        /// </summary>
+        public static class Code
+        {
+            public const string E000 = "E000";
+            public const string I023 = "I023";
+            public const string I036 = "I036";
+            public const string I101 = "I101";
+            public const string W023 = "W023";
+        }
     }
 }

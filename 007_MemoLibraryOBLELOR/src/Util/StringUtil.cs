@@ -60,7 +60,8 @@ namespace MemoLibrary_OBLELOR.Util
         /// <returns>全角英数文字列</returns>
         public static string Han2Zen(this string str)
         {
-            return str.StringConvert(dwMapFlags.LCMAP_FULLWIDTH);
+            // kernel32 の LCMapString は Mono に無いので VB の StrConv（日本語ロケール）で変換する
+            return Microsoft.VisualBasic.Strings.StrConv(str, Microsoft.VisualBasic.VbStrConv.Wide, 0x411);
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <returns>半角英数文字列</returns>
         public static string Zen2Han(this string str)
         {
-            return str.StringConvert(dwMapFlags.LCMAP_HALFWIDTH);
+            return Microsoft.VisualBasic.Strings.StrConv(str, Microsoft.VisualBasic.VbStrConv.Narrow, 0x411);
         }
 
         /// <summary>

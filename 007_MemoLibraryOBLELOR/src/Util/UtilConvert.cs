@@ -12,12 +12,11 @@ using MsgPack.Serialization;
 using System.IO.Compression;
 using System.Collections.Concurrent;
 using System.Linq;
-using MemoLibrary_OBLELOR.Entity.System;
 using MemoLibrary_OBLELOR.Controls;
 
 namespace MemoLibrary_OBLELOR.Util
 {
-    public class UtilConvert
+    public static class UtilConvert
     {
         static CopyHelper copyHlp = new CopyHelper();
 
@@ -30,7 +29,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <summary>
         /// プロパティの値をコピー
         /// </summary>
-        static public void CopyPublicProperties(object From, object To)
+        static public void CopyPublicProperties(this object From, object To)
         {
             try
             {
@@ -84,7 +83,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <summary>
         /// プロパティ名を元に、プロパティの値を取得する
         /// </summary>
-        static public Object GetValue(object target, string name)
+        static public Object GetValue(this object target, string name)
         {
             return copyHlp.GetValue(target, name.ToLower());
         }
@@ -92,7 +91,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <summary>
         /// プロパティ名を元に、プロパティに値を設定する
         /// </summary>
-        static public void SetValue(object target, string name, object value)
+        static public void SetValue(this object target, string name, object value)
         {
             copyHlp.SetValue(target, name.ToLower(), value);
         }
@@ -196,7 +195,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <typeparam name="T"></typeparam>
         /// <param name="toSerialize"></param>
         /// <returns></returns>
-        static public string SerializeObject<T>(T toSerialize)
+        static public string SerializeObject<T>(this T toSerialize)
         {
             XmlSerializer xs = new System.Xml.Serialization.XmlSerializer(typeof(T));
             StringWriter textWriter = new StringWriter();
@@ -223,7 +222,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// </summary>
         /// <param name="obj"></param>
         /// <returns></returns>
-        static public byte[] Object2MessagePack<T>(T obj)
+        static public byte[] Object2MessagePack<T>(this T obj)
         {
             using (MemoryStream resultStream = new MemoryStream())
             {
@@ -256,7 +255,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// </summary>
         /// <param name="bytes"></param>
         /// <returns></returns>
-        static public T MessagePack2Object<T>(byte[] bytes)
+        static public T MessagePack2Object<T>(this byte[] bytes)
         {
             using (MemoryStream stream = new MemoryStream())
             {
@@ -286,7 +285,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <typeparam name="T"></typeparam>
         /// <typeparam name="U"></typeparam>
         /// <returns></returns>
-        static public U GetConvert<T,U>(T t) where U :new()
+        static public U GetConvert<T,U>(this T t) where U :new()
         {
             //例外が発生したら呼び出しもとで処理する。
 
@@ -319,7 +318,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <typeparam name="T"></typeparam>
         /// <typeparam name="U"></typeparam>
         /// <returns></returns>
-        static public List<U> GetConvert<T, U>(IEnumerable<T> tList) where U : new()
+        static public List<U> GetConvert<T, U>(this IEnumerable<T> tList) where U : new()
         {
             //例外が発生したら呼び出しもとで処理する。
 
