@@ -4,6 +4,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Tenken2015.Data;
 using Tenken2015.Util;
+using Check = MemoLibrary_OBLELOR.Util.Check;
+using MessageManager = MemoLibrary_OBLELOR.Util.MessageManager;
 
 namespace Tenken2015
 {
@@ -35,7 +37,7 @@ namespace Tenken2015
                     Application.SetCompatibleTextRenderingDefault(false);
 
                     // ログはルートの log フォルダへ
-                    string logPath = Path.Combine(Directory.GetParent(UtilConst.AppPath).FullName, "log");
+                    string logPath = MemoLibrary_OBLELOR.Util.Const.LogPath;
                     Check.CheckAndMakePath(logPath);
                     N_System.Log.LogManager.Config.WriteDirPath = logPath;
                     N_System.Log.LogManager.Config.WriteFile = true;

@@ -82,7 +82,8 @@ public class DapperTests
             head.削除フラグ = 1;
             dap.Update_IDT(head);
             Assert.Empty(dap.GetByリンクデータ("X", 2));
-            Assert.Equal(new[] { "Y" }, dap.GetAll().Select(x => x.データリンクコード));
+            // the master copy may already hold the form tests' records
+            Assert.Equal(new[] { "Y" }, dap.GetAll().Select(x => x.データリンクコード).Intersect(new[] { "X", "Y" }));
         }
     }
 

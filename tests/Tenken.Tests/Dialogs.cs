@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Answers the modal dialogs that open while a test runs (on the test thread's message loop):
-/// records each one's text, lets the innermost Dialogs act on it, else answers No / Cancel.
+/// records each one's text (message boxes and 007's three-answer form), lets the innermost Dialogs act on it, else answers No / Cancel.
 /// </summary>
 sealed class Dialogs : IDisposable
 {
@@ -30,7 +30,8 @@ sealed class Dialogs : IDisposable
             {
                 if (!f.Modal || !f.Visible || _done.Contains(f)) continue;
                 _done.Add(f);
-                var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
+                var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string
+                    ?? (f is MemoLibrary_OBLELOR.Util.frmAnsMessage ? Field<Label>(f, "lblMessage").Text : null);
                 // acted on later from the loop, so that a dialog it opens is answered too;
                 // a form with another modal one over it waits for the next tick
                 f.BeginInvoke((Action)(() =>

@@ -83,8 +83,8 @@ namespace Tenken2015.Data
 		{
 			// The data folder is a sibling of the application folder, e.g. AppPath "C:\App\bin"
 			// gives "C:\App\bin\..\data\".
-			_DataPath = System.IO.Path.Combine(Tenken2015.Util.UtilConst.AppPath, "..", "data");
-			Tenken2015.Util.Check.CheckAndMakePath(Const._DataPath);
+			_DataPath = System.IO.Path.Combine(MemoLibrary_OBLELOR.Util.Const.AppPath, "..", "data");
+			MemoLibrary_OBLELOR.Util.Check.CheckAndMakePath(Const._DataPath);
 		
 			// File_DB and File_DB_MASTER resolve to the same file, DB_FILE_NAME inside the data
 			// folder.

@@ -8,6 +8,9 @@ using System.Windows.Forms;
 
 namespace Tenken2015.Data
 {
+    // Util.Check と Util.MessageManager は 007 のもの（Log は Tenken2015.Util）
+    using Util = MemoLibrary_OBLELOR.Util;
+
     public class DT
     {
         #region 変数
@@ -80,7 +83,7 @@ namespace Tenken2015.Data
             }
             catch (Exception ex)
             {
-                Util.Log.WriteLog(ex);
+                Tenken2015.Util.Log.WriteLog(ex);
                 Util.MessageManager.Show("E000", ex.Message);
             }
         }
@@ -169,7 +172,7 @@ namespace Tenken2015.Data
             }
             catch (Exception ex)
             {
-                Util.Log.WriteLog(ex);
+                Tenken2015.Util.Log.WriteLog(ex);
                 Util.MessageManager.Show("E000", ex.Message);
             }
         }
@@ -213,7 +216,7 @@ namespace Tenken2015.Data
             }
             catch (Exception ex)
             {
-                Util.Log.WriteLog(ex);
+                Tenken2015.Util.Log.WriteLog(ex);
                 Util.MessageManager.Show("E000", ex.Message);
             }
         }
@@ -377,7 +380,7 @@ namespace Tenken2015.Data
             }
             catch (Exception ex)
             {
-                Util.Log.WriteLog(ex);
+                Tenken2015.Util.Log.WriteLog(ex);
                 Util.MessageManager.Show("E000", ex.Message);
                 return false;
             }

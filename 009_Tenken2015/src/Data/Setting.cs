@@ -200,7 +200,7 @@ namespace Tenken2015.Data
         public static string Version
         {
             get {
-                var file = System.IO.Path.Combine(UtilConst.ConfigPath, "ver.dat");
+                var file = System.IO.Path.Combine(MemoLibrary_OBLELOR.Util.Const.ConfigPath, "ver.dat");
                 // Without ver.dat the version reads as 1.0; the file text is returned as is,
                 // including any trailing newline.
                 if(!System.IO.File.Exists(file))return "1.0";

@@ -2,6 +2,7 @@ using DrawComponentLibrary;
 using System.Collections.Generic;
 using Tenken2015.Dapper.Entities;
 using Tenken2015.Util;
+using UtilConvert = MemoLibrary_OBLELOR.Util.UtilConvert;
 
 namespace Tenken2015.Data
 {

@@ -8,6 +8,8 @@ using Tenken2015.Data;
 using Tenken2015.Dapper.Entities;
 using Tenken2015.Dapper;
 using Tenken2015.Util;
+using Check = MemoLibrary_OBLELOR.Util.Check;
+using MessageManager = MemoLibrary_OBLELOR.Util.MessageManager;
 using System.Linq;
 
 namespace Tenken2015.Forms
@@ -521,7 +523,7 @@ namespace Tenken2015.Forms
                 _btnDown.Enabled = true;
                 _grid.Enabled = true;
             }
-            _Items_Stock = UtilConvert.CopyList<DrawComponentLibrary.LinkPanelItem>(_Items, "", false);
+            _Items_Stock = MemoLibrary_OBLELOR.Util.UtilConvert.CopyList<DrawComponentLibrary.LinkPanelItem>(_Items, "", false);
         }
 
         /// <summary>
@@ -530,7 +532,7 @@ namespace Tenken2015.Forms
         /// </summary>
         public Boolean CheckEdited()
         {
-            return Check.CheckChangedPublicProperty_Collection(_Items_Stock, _Items);
+            return Util.Check.CheckChangedPublicProperty_Collection(_Items_Stock, _Items);
         }
 
         public Boolean Save(int tenkenhyoID)

@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Tenken2015.Util;
+using Check = MemoLibrary_OBLELOR.Util.Check;
+using MessageManager = MemoLibrary_OBLELOR.Util.MessageManager;
 using Tenken2015.Data;
 using Tenken2015.Dapper;
 

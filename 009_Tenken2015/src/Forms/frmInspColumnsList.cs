@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DrawComponentLibrary;
+using MemoLibrary_OBLELOR.Util;
 using Tenken2015.Data;
 using Tenken2015.Dapper.Entities;
 
@@ -68,17 +69,17 @@ namespace Tenken2015.Forms
 				var field = (M_点検項目)top.Data;
 				// 行も項目も入力対象で、マスタで入力不可とされていないものだけ
 				bool canInput = bui.IsForInput && top.IsForInput
-					&& !tds.M_InputSet.Any( s => s.点検部位ID == this.Bui.ID && s.点検項目ID == field.ID && Util.Check.ToInt32( s.入力対象 ) != 1 );
+					&& !tds.M_InputSet.Any( s => s.点検部位ID == this.Bui.ID && s.点検項目ID == field.ID && Check.ToInt32( s.入力対象 ) != 1 );
 				if ( !canInput ) continue;
 
 				int idx = this.gridList.Rows.Add();
 				DataGridViewRow row = this.gridList.Rows[idx];
 				row.Tag = field;
 				row.Cells[0].Value = LinkPanelCom.GetItemPath( top );
-				DataGridViewComboBoxCell cell = DT.MakeGridCombo_選択肢( Util.Check.ToInt32( field.選択肢ID ), tds );
+				DataGridViewComboBoxCell cell = DT.MakeGridCombo_選択肢( Check.ToInt32( field.選択肢ID ), tds );
 				row.Cells[1] = cell;
 				var detail = FindDetail( tds, field.ID );
-				string value = detail == null ? "" : Util.Check.ToString( detail.点検結果 );
+				string value = detail == null ? "" : Check.ToString( detail.点検結果 );
 				DT.CheckAndAddToGridComboItems( cell, value );
 				cell.Value = value;
 				if ( field.ID == fid ) this.gridList.CurrentCell = cell;
@@ -105,7 +106,7 @@ namespace Tenken2015.Forms
 				var field = (M_点検項目)row.Tag;
 				var detail = FindDetail( tds, field.ID );
 				M_選択肢 choice = DT.GetSelectedGridComboKey( row.Cells[1] );
-				if ( Util.Check.ToString( choice.選択項目名称 ) == "" )
+				if ( Check.ToString( choice.選択項目名称 ) == "" )
 				{
 					if ( detail != null ) tds.T_Detail.Remove( detail );
 					continue;

@@ -8,6 +8,8 @@ using N_System.Form;
 using N_System.FormExchange;
 using Tenken2015.Data;
 using Tenken2015.Util;
+using Check = MemoLibrary_OBLELOR.Util.Check;
+using MessageManager = MemoLibrary_OBLELOR.Util.MessageManager;
 using DrawComponentLibrary;
 
 namespace Tenken2015.Forms

@@ -8,6 +8,7 @@ using Tenken2015.Data;
 using Tenken2015.Dapper;
 using Tenken2015.Dapper.Entities;
 using Tenken2015.Util;
+using MemoLibrary_OBLELOR.Util;
 
 namespace Tenken2015.Forms
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Tenken2015.Data;
 using Tenken2015.Dapper;
 using Tenken2015.Dapper.Entities;
-using Tenken2015.Util;
+using MemoLibrary_OBLELOR.Util;
 
 namespace Tenken2015.Forms
 {
@@ -165,7 +165,7 @@ namespace Tenken2015.Forms
 			}
 			catch ( Exception ex )
 			{
-				Log.WriteLog( ex );
+				Util.Log.WriteLog( ex );
 				MessageManager.Show( this, "E000", ex.Message );
 				return false;
 			}

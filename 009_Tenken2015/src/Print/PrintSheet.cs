@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using OfficeOpenXml;
 using OfficeOpenXml.Style;
-using Tenken2015.Util;
+using MemoLibrary_OBLELOR.Util;
 using DrawComponentLibrary;
 using N_System.Library.Kansei.Print;
 
@@ -16,7 +16,7 @@ namespace Tenken2015.Print
     {
         public void OutExcel(string outPath, MainLinkPanel pnl, DataGridView grid, string setchi, string kanri)
         {
-            var template = Path.Combine(UtilConst.TemplatPath, "sheet_tenken.xlsx");
+            var template = Path.Combine(Const.TemplatPath, "sheet_tenken.xlsx");
             using (var excel = new ExcelPackage(new FileInfo(template)))
             {
                 // The template must contain this sheet name, or setSheet1 fails on a null sheet.
