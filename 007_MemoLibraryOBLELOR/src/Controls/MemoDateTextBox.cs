@@ -56,7 +56,7 @@ namespace MemoLibrary_OBLELOR.Controls
         /// <summary>
         /// Index 0 is the blank entry for "not selected".
         /// </summary>
-        protected string[] GENG_STR = { "", "平成", "昭和"};
+        protected string[] GENG_STR = { "", "令和", "平成", "昭和"};
 
         public MemoDateTextBox()
         {
@@ -365,8 +365,8 @@ namespace MemoLibrary_OBLELOR.Controls
         [Description("入力されているかどうかを確認します。")]
         bool ICommonControl.CheckInputted()
         {
-            // Counts as entered only when all four parts, including the era, have text.
-            if(cboGengo.Text.Length == 0 ||
+            // Counts as entered only when all parts, including the era outside WEST mode, have text.
+            if((this.ViewType != DateType.WEST && cboGengo.Text.Length == 0) ||
                 txtYear.Text.Length == 0||
                 txtMonth.Text.Length == 0 ||
                 txtDay.Text.Length == 0)

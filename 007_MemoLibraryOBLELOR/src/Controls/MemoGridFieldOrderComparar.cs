@@ -29,7 +29,7 @@ namespace MemoLibrary_OBLELOR.Controls
             if (xi == 0) { xi = int.MaxValue; }
             if (yi == 0) { yi = int.MaxValue; }
 
-            return xi - yi;
+            return xi.CompareTo(yi);
         }
     }
 }

@@ -75,10 +75,8 @@ namespace MemoLibrary_OBLELOR.Controls
                 // A ranked field with mode Non is skipped rather than ending the loop.
                 if ((int)f.SortMode != 0)
                 {
-                    // Cells are looked up by column name equal to FieldTitle, so the grid columns
-                    // must be named after the titles; multiplying by -1 reverses the order for
-                    // Descending.
-                    ret = this.comparer.Compare(rx.Cells[f.FieldTitle].Value, ry.Cells[f.FieldTitle].Value) * (int)f.SortMode;
+                    // Multiplying by -1 reverses the order for Descending.
+                    ret = this.comparer.Compare(rx.Cells[f.FieldName].Value, ry.Cells[f.FieldName].Value) * (int)f.SortMode;
                     // The first field that differs decides; equal values move to the next ranked
                     // field, and all-equal rows compare as 0.
                     if (ret != 0) { break; }

@@ -368,13 +368,11 @@ namespace MemoLibrary_OBLELOR.Controls
                                     cellValueTemp = cellValue.ToString();
                                 }
 
-                                // Cells are addressed by FieldName, which equals the column Name
-                                // set in SetFieldsFormat.
-                                Rows[rowIdx].Cells[field.FieldName].Value = GetTextBySubFormat(cellValueTemp, subFmt);
+                                Rows[rowIdx].Cells[col.Index].Value = GetTextBySubFormat(cellValueTemp, subFmt);
                             }
                             else
                             {
-                                Rows[rowIdx].Cells[field.FieldName].Value = UtilConvert.GetValue(line, field.FieldName);
+                                Rows[rowIdx].Cells[col.Index].Value = UtilConvert.GetValue(line, field.FieldName);
                             }
 
                         }
