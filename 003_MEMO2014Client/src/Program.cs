@@ -45,6 +45,9 @@ namespace MEMO2014Client
                 }
 
 
+                //ログ出力設定
+                SetLog();
+
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
 
@@ -59,6 +62,7 @@ namespace MEMO2014Client
                 // dates the application formats use the Japanese era calendar.
                 ci.DateTimeFormat.Calendar = jpCalendar;
                 Application.CurrentCulture = ci;
+                Thread.CurrentThread.CurrentCulture = ci;  // Mono's Application.CurrentCulture leaves the thread's culture as it was
 
                 //データベース接続文字設定
                 ConnectionManager.ConnectionStrings = Setting.ConnectionString;
@@ -117,6 +121,24 @@ namespace MEMO2014Client
                 }
                 mutex.Close();
             }
+        }
+
+        /// <summary>
+        /// log4netの設定(ルートのlogフォルダへShift_JISで出力する)
+        /// </summary>
+        private static void SetLog()
+        {
+            var appender = new log4net.Appender.FileAppender
+            {
+                File = System.IO.Path.Combine(Const.LogPath, "MEMO2014Client.log"),
+                AppendToFile = true,
+                Encoding = System.Text.Encoding.GetEncoding("Shift_JIS"),
+                // 送信後にログファイルを削除できるよう、書くときだけ開く
+                LockingModel = new log4net.Appender.FileAppender.MinimalLock(),
+                Layout = new log4net.Layout.PatternLayout("%date [%thread] %-5level %logger - %message%newline"),
+            };
+            appender.ActivateOptions();
+            log4net.Config.BasicConfigurator.Configure(appender);
         }
 
         private static void SetAdminUser()

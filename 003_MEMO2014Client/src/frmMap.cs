@@ -279,6 +279,18 @@ namespace MEMO2014Client
             , ts);
         }
 
+        /// <summary>
+        /// 台帳をその標識へ移動する（吹き出しのリンクから window.external で呼ばれる）
+        /// </summary>
+        /// <param name="code"></param>
+        public void ShowDit(string code)
+        {
+            if (N_System.FormManager.FormManager.HasInstance<frm台帳>())
+            {
+                N_System.FormManager.FormManager.GetForm<frm台帳>().MoveRec(code);
+            }
+        }
+
         private void tsbAllDisp_Click(object sender, EventArgs e)
         {
             webBrowser.Document.InvokeScript("allDisp");

@@ -1,9 +1,10 @@
 // Stands in for the MEMO2014 web service (ServiceUrl, ServiceHonbuUrl, PhotoFileUrl, AttachFileUrl,
 // DataFileUrl), which is not in the repository: an HttpListener on 127.0.0.1 answering only the
 // requests MEMO2014Client sends, with bodies in 007 UtilConvert's format (Deflate + MsgPack.Cli).
-//   /service.aspx             ServiceUrl         (store: <data>/)
+//   /service.aspx             ServiceUrl         (store: <data>/; ?mst=M_標識 answers the store's sign master)
 //   /files/<photo|attach|data>/<都道府県>/<コード>/<name>   PhotoFileUrl, AttachFileUrl, DataFileUrl
 //   /honbu/service.aspx, /honbu/files/...        ServiceHonbuUrl (全標協本部; store: <data>/honbu/)
+//   /map/...                  MapViewerUrl, MapListUrl (MapPages)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -83,6 +84,14 @@ namespace MemoService
                     if (file != null && File.Exists(file)) Send(res, 200, File.ReadAllBytes(file));
                     else Send(res, 404, Encoding.UTF8.GetBytes("404 Not Found"));
                 }
+                else if (path.StartsWith("/map/"))
+                {
+                    string type;
+                    byte[] page;
+                    lock (store) page = MapPages.Answer(store, path, Parse(q < 0 ? "" : raw.Substring(q + 1)), out type);
+                    res.ContentType = type;
+                    Send(res, page != null ? 200 : 404, page ?? Encoding.UTF8.GetBytes("404 Not Found"));
+                }
                 else
                 {
                     Send(res, 404, Encoding.UTF8.GetBytes("404 Not Found"));
@@ -131,6 +140,10 @@ namespace MemoService
                 if (query.ContainsKey("marge"))
                 {
                     return Pack(store.MargeList());
+                }
+                if (Get(query, "mst") == "M_標識")
+                {
+                    return Pack(store.MstHsk());
                 }
                 switch (Get(query, "import"))
                 {

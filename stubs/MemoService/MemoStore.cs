@@ -99,6 +99,14 @@ namespace MemoService
         }
 
         /// <summary>
+        /// 標識マスタ（M_標識）
+        /// </summary>
+        public List<M_標識> MstHsk()
+        {
+            return Read(_db, con => new M_標識Dap(con).GetAll().ToList());
+        }
+
+        /// <summary>
         /// ファイル本体のパス（files/ の外を指すときは null）
         /// </summary>
         public string FilePath(string relative)

@@ -47,7 +47,11 @@ namespace SHDocVw
 
         private void Open()
         {
-            Process.Start(new ProcessStartInfo(_url) { UseShellExecute = true });
+            // Mono's shell execute finds no opener for a URL: elsewhere than Windows the desktop's opener is started.
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Win32NT)
+                Process.Start(new ProcessStartInfo(_url) { UseShellExecute = true });
+            else
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + _url + "\"") { UseShellExecute = false });
         }
     }
 }
