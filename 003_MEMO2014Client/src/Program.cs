@@ -61,6 +61,7 @@ namespace MEMO2014Client
                 // The calendar is replaced on this culture object before it is assigned, so all
                 // dates the application formats use the Japanese era calendar.
                 ci.DateTimeFormat.Calendar = jpCalendar;
+                ci.DateTimeFormat.ShortDatePattern = "gg y/M/d";  // Mono keeps the Gregorian pattern; .NET takes the era one from the calendar
                 Application.CurrentCulture = ci;
                 Thread.CurrentThread.CurrentCulture = ci;  // Mono's Application.CurrentCulture leaves the thread's culture as it was
 

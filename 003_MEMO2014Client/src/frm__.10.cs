@@ -131,8 +131,7 @@ namespace MEMO2014Client
 
                     //名称                               
                     memoTextBox.Text = 標識.名称;
-                    //標識コード
-                    memoTextBox.Tag = 標識.標識コード;
+                    // Tag keeps naming the 標識種別 combo, so the next click finds it again.
                 }
             }
             finally

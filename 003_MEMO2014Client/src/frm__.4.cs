@@ -373,7 +373,8 @@ trn =>
             // list view is refreshed from that same list.
             if (_Mode == EditMode.EditData)
             {
-                _MainList.Remove(_MainRec);
+                _MainList.RemoveAll(t => t.コード == _MainRec.コード);
+                _MainRecIdx--; // 次のレコードは削除した位置に詰まるので、MoveNextで同じ位置を表示する
                 MoveNext();
             }
             else

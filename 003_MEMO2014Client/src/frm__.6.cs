@@ -118,13 +118,12 @@ namespace MEMO2014Client
                     File.Copy(file, path, true);
                 }
 
-                // Each dropped file writes into the grid's last row, which is the new-row
-                // placeholder while the grid allows adding rows, so every file fills a fresh row;
-                // checkAndViewGridTenpu runs only after the whole loop.
+                // Each dropped file writes into the grid's last (empty) row, and
+                // checkAndViewGridTenpu then adds the next empty row, so every file fills a fresh row.
                 grid.Rows[grid.RowCount - 1].Cells[0].Value = Path.GetFileName(path);
                 grid.Rows[grid.RowCount - 1].Tag = FileState.Append;
+                checkAndViewGridTenpu();
             }
-            checkAndViewGridTenpu();
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace MEMO2014Client
                 using (frm取込一覧 frm = new frm取込一覧(FormManager.GetForm<frm一覧>().ListFields, datas))
                 {
                     if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
-                    IEnumerable<string> codes = frm.GetSelectedCodes();
+                    IEnumerable<string> codes = frm.GetSelectedCodes().ToList();
                     cnt = codes.Count();
                     using (frm台帳ダウンロード f = new frm台帳ダウンロード(codes))
                     {
@@ -478,7 +478,7 @@ namespace MEMO2014Client
                 int tenkenKind = Check.ToInt32(r.Cells[0].Value);
                 //標識形式
                 int k = 0;
-                switch (cboSetHousiki.Text)
+                switch (cboSetHousiki.Text.TrimEnd('式'))
                 {
                     case "路側":
                         k = 1;

@@ -404,8 +404,8 @@ namespace MEMO2014Client
                     list.Add(ent);
                     DataGridViewRow row = grid.Rows[rowIndex];
                     // This code is overwritten by InsertData and UpdateData with the saved key
-                    // before any insert.
-                    ent.コード = _MainRec_Tko.コード;
+                    // before any insert (a sign with no T_東京台帳 row yet has no record here).
+                    ent.コード = _MainRec_Tko?.コード;
                     ent.区分 = Check.ToString(row.Cells[colKubun.Index].Value);
                     // CheckGrid is expected to run first; a row kept for having only a 区分 but an
                     // unparsable date would throw here.

@@ -601,8 +601,8 @@ namespace MEMO2014Client
             switch (Setting.SysKind)
             {
                 case Systems.標識:
-                    // Each system reads its categories from a different master. Any other SysKind
-                    // leaves datas null, and the loop below would then fail.
+                default:
+                    // Each system reads its categories from a different master; the other kinds read the 標識 one.
                     datas = m.GetComboData("M_コード", "コード区分=6000", "名称", "コード", false);
                     break;
                 case Systems.全標協:
@@ -778,7 +778,7 @@ namespace MEMO2014Client
                 case Systems.埼玉:
                 case Systems.東京:
                     // For SaiBosai, sections 1 to 3 are always shown and the rest are hidden until
-                    // a photo lands in them. Index 15 is shown only when 設置区分 is 1.
+                    // a photo lands in them. Index 15, where the master has it, is shown only when 設置区分 is 1.
                     for (int i = 1; i < 4; i++)
                     {
                         _FlpPic[i].Visible = true;
@@ -787,7 +787,7 @@ namespace MEMO2014Client
                     {
                         _FlpPic[i].Visible = false;
                     }
-                    if (_SetchiKbn == 1)
+                    if (_SetchiKbn == 1 && _FlpPic.Length > 15)
                     {
                         _FlpPic[15].Visible = true;
                     }

@@ -91,7 +91,7 @@ namespace MEMO2014Client
         {
             List<MemoGridField> colset = fields.ToList();
             // Order -1 and index 0 both place the check column before the passed-in fields.
-            colset.Insert(0, new MemoGridField() { CellType = MemoGridCellType.CheckBox, FieldTitle = COL_NAME_CHK, IsVisible = true, IsUsing = false, IsReadOnly = false, Order = -1 });
+            colset.Insert(0, new MemoGridField() { CellType = MemoGridCellType.CheckBox, FieldName = COL_NAME_CHK, FieldTitle = COL_NAME_CHK, IsVisible = true, IsUsing = false, IsReadOnly = false, Order = -1 });
 
             this.gvList.SetFieldsFormat(colset);
         }

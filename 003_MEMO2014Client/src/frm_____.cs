@@ -369,9 +369,7 @@ namespace MEMO2014Client
 				{
 					MEMO2014.Dapper.Entities.M_標識 m_標識 = frm標識選択.Select標識;
 					memoTextBox.Text = m_標識.名称;
-					// After a selection, the text box shows the sign name and its Tag holds the
-					// sign code.
-					memoTextBox.Tag = m_標識.標識コード;
+					// Tag keeps naming the 標識種別 combo, so the next click finds it again.
 				}
 			}
 		}

@@ -527,7 +527,7 @@ namespace MEMO2014Client
 
 
                 dataModel1.ClearChanged();
-
+                int idx = SelectedRowIndex;
                 if (_IsMoving == false)
                 {
                     // Stops the reload's selection events from calling MoveRec.
@@ -539,8 +539,8 @@ namespace MEMO2014Client
                     _IsViewing = false;
                 }
 
-                // Changes were cleared above, so this move raises no save prompt.
-                MoveRec(SelectedRowIndex);
+                // Changes were cleared above, so this move raises no save prompt. The reload moved to row 0: back to the saved row.
+                MoveRec(idx);
 
 
 

@@ -155,6 +155,7 @@ namespace MEMO2014Client
                     sekou.DeleteByコード(code);
                     tenken.DeleteByコード(code);
                     shohsk.DeleteByKey(code);
+                    tkhsk.DeleteByKey(code);
                     tenkenkiroku.DeleteByコード(code);
                     tenkensokutei.DeleteByコード(code);
                 }

@@ -250,6 +250,7 @@ namespace MEMO2014Client
             this.tsmiApprovalAll = new ToolStripMenuItem() { Name = "tsmiApprovalAll" };
             this.tsmiSendSelect = new ToolStripMenuItem() { Name = "tsmiSendSelect" };
             this.tsmiDownMarge = new ToolStripMenuItem() { Name = "tsmiDownMarge" };
+            this.tsmiPastData = new ToolStripMenuItem() { Name = "tsmiPastData" };
             this.toolTipHint = new ToolTip(this.components);
             this.toolStrip1 = new MemoToolStrip() { Name = "toolStrip1" };
             this.btnNew = new ToolStripButton() { Name = "btnNew" };
@@ -758,6 +759,7 @@ namespace MEMO2014Client
             this.Item(this.tsmiMichiImport, "MICHI取込", this.tsmiMichiImport_Click);
             this.Item(this.tsmiDownMarge, "最新版に更新", this.tsmiDownMarge_Click);
             this.tsmiDownMarge.Image = Res._50jyusin;
+            this.Item(this.tsmiPastData, "過去データ取込", (s, e) => this.DownloadPastData());
             this.Item(this.tsmiSendOne, "表示中の台帳", this.tsmiSendOne_Click);
             this.Item(this.tsmiSendSelect, "一覧で選択した台帳", this.tsmiSendSelect_Click);
             this.Item(this.tsmiSendAll, "一覧のすべての台帳", this.tsmiSendAll_Click);
@@ -768,7 +770,7 @@ namespace MEMO2014Client
             this.Item(this.tsmiApproval, "承認", null, this.tsmiApprovalOne, this.tsmiApprovalSelect, this.tsmiApprovalAll);
             this.Item(this.tsmiTenken, "点検・測定", this.tsmiTenken_Click);
             this.Item(this.tsmiEditer, "記入者情報", this.tsmiEditer_Click);
-            this.Item(this.tsmiDaicho, "台帳(&D)", null, this.tsmiDrmImport, this.tsmiTenkenImport, this.tsmiHskDocImport, this.tsmiMichiImport, this.tsmiDownMarge, this.tsmiSend, this.tsmiApproval, this.tsmiTenken, this.tsmiEditer);
+            this.Item(this.tsmiDaicho, "台帳(&D)", null, this.tsmiDrmImport, this.tsmiTenkenImport, this.tsmiHskDocImport, this.tsmiMichiImport, this.tsmiDownMarge, this.tsmiPastData, this.tsmiSend, this.tsmiApproval, this.tsmiTenken, this.tsmiEditer);
             this.Item(this.tsmiList, "一覧", this.tsmiList_Click);
             this.Item(this.tsmiPhoto, "写真", this.tsmiPhoto_Click);
             this.Item(this.tsmiMemo, "メモ", this.tsmiMemo_Click);
@@ -919,6 +921,9 @@ namespace MEMO2014Client
             button.TextImageRelation = TextImageRelation.ImageAboveText;
             button.Click += click;
         }
+
+        /// <summary>過去データ取込(DownloadPastData)</summary>
+        private ToolStripMenuItem tsmiPastData;
 
         /// <summary>メニュー項目</summary>
         private void Item(ToolStripMenuItem item, string text, EventHandler click, params ToolStripItem[] children)

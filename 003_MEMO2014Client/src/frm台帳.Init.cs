@@ -42,7 +42,7 @@ namespace MEMO2014Client
 
             // DRM台帳は標識、点検表は埼玉・東京、13-2様式は全標協
             tsmiDrmPrint.Visible = memo;
-            tsmiListPrintDrm.Visible = memo;
+            tsmiListPrintDrm.Visible = memo && honbu;   // DRM一覧は本部の一覧の列(全標協番号など)から作る
             tsmiDrmImport.Visible = memo;
             tsmiTenkenPrint.Visible = saitama || tokyo;
             tsmiTenkenImport.Visible = saitama || tokyo;
