@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 
 namespace MEMO2014Client
@@ -72,6 +73,20 @@ namespace MEMO2014Client
                 }
             });
             _keys = items.Select(t => t.標識コード).ToList();
+            // 本部のマスタはサービスが持つ(閉じた後 frm台帳.DownloadMstHsk が取り直す)
+            try
+            {
+                using (WebClient wc = new WebClient())
+                {
+                    wc.QueryString.Add("mst", "M_標識");
+                    wc.UploadData(Setting.GetSetting("ServiceUrl"), items.Object2MessagePack());
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageManager.Show(this, "E000", ex.Message);
+                return;
+            }
             MessageManager.Show(this, "I020");
         }
 

@@ -1,7 +1,7 @@
 // Stands in for the MEMO2014 web service (ServiceUrl, ServiceHonbuUrl, PhotoFileUrl, AttachFileUrl,
 // DataFileUrl), which is not in the repository: an HttpListener on 127.0.0.1 answering only the
 // requests MEMO2014Client sends, with bodies in 007 UtilConvert's format (Deflate + MsgPack.Cli).
-//   /service.aspx             ServiceUrl         (store: <data>/; ?mst=M_標識 answers the store's sign master)
+//   /service.aspx             ServiceUrl         (store: <data>/; ?mst=M_標識 answers the store's sign master; a body replaces it)
 //   /files/<photo|attach|data>/<都道府県>/<コード>/<name>   PhotoFileUrl, AttachFileUrl, DataFileUrl
 //   /honbu/service.aspx, /honbu/files/...        ServiceHonbuUrl (全標協本部; store: <data>/honbu/)
 //   /map/...                  MapViewerUrl, MapListUrl (MapPages)
@@ -143,6 +143,7 @@ namespace MemoService
                 }
                 if (Get(query, "mst") == "M_標識")
                 {
+                    if (body.Length > 0) store.SetMstHsk(UtilConvert.MessagePack2Object<List<M_標識>>(body));
                     return Pack(store.MstHsk());
                 }
                 switch (Get(query, "import"))

@@ -107,6 +107,19 @@ namespace MemoService
         }
 
         /// <summary>
+        /// 標識マスタを送られた一覧で置き換える
+        /// </summary>
+        public void SetMstHsk(List<M_標識> list)
+        {
+            Write(trn =>
+            {
+                var dap = new M_標識Dap(trn);
+                dap.DeleteAll();
+                dap.Insert(list);
+            });
+        }
+
+        /// <summary>
         /// ファイル本体のパス（files/ の外を指すときは null）
         /// </summary>
         public string FilePath(string relative)

@@ -122,7 +122,7 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void HeadOfficeAddsAndEditsSignsThenTakesTheServersMaster()
+        public void HeadOfficeAddsAndEditsSignsThatTheServersMasterKeeps()
         {
             var main = HeadOffice(Record("川越市"));
             var first = new M_標識Dap().GetAll().First();
@@ -152,9 +152,9 @@ namespace Client.Tests
             Click(main, "tsmiMstHsk_Click");
 
             Assert.Equal(new object[] { "試験標識", "名称変更", 1 }, new object[] { added, edited, count });
-            // then the menu replaces the local sign master with the server's
-            Assert.Null(new M_標識Dap().GetByKey("999-Z"));
-            Assert.Equal(first.名称, new M_標識Dap().GetByKey(first.標識コード).名称);
+            // the saves went to the service too, so the master the menu takes back keeps them
+            Assert.Equal("試験標識", new M_標識Dap().GetByKey("999-Z").名称);
+            Assert.Equal("名称変更", new M_標識Dap().GetByKey(first.標識コード).名称);
         }
     }
 }
