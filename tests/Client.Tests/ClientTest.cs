@@ -96,6 +96,14 @@ namespace Client.Tests
         protected static object Call(Form f, string method) =>
             f.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, Type.EmptyTypes, null).Invoke(f, null);
 
+        /// <summary>Runs the action once the form has been shown (its Load may pump messages first); true, for Act.</summary>
+        protected static bool Later(Form f, Action run)
+        {
+            if ((bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)) f.BeginInvoke(run);
+            else f.Shown += (s, e) => f.BeginInvoke(run);
+            return true;
+        }
+
         /// <summary>Lets the message loop run until the condition holds.</summary>
         protected static void Pump(Func<bool> until)
         {

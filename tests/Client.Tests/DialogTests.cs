@@ -74,12 +74,6 @@ namespace Client.Tests
             return true;
         };
 
-        static void Later(Form f, Action run)
-        {
-            if ((bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)) f.BeginInvoke(run);
-            else f.Shown += (s, e) => f.BeginInvoke(run);
-        }
-
         static void Set(Control f, string name, object value) => ((ICommonControl)Find<Control>(f, name)).FieldValue = value;
 
         [Fact]

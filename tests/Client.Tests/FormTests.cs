@@ -107,6 +107,32 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void PhotoPickedFromAFolderListIsSavedWithItsCategory()
+        {
+            var rec = Record("川越市");
+            var main = OpenLedger();
+            Find<CheckBox>(main, "chkPhoto").Checked = true;
+            var photo = FormManager.GetForm<frm写真管理>();
+            Assert.True(photo.Visible);
+            var folder = Directory.CreateDirectory(Path.Combine(Const.ConstructionPath, "撮影")).FullName;
+            using (var bmp = new System.Drawing.Bitmap(640, 480)) bmp.Save(Path.Combine(folder, "現況.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+
+            // 一覧から追加 on the photo manager's tool bar opens the picker
+            ((ToolStripItem)photo.GetType().GetField("mnuAddList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(photo)).PerformClick();
+            var pick = Application.OpenForms.OfType<frm写真選択>().Single();
+            pick.ViewFolder(folder);
+            Find<ListView>(pick, "lvPhoto").Items[0].Checked = true;
+            var cbo = Find<ComboBox>(pick, "cboState");
+            cbo.SelectedItem = cbo.Items.OfType<ComboboxItemDto>().Single(d => d.Id == 2);
+            Find<Button>(pick, "btnAdd").PerformClick();
+            Click(main, "btnSave_Click");
+
+            var row = new T_写真Dap().GetAll().Single(t => t.コード == rec.コード);
+            Assert.Equal(new object[] { "現況.jpg", 2m }, new object[] { row.ファイル名, row.写真区分 });
+            Assert.True(File.Exists(Path.Combine(photo.PhotoPath, "現況.jpg")));
+        }
+
+        [Fact]
         public void SaitamaSubLedgerFieldsAreSavedAndReadBack()
         {
             SysKind("埼玉");

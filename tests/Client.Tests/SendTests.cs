@@ -103,6 +103,7 @@ namespace Client.Tests
             return true;
         }
 
+        /// <summary>Runs the action once the dialog has shown: the search dialogs' Load pumps messages and resets IsCancel.</summary>
         /// <summary>The site user sends one record.</summary>
         T_標識台帳 SentRecord(string 住所)
         {
@@ -128,7 +129,7 @@ namespace Client.Tests
             Assert.True(File.Exists(Path.Combine(Const.ConstructionPath, Setting.AttachFilePath, "11", rec.コード, "図面.pdf")));
 
             // 検索 (frm検索_本部 with no condition) searches the server again
-            Act = f => f is frm検索_本部 && f.BeginInvoke((Action)(() => Click(f, "btnSet_Click"))) != null;
+            Act = f => f is frm検索_本部 && Later(f, () => Click(f, "btnSet_Click"));
             Click(office, "tsmiSeach_Click");
             Assert.Contains(Seen, t => t.StartsWith("検索"));
             Assert.Equal("さいたま市", Field(office, "txtAddress"));
@@ -139,10 +140,10 @@ namespace Client.Tests
             // 過去データ取込: search (approved only), check every row, take them
             Act = f =>
             {
-                if (f is frm検索) f.BeginInvoke((Action)(() => Click(f, "btnSet_Click")));
-                else if (f is frm取込一覧) f.BeginInvoke((Action)(() => { Click(f, "btnAllChk_Click"); Click(f, "btnImport_Click"); }));
-                else return false;
-                return true;
+                if (f is frm検索) return Later(f, () => Click(f, "btnSet_Click"));
+                if (f is frm取込一覧) return Later(f, () => { Click(f, "btnAllChk_Click"); Click(f, "btnImport_Click"); });
+                // the download closes itself when done
+                return f is frm台帳ダウンロード;
             };
             // the item's click, as the (closed) menu would raise it
             typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Menu(office, "tsmiPastData"), new object[] { EventArgs.Empty });
