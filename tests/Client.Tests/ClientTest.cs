@@ -11,6 +11,7 @@ using MEMO2014.Dapper.Entities;
 using MEMO2014Client;
 using MemoLibrary_OBLELOR.Controls;
 using MemoLibrary_OBLELOR.Util;
+using MemoService;
 
 namespace Client.Tests
 {
@@ -31,6 +32,28 @@ namespace Client.Tests
 
         protected static string BinDir => Path.Combine(Const.RootPath, "bin");
         string _sysKind;
+        /// <summary>config/setting.json as it was before Serve pointed it at the stand-in.</summary>
+        protected string ShippedSettings;
+        MemoServer _service;
+        /// <summary>The service stand-in's data folder (Serve).</summary>
+        protected readonly string ServiceDir = Path.Combine(Path.GetTempPath(), "memoservice-" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>Starts the service stand-in in-process on a free port and points the settings at it; its store.</summary>
+        protected MemoStore Serve()
+        {
+            var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            string master = Path.Combine(BinDir, Const.FILE_NAME_DB);
+            _service = new MemoServer(port, ServiceDir, master);
+            var store = new MemoStore(ServiceDir, master);
+            // the store points ConnectionManager at its own database: back to the construction's
+            ConnectionManager.DBPath = Const.ConstructionDBFilePath;
+            ShippedSettings = File.ReadAllText(Const.SystemSettingFilePath);
+            File.WriteAllText(Const.SystemSettingFilePath, ShippedSettings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:" + port));
+            return store;
+        }
 
         /// <summary>Writes the system kind into config/syssetting.json; Dispose puts the file back.</summary>
         protected void SysKind(string kind)
@@ -75,12 +98,15 @@ namespace Client.Tests
         {
             _timer.Dispose();
             if (_sysKind != null) File.WriteAllText(Const.SystemInfoFilePath, _sysKind);
+            if (ShippedSettings != null) File.WriteAllText(Const.SystemSettingFilePath, ShippedSettings);
+            _service?.Dispose();
             // frm台帳's FormClosed takes back its exception handlers (the forms go without the save prompt)
             foreach (var f in Application.OpenForms.OfType<frm台帳>().ToList())
                 typeof(frm台帳).GetMethod("frm台帳_FormClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, null });
             foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             ConnectionManager.DBPath = Const.ConstructionDBFilePath;
             Directory.Delete(Const.ConstructionPath, true);
+            if (Directory.Exists(ServiceDir)) Directory.Delete(ServiceDir, true);
         }
 
         protected static T Find<T>(Control f, string name) where T : Control => (T)f.Controls.Find(name, true).Single();

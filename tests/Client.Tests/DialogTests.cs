@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using MEMO2014.Dapper;
@@ -23,35 +22,19 @@ namespace Client.Tests
     public class DialogTests : ClientTest
     {
         readonly string _site = Const.ConstructionPath;
-        readonly string _settings = File.ReadAllText(Const.SystemSettingFilePath);
-        string _server;
-        MemoServer _service;
 
         public override void Dispose()
         {
-            File.WriteAllText(Const.SystemSettingFilePath, _settings);
-            _service?.Dispose();
             base.Dispose();
             if (Directory.Exists(_site)) Directory.Delete(_site, true);
-            if (_server != null) Directory.Delete(_server, true);
         }
 
         /// <summary>Starts the service stand-in on a free port, points the settings at it and puts the records in its store.</summary>
         MemoStore Serve(params SendData[] records)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            _server = Path.Combine(Path.GetTempPath(), "memoservice-" + Guid.NewGuid().ToString("N"));
-            string master = Path.Combine(BinDir, Const.FILE_NAME_DB);
-            _service = new MemoServer(port, _server, master);
-            var store = new MemoStore(_server, master);
+            var store = base.Serve();
             foreach (var r in records) store.Import(r, false, r.HSK.状態フラグ);
             ConnectionManager.DBPath = Const.ConstructionDBFilePath;
-            File.WriteAllText(Const.SystemSettingFilePath, _settings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:" + port));
-            Setting.SearchConditions = null;
-            SearchConditions.Load();
             return store;
         }
 

@@ -3,7 +3,6 @@ using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using MEMO2014.Dapper;
@@ -24,37 +23,19 @@ namespace Client.Tests
     /// </summary>
     public class SendTests : ClientTest
     {
-        readonly string _server = Path.Combine(Path.GetTempPath(), "memoservice-" + Guid.NewGuid().ToString("N"));
         readonly string _site = Const.ConstructionPath;
-        readonly string _settings = File.ReadAllText(Const.SystemSettingFilePath);
-        readonly MemoServer _service;
         readonly MemoStore _store;
 
         public SendTests()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string master = Path.Combine(BinDir, Const.FILE_NAME_DB);
-            _service = new MemoServer(port, _server, master);
-            _store = new MemoStore(_server, master);
-            // the store points ConnectionManager at its own database: back to the construction's
-            ConnectionManager.DBPath = Const.ConstructionDBFilePath;
-            File.WriteAllText(Const.SystemSettingFilePath, _settings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:" + port));
-            // no saved search conditions: the head office sees every record
-            Setting.SearchConditions = null;
-            SearchConditions.Load();
+            _store = Serve();
             if (!File.Exists(Const.MasterDBFilePath)) File.Copy(Path.Combine(BinDir, Const.FILE_NAME_DB), Const.MasterDBFilePath);
         }
 
         public override void Dispose()
         {
-            File.WriteAllText(Const.SystemSettingFilePath, _settings);
-            _service.Dispose();
             base.Dispose();
             if (Directory.Exists(_site)) Directory.Delete(_site, true);
-            Directory.Delete(_server, true);
         }
 
         /// <summary>A record ready to send (未提出) with a photo, an attachment, its Tenken2015.sdf and a log file.</summary>
@@ -88,7 +69,7 @@ namespace Client.Tests
             return main;
         }
 
-        string ServerFile(string kind, T_標識台帳 rec, string name) => Path.Combine(_server, "files", kind, "11", rec.コード, name);
+        string ServerFile(string kind, T_標識台帳 rec, string name) => Path.Combine(ServiceDir, "files", kind, "11", rec.コード, name);
 
         static ToolStripMenuItem Menu(frm台帳 f, string name) => (ToolStripMenuItem)typeof(frm台帳).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
@@ -98,7 +79,7 @@ namespace Client.Tests
             var fd = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
             if (fd == null) return false;
             typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fd, true);
-            typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fd, new[] { Path.Combine(_server, "drm.xlsx") });
+            typeof(FileDialog).GetField("fileNames", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fd, new[] { Path.Combine(ServiceDir, "drm.xlsx") });
             f.DialogResult = DialogResult.OK;
             return true;
         }
@@ -176,7 +157,7 @@ namespace Client.Tests
         {
             var rec = Sendable("狭山市");
             var site = OpenLedger();
-            File.WriteAllText(Const.SystemSettingFilePath, _settings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:1"));
+            File.WriteAllText(Const.SystemSettingFilePath, ShippedSettings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:1"));
             Click(site, "tsmiSendOne_Click");
             Assert.Equal(2m, new T_標識台帳Dap().GetByKey(rec.コード).状態フラグ);
             Assert.NotEmpty(Directory.GetFiles(Const.LogPath, "*.log"));
@@ -261,7 +242,7 @@ namespace Client.Tests
         [Fact]
         public void HeadOfficeTakesTheSignMasterFromServer()
         {
-            using (var con = new SqlCeConnection(string.Format(Setting.ConnectionString, Path.Combine(_server, Const.FILE_NAME_DB))))
+            using (var con = new SqlCeConnection(string.Format(Setting.ConnectionString, Path.Combine(ServiceDir, Const.FILE_NAME_DB))))
             {
                 con.Open();
                 new M_標識Dap(con).Insert(new M_標識 { 標識コード = "999-T", 標識種別コード = 100, 名称 = "試験標識" });

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using MEMO2014.Dapper;
@@ -21,33 +20,12 @@ namespace Client.Tests
     /// <summary>The views and dialogs frm台帳 opens from its check boxes and menus.</summary>
     public class ViewTests : ClientTest
     {
-        readonly string _server = Path.Combine(Path.GetTempPath(), "memoservice-" + Guid.NewGuid().ToString("N"));
-        readonly string _settings = File.ReadAllText(Const.SystemSettingFilePath);
-        MemoServer _service;
-
-        public override void Dispose()
-        {
-            File.WriteAllText(Const.SystemSettingFilePath, _settings);
-            _service?.Dispose();
-            base.Dispose();
-            if (Directory.Exists(_server)) Directory.Delete(_server, true);
-        }
-
         /// <summary>A head-office user opens the ledger on the service stand-in (in-process) holding the records.</summary>
         frm台帳 HeadOffice(params T_標識台帳[] onServer)
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            string master = Path.Combine(BinDir, Const.FILE_NAME_DB);
-            _service = new MemoServer(port, _server, master);
-            var store = new MemoStore(_server, master);
+            var store = Serve();
             foreach (var r in onServer) store.Import(new SendData { HSK = r }, false, 3);
             ConnectionManager.DBPath = Const.ConstructionDBFilePath;
-            File.WriteAllText(Const.SystemSettingFilePath, _settings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:" + port));
-            Setting.SearchConditions = null;
-            SearchConditions.Load();
             return OpenLedger(3);
         }
 

@@ -4,7 +4,6 @@ using System.Collections.Specialized;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using MEMO2014.Dapper.Entities;
 using MEMO2014.DTO;
@@ -25,12 +24,7 @@ public class MapPageTests : IDisposable
 
     public MapPageTests()
     {
-        var l = new TcpListener(IPAddress.Loopback, 0);
-        l.Start();
-        int port = ((IPEndPoint)l.LocalEndpoint).Port;
-        l.Stop();
-        _url = "http://127.0.0.1:" + port;
-        _server = new MemoServer(port, _folder, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "bin", "memo2014.sdf"));
+        _server = ServiceTests.Start(_folder, out _url);
     }
 
     public void Dispose()

@@ -25,13 +25,19 @@ public class ServiceTests : IDisposable
 
     public ServiceTests()
     {
+        _server = Start(_folder, out _url);
+    }
+
+    /// <summary>Starts the stand-in on a free port of 127.0.0.1, on a copy of the master the build made.</summary>
+    internal static MemoServer Start(string folder, out string url)
+    {
         var l = new TcpListener(IPAddress.Loopback, 0);
         l.Start();
         int port = ((IPEndPoint)l.LocalEndpoint).Port;
         l.Stop();
-        _url = "http://127.0.0.1:" + port;
+        url = "http://127.0.0.1:" + port;
         string master = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "bin", "memo2014.sdf");
-        _server = new MemoServer(port, _folder, master);
+        return new MemoServer(port, folder, master);
     }
 
     public void Dispose()
