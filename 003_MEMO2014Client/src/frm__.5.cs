@@ -840,12 +840,6 @@ namespace MEMO2014Client
             {
                 _IsEditedTenpu = true;
 
-                string filename = Check.ToString(grid.Rows[grid.SelectedCells[0].RowIndex].Cells[0].Value);
-
-                filename = Path.Combine(AttachFilePath, filename);
-                if (File.Exists(filename))
-                    File.Delete(filename);
-
                 // The row is hidden but kept, so a rollback can show it again and a commit can
                 // remove it.
                 grid.Rows[grid.SelectedCells[0].RowIndex].Tag = FileState.Deleted;

@@ -185,6 +185,26 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void DeletedAttachmentKeepsItsFileOnCancelAndLosesItOnSave()
+        {
+            var rec = Record("一丁目");
+            new T_添付資料Dap().Insert(new MEMO2014.Dapper.Entities.T_添付資料 { コード = rec.コード, 連番 = 1, ファイル名 = "配置図.pdf" });
+            var main = OpenLedger();
+            var doc = Path.Combine(Directory.CreateDirectory(main.AttachFilePath).FullName, "配置図.pdf");
+            File.WriteAllText(doc, "%PDF");
+            var grid = Find<DataGridView>(main, "gridTenpu");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Click(main, "mnuDeleteGRow_TP_Click");
+            Click(main, "btnCancel_Click");
+            Assert.True(File.Exists(doc));
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Click(main, "mnuDeleteGRow_TP_Click");
+            Click(main, "btnSave_Click");
+            Assert.False(File.Exists(doc));
+            Assert.Empty(new T_添付資料Dap().GetListByコード(rec.コード));
+        }
+
+        [Fact]
         public void CopyAndPasteCarryARecordOntoAnother()
         {
             Record("一丁目"); var second = Record("二丁目");
