@@ -353,6 +353,7 @@ namespace MEMO2014Client
                 return;
             }
 
+            frm.ViewData();
             frm.ShowDialog();
             // On cancel, fdata keeps its earlier state and the screen edit flag does not change.
             if (!frm.IsCancel)

@@ -82,6 +82,8 @@ namespace Client.Tests
             SearchConditions.Load();
             _timer.Tick += (s, e) =>
             {
+                // a dialog hidden and shown again (a cached form) is acted on again
+                _done.RemoveWhere(f => !f.Visible);
                 foreach (var f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.Modal || !f.Visible || !_done.Add(f)) continue;

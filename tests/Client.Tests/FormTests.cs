@@ -67,6 +67,32 @@ namespace Client.Tests
             Assert.Equal(new[] { "a", "○" }, new[] { h, s });
         }
 
+        [Fact]
+        public void InspectionInputShowsAndSavesEachSignsOwnValues()
+        {
+            SysKind("埼玉");
+            var recs = new[] { Record("一丁目"), Record("二丁目") };
+            foreach (var r in recs) new T_点検履歴Dap().Insert(new T_点検履歴 { コード = r.コード, 点検履歴区分 = 1, 日付 = new DateTime(2024, 5, 1) });
+            var main = OpenLedger();
+            var shown = new System.Collections.Generic.List<object>();
+            Act = f =>
+            {
+                if (!(f is frm点検入力)) return false;
+                shown.Add(Bound(f, "H_1", "1").FieldValue);
+                Bound(f, "H_1", "1").FieldValue = shown.Count == 1 ? "a" : "e";
+                Find<Button>(f, "button1").PerformClick();
+                return true;
+            };
+            foreach (var r in recs)
+            {
+                Invoke(main, "gridFuzoku_CellContentClick", null, new DataGridViewCellEventArgs(3, 0));
+                Click(main, "btnSave_Click");
+                Click(main, "btnNext_Click");
+            }
+            Assert.Equal(new object[] { "", "" }, shown);
+            Assert.Equal(new decimal?[] { 1, 3 }, recs.Select(r => new T_点検記録Dap().GetAll().Single(t => t.コード == r.コード && t.点検部位区分 == 1).H_1));
+        }
+
         [Theory]
         [InlineData("標識", 2), InlineData("全標協", 2), InlineData("N_System", 2), InlineData("埼玉", 10), InlineData("東京", 10)]
         public void PhotoAddedIsKeptOnSaveAndRemovedOnCancel(string kind, int category)
