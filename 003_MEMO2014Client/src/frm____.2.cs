@@ -263,6 +263,7 @@ namespace MEMO2014Client
             // kind 9003, both keyed on the selected office.
             cmbKoku.SetDataSource(GetKokuItem(2, 9002));
             cmbRosen.SetDataSource(GetKokuItem(1, 9003));
+            cmbRosen.AccCommonProperty.SetValueByModel();
         }
 
         /// <summary>

@@ -206,6 +206,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void TokyoRouteIsShownAgainAfterMovingAwayAndBack()
+        {
+            SysKind("東京");
+            var rec = Record("千代田区"); Record("港区");
+            var main = OpenLedger();
+            var sub = FormManager.GetForm<frm東京台帳>();
+            Bound(sub, "事務所コード").FieldValue = 1m;
+            Bound(sub, "路線コード").FieldValue = 1m;
+            Click(main, "btnSave_Click");
+            Assert.Equal(1m, new T_東京台帳Dap().GetAll().Single(t => t.コード == rec.コード).路線コード);
+            Click(main, "btnNext_Click");
+            Click(main, "btnPrevious_Click");
+            Assert.Equal("環状一号線", Find<ComboBox>(sub, "cmbRosen").Text);
+        }
+
+        [Fact]
         public void WriterEnteredInThePanelIsSavedWithTheRecord()
         {
             var rec = Record("川越市");
