@@ -93,6 +93,47 @@ namespace Client.Tests
             Assert.Equal(new decimal?[] { 1, 3 }, recs.Select(r => new T_点検記録Dap().GetAll().Single(t => t.コード == r.コード && t.点検部位区分 == 1).H_1));
         }
 
+        /// <summary>A photo dropped onto the photo form, its category picked in frm写真区分 (Act); where it is kept.</summary>
+        static string Drop(frm写真管理 photo, string name)
+        {
+            var file = Path.Combine(Const.ConstructionPath, name);
+            using (var bmp = new System.Drawing.Bitmap(2100, 700)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
+            var data = new DataObject(DataFormats.FileDrop, new[] { file });
+            Invoke(photo, "frm写真管理_DragDrop", photo, new DragEventArgs(data, 0, -1, -1, DragDropEffects.Copy, DragDropEffects.Copy));
+            return Path.Combine(photo.PhotoPath, name);
+        }
+
+        [Fact]
+        public void EachPhotoKindButTheMapPictureKeepsContentAndComment()
+        {
+            var rec = Record("川越市");
+            rec.設置区分 = 2;
+            new T_標識台帳Dap().Update(rec);
+            var main = OpenLedger();
+            var photo = FormManager.GetForm<frm写真管理>();
+            var kinds = new M_コードDap().GetByコード区分(6000).ToList();
+            decimal kind = 0;
+            Act = f =>
+            {
+                if (!(f is frm写真区分 pick)) return false;
+                pick.PhotoState = kind;
+                pick.Naiyou = "正面";
+                f.DialogResult = DialogResult.OK;
+                return true;
+            };
+            foreach (var k in kinds)
+            {
+                kind = k.コード;
+                Drop(photo, kind + ".jpg");
+                Find<TextBox>(photo, "txtComment").Text = "コメント";
+            }
+            Click(main, "btnSave_Click");
+            // the kind whose rows the save makes again from the map file is the one the master names 状況図
+            var rows = new T_写真Dap().GetAll().Where(t => t.コード == rec.コード).ToList();
+            Assert.Equal(kinds.Select(k => k.名称 == "状況図" ? "/" : "正面/コメント"),
+                kinds.Select(k => rows.Where(r => r.写真区分 == k.コード).Select(r => r.内容 + "/" + r.コメント).Single()));
+        }
+
         [Theory]
         [InlineData("標識", 2), InlineData("全標協", 2), InlineData("N_System", 2), InlineData("埼玉", 10), InlineData("東京", 10)]
         public void PhotoAddedIsKeptOnSaveAndRemovedOnCancel(string kind, int category)
@@ -110,22 +151,12 @@ namespace Client.Tests
                 f.DialogResult = DialogResult.OK;
                 return true;
             };
-            // a photo dropped onto the form, its category picked in frm写真区分
-            Func<string, string> drop = name =>
-            {
-                var file = Path.Combine(Const.ConstructionPath, name);
-                using (var bmp = new System.Drawing.Bitmap(2100, 700)) bmp.Save(file, System.Drawing.Imaging.ImageFormat.Jpeg);
-                var data = new DataObject(DataFormats.FileDrop, new[] { file });
-                Invoke(photo, "frm写真管理_DragDrop", photo, new DragEventArgs(data, 0, -1, -1, DragDropEffects.Copy, DragDropEffects.Copy));
-                return Path.Combine(photo.PhotoPath, name);
-            };
-
-            var dropped = drop("取消.jpg");
+            var dropped = Drop(photo, "取消.jpg");
             Assert.True(File.Exists(dropped));
             Click(main, "btnCancel_Click");
             Assert.False(File.Exists(dropped));
 
-            var kept = drop("保存 1.jpg").Replace(' ', '_');
+            var kept = Drop(photo, "保存 1.jpg").Replace(' ', '_');
             Click(main, "btnSave_Click");
             var row = new T_写真Dap().GetAll().Single(t => t.コード == rec.コード);
             Assert.Equal(new object[] { "保存_1.jpg", (decimal)category }, new object[] { row.ファイル名, row.写真区分 });

@@ -76,7 +76,7 @@ namespace Client.Tests
             SekouRow(main, 0, 1, "2016/04/01");
             Answer(new Dictionary<string, DialogResult> { { "次の項目に誤り", DialogResult.No } });
             Click(main, "btnSave_Click");
-            Assert.Contains(Seen, x => x.Contains("[標識番号]") && x.Contains("[写真(施工前, 近景, 遠景, 標識板)]"));
+            Assert.Contains(Seen, x => x.Contains("[標識番号]") && x.Contains("[写真(施工前, 近景, 遠景, 状況図)]"));
             Assert.Empty(new T_標識台帳Dap().GetList(""));
             // saved as 入力中 (state 1) with its history row
             Answer(new Dictionary<string, DialogResult> { { "次の項目に誤り", DialogResult.Yes } });
