@@ -329,7 +329,7 @@ namespace MEMO2014Client
             Task.Factory.StartNew(() =>
             {
                 //Excelブックを開く
-                System.Diagnostics.Process.Start(excelFilePath); 
+                ProcessHelper.Start(excelFilePath); 
             });
         }
 

@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using MemoLibrary_OBLELOR.Util;
 using System.Windows.Forms;
 
 namespace MEMO2014Client
@@ -24,7 +24,7 @@ namespace MEMO2014Client
         {
             if (Type.GetType("Mono.Runtime") != null)
             {
-                Process.Start(url);
+                ProcessHelper.Start(url);
                 return;
             }
             frmWebViewer frm = new frmWebViewer();

@@ -1003,7 +1003,7 @@ namespace MEMO2014Client
                         // does not block the screen.
                         Task.Factory.StartNew(() =>
                         {
-                            Process proc = Process.Start(filename);
+                            Process proc = ProcessHelper.Start(filename);
                             if (proc != null)
                             {
                                 proc.WaitForExit();

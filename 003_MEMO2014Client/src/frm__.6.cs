@@ -987,7 +987,7 @@ namespace MEMO2014Client
         /// <param name="e"></param>
         private void tsmiSaportHp_Click(object sender, EventArgs e)
         {
-            Process.Start(Setting.GetSetting("SupportUrl"));
+            ProcessHelper.Start(Setting.GetSetting("SupportUrl"));
         }
 
         /// <summary>
@@ -1020,7 +1020,7 @@ namespace MEMO2014Client
         /// <param name="e"></param>
         private void tsmiManual_Click(object sender, EventArgs e)
         {
-            Process.Start(System.IO.Path.Combine(Const.AppPath, "manual.pdf"));
+            ProcessHelper.Start(System.IO.Path.Combine(Const.AppPath, "manual.pdf"));
         }
 
         /// <summary>

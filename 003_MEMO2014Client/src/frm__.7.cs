@@ -77,7 +77,7 @@ namespace MEMO2014Client
                     p.ExtPrintList(path, FormManager.GetForm<frm一覧>().GetViewRow());
                 });
 
-                System.Diagnostics.Process.Start(path);
+                ProcessHelper.Start(path);
             }
             catch (Exception ex)
             {
@@ -136,7 +136,7 @@ namespace MEMO2014Client
                     p.ExtDrmPrintList(path, FormManager.GetForm<frm一覧>().GetViewRow());
                 });
 
-                System.Diagnostics.Process.Start(path);
+                ProcessHelper.Start(path);
             }
             catch (Exception ex)
             {
@@ -237,7 +237,7 @@ namespace MEMO2014Client
                     //印刷
                     print(path);
                 });
-                System.Diagnostics.Process.Start(path);
+                ProcessHelper.Start(path);
             }
             catch (Exception ex)
             {
@@ -413,7 +413,7 @@ namespace MEMO2014Client
                     print(outDir);
                 });
 
-                System.Diagnostics.Process.Start(outDir);
+                ProcessHelper.Start(outDir);
             }
             catch (Exception ex)
             {

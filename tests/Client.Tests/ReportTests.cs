@@ -84,6 +84,17 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ListPrintHandsTheWrittenReportToTheDesktopsOpener()
+        {
+            Record("川越市");
+            var main = OpenLedger();
+            Choose("list.xlsx");
+            Assert.Equal(Path.Combine(_out, "list.xlsx"), Opener.Run(_out, () => Click(main, "tsmiListPrint_Click")));
+            // no message box: only the file dialog was seen
+            Assert.All(Seen, s => Assert.EndsWith(":", s));
+        }
+
+        [Fact]
         public void SaitamaInspectionSheets()
         {
             Kind("埼玉");

@@ -72,22 +72,8 @@ public class MapPageTests : IDisposable
     public void MapButtonHandsTheViewerUrlWithTheSignsQueryToTheBrowser()
     {
         // the system's browser: an opener on PATH that writes down what it is given
-        string bin = Path.Combine(_folder, "bin"), opened = Path.Combine(_folder, "opened.txt");
-        Directory.CreateDirectory(bin);
-        File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
-        Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-        string path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
-        try
-        {
-            new IEControl(_url + "/map/viewer.aspx").Login("zen", "guest", "abc-123", 1, 13);
-            for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(50);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("PATH", path);
-        }
-        Assert.Equal(_url + "/map/viewer.aspx?mode=zen&user=guest&code=abc-123&ds=1&kencode=13", File.ReadAllText(opened).Trim());
+        string opened = Opener.Run(_folder, () => new IEControl(_url + "/map/viewer.aspx").Login("zen", "guest", "abc-123", 1, 13));
+        Assert.Equal(_url + "/map/viewer.aspx?mode=zen&user=guest&code=abc-123&ds=1&kencode=13", opened);
     }
 
     [Fact]

@@ -777,7 +777,7 @@ namespace Tenken2015.Forms
             }
             // The exported file is opened through the shell, using the program associated with
             // .xlsx files.
-            System.Diagnostics.Process.Start(exportFilePath);
+            MemoLibrary_OBLELOR.Util.ProcessHelper.Start(exportFilePath);
         }
 
 
