@@ -5,6 +5,7 @@
 //   /files/<photo|attach|data>/<都道府県>/<コード>/<name>   PhotoFileUrl, AttachFileUrl, DataFileUrl
 //   /honbu/service.aspx, /honbu/files/...        ServiceHonbuUrl (全標協本部; store: <data>/honbu/)
 //   /map/...                  MapViewerUrl, MapListUrl (MapPages)
+//   /support.html, /faq.html  SupportUrl, FAQUrl (the support site's pages, in their plainest form)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -91,6 +92,11 @@ namespace MemoService
                     lock (store) page = MapPages.Answer(store, path, Parse(q < 0 ? "" : raw.Substring(q + 1)), out type);
                     res.ContentType = type;
                     Send(res, page != null ? 200 : 404, page ?? Encoding.UTF8.GetBytes("404 Not Found"));
+                }
+                else if (path == "/support.html" || path == "/faq.html")
+                {
+                    res.ContentType = "text/html; charset=utf-8";
+                    Send(res, 200, Encoding.UTF8.GetBytes(path == "/faq.html" ? "<!DOCTYPE html><title>Ｑ ＆ Ａ</title><h1>Ｑ ＆ Ａ</h1>" : "<!DOCTYPE html><title>サポート</title><h1>サポート</h1>"));
                 }
                 else
                 {
