@@ -169,7 +169,9 @@ namespace MEMO2014Client
 
                     dto.コード = _MainRec.コード;
                     dto.点検履歴区分 = Check.ToDecimal(row.Cells[0].Value);
-                    dto.日付 = DateTime.Parse(row.Cells[1].Value.ToString());
+                    DateTime? date = row.Cells[1].Value as DateTime?;
+                    if (date == null) Check.TryToDateTime(row.Cells[1].Value.ToString(), out date);
+                    dto.日付 = date.Value;
 
                     if (row.Tag != null)
                     {

@@ -988,7 +988,9 @@ namespace MEMO2014Client
 
                     rowDto.コード = _MainRec.コード;
                     rowDto.施工履歴区分 = Check.ToDecimal(row.Cells[0].Value);
-                    rowDto.日付 = DateTime.Parse(row.Cells[1].Value.ToString());
+                    DateTime? date = row.Cells[1].Value as DateTime?;
+                    if (date == null) Check.TryToDateTime(row.Cells[1].Value.ToString(), out date);
+                    rowDto.日付 = date.Value;
                     rowDto.内容 = Check.ToString(row.Cells[3].Value);
                     rowDto.作成コード = Check.ToString(row.Cells[4].Value);
 

@@ -144,6 +144,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ConstructionHistoryDatesAreSavedAsTyped()
+        {
+            var rec = Record("一丁目");
+            var main = OpenLedger();
+            // a western date, and one in the form the grid shows dates in (the cell keeps the text typed)
+            SekouRow(main, 0, 1, "2024/04/01");
+            Click(main, "mnuAddGRow_Click");
+            SekouRow(main, 1, 3, "令和 7/1/20");
+            Click(main, "btnSave_Click");
+            Assert.Equal(new[] { new DateTime(2024, 4, 1), new DateTime(2025, 1, 20) },
+                new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.日付).OrderBy(x => x));
+        }
+
+        [Fact]
         public void AttachmentsAreDroppedOpenedAndSavedWithTheRecord()
         {
             var rec = Record("一丁目");

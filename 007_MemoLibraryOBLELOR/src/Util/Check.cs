@@ -78,7 +78,7 @@ namespace MemoLibrary_OBLELOR.Util
             return ToDecimal(value) != 0;
         }
 
-        /// <summary>日付に変換します(和暦の「平成5年4月1日」「令和元年5月1日」も解釈します)</summary>
+        /// <summary>日付に変換します(和暦の「平成5年4月1日」「令和元年5月1日」「令和 7/1/20」も解釈します)</summary>
         public static bool TryToDateTime(string value, out DateTime? result)
         {
             result = null;
@@ -89,7 +89,7 @@ namespace MemoLibrary_OBLELOR.Util
             {
                 var jp = new CultureInfo("ja-JP");
                 jp.DateTimeFormat.Calendar = new JapaneseCalendar();
-                if (!DateTime.TryParseExact(s, new[] { "ggy年M月d日", "gg y年M月d日" }, jp, DateTimeStyles.AllowWhiteSpaces, out d))
+                if (!DateTime.TryParseExact(s, new[] { "ggy年M月d日", "gg y年M月d日", "gg y/M/d" }, jp, DateTimeStyles.AllowWhiteSpaces, out d))
                     return false;
             }
             else if (!DateTime.TryParse(s, Const.Cultur, DateTimeStyles.None, out d))
