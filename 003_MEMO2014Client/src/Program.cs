@@ -62,6 +62,7 @@ namespace MEMO2014Client
                 // dates the application formats use the Japanese era calendar.
                 ci.DateTimeFormat.Calendar = jpCalendar;
                 ci.DateTimeFormat.ShortDatePattern = "gg y/M/d";  // Mono keeps the Gregorian pattern; .NET takes the era one from the calendar
+                ci.DateTimeFormat.LongDatePattern = "gg y'年'M'月'd'日'";  // likewise the long one (the 点検・調査 grid of frm東京台帳 shows "D")
                 Application.CurrentCulture = ci;
                 Thread.CurrentThread.CurrentCulture = ci;  // Mono's Application.CurrentCulture leaves the thread's culture as it was
 

@@ -68,6 +68,7 @@ namespace Client.Tests
             var ci = new System.Globalization.CultureInfo("ja-JP");
             ci.DateTimeFormat.Calendar = new System.Globalization.JapaneseCalendar();
             ci.DateTimeFormat.ShortDatePattern = "gg y/M/d";
+            ci.DateTimeFormat.LongDatePattern = "gg y'年'M'月'd'日'";
             Thread.CurrentThread.CurrentCulture = ci;
             Const.SetConstructionPath(GetType().Name + "-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Const.ConstructionPath);
