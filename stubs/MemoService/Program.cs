@@ -1,6 +1,7 @@
 // Stands in for the MEMO2014 web service (not in the repository): starts MemoServer.
 //   mono MemoService.exe [port=8080] [dataFolder=<root>/service]
 using System;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 
@@ -10,6 +11,8 @@ namespace MemoService
     {
         static void Main(string[] args)
         {
+            // MEMO2014Client's culture (003 Program): MsgPack orders members by a culture-sensitive sort of their names
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("ja-JP");
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             int port = args.Length > 0 ? int.Parse(args[0]) : 8080;
             string folder = args.Length > 1 ? args[1] : Path.Combine(bin, "..", "service");

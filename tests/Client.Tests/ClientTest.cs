@@ -35,18 +35,28 @@ namespace Client.Tests
         /// <summary>config/setting.json as it was before Serve pointed it at the stand-in.</summary>
         protected string ShippedSettings;
         MemoServer _service;
+        System.Diagnostics.Process _serviceProcess;
         /// <summary>The service stand-in's data folder (Serve).</summary>
         protected readonly string ServiceDir = Path.Combine(Path.GetTempPath(), "memoservice-" + Guid.NewGuid().ToString("N"));
 
-        /// <summary>Starts the service stand-in in-process on a free port and points the settings at it; its store.</summary>
-        protected MemoStore Serve()
+        /// <summary>Starts the service stand-in in-process (or as the README does, in its own process under LANG=C.UTF-8) on a free port and points the settings at it; its store.</summary>
+        protected MemoStore Serve(bool ownProcess = false)
         {
             var l = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             l.Start();
             int port = ((System.Net.IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
             string master = Path.Combine(BinDir, Const.FILE_NAME_DB);
-            _service = new MemoServer(port, ServiceDir, master);
+            if (ownProcess)
+            {
+                var start = new System.Diagnostics.ProcessStartInfo("mono", string.Format("\"{0}\" {1} \"{2}\"", Path.Combine(BinDir, "MemoService.exe"), port, ServiceDir)) { UseShellExecute = false, RedirectStandardOutput = true };
+                start.EnvironmentVariables["LANG"] = "C.UTF-8";
+                start.EnvironmentVariables.Remove("LC_ALL");
+                _serviceProcess = System.Diagnostics.Process.Start(start);
+                // its first line once it listens
+                _serviceProcess.StandardOutput.ReadLine();
+            }
+            else _service = new MemoServer(port, ServiceDir, master);
             var store = new MemoStore(ServiceDir, master);
             // the store points ConnectionManager at its own database: back to the construction's
             ConnectionManager.DBPath = Const.ConstructionDBFilePath;
@@ -100,6 +110,7 @@ namespace Client.Tests
             if (_sysKind != null) File.WriteAllText(Const.SystemInfoFilePath, _sysKind);
             if (ShippedSettings != null) File.WriteAllText(Const.SystemSettingFilePath, ShippedSettings);
             _service?.Dispose();
+            if (_serviceProcess != null) { _serviceProcess.Kill(); _serviceProcess.WaitForExit(); }
             // frm台帳's FormClosed takes back its exception handlers (the forms go without the save prompt)
             foreach (var f in Application.OpenForms.OfType<frm台帳>().ToList())
                 typeof(frm台帳).GetMethod("frm台帳_FormClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, null });

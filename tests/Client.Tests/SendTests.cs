@@ -39,7 +39,7 @@ namespace Client.Tests
         }
 
         /// <summary>A record ready to send (未提出) with a photo, an attachment, its Tenken2015.sdf and a log file.</summary>
-        static T_標識台帳 Sendable(string 住所)
+        internal static T_標識台帳 Sendable(string 住所)
         {
             var rec = Record(住所);
             rec.状態フラグ = 2;
@@ -250,6 +250,19 @@ namespace Client.Tests
             var office = HeadOffice();
             Click(office, "tsmiMstHsk_Click");
             Assert.Equal("試験標識", new M_標識Dap().GetByKey("999-T").名称);
+        }
+    }
+
+    /// <summary>The service stand-in started as the README starts it: its own process, in a culture that is not ja-JP.</summary>
+    public class ServiceProcessTests : ClientTest
+    {
+        [Fact]
+        public void SiteSendLandsInTheServiceInItsOwnProcess()
+        {
+            var store = Serve(true);
+            var rec = SendTests.Sendable("さいたま市");
+            Click(OpenLedger(), "tsmiSendOne_Click");
+            Assert.Equal("さいたま市", store.GetOne(rec.コード, false)?.HSK.住所);
         }
     }
 }
