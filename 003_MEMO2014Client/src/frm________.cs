@@ -142,7 +142,7 @@ namespace MEMO2014Client
                 // updated or inserted.
                 data.HSK.状態フラグ = 7;
                 var code = data.HSK.コード;
-                var current = hsk.GetByCode(code);
+                var current = hsk.GetByKey(code);
                 if (current != null)
                 {
                     // 更新

@@ -84,6 +84,20 @@ namespace Client.Tests
             return true;
         }
 
+        /// <summary>過去データ取込: search (approved only), check every row, take them.</summary>
+        void PastData(frm台帳 main)
+        {
+            Act = f =>
+            {
+                if (f is frm検索) return Later(f, () => Click(f, "btnSet_Click"));
+                if (f is frm取込一覧) return Later(f, () => { Click(f, "btnAllChk_Click"); Click(f, "btnImport_Click"); });
+                // the download closes itself when done
+                return f is frm台帳ダウンロード;
+            };
+            // the item's click, as the (closed) menu would raise it
+            typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Menu(main, "tsmiPastData"), new object[] { EventArgs.Empty });
+        }
+
         /// <summary>Runs the action once the dialog has shown: the search dialogs' Load pumps messages and resets IsCancel.</summary>
         /// <summary>The site user sends one record.</summary>
         T_標識台帳 SentRecord(string 住所)
@@ -118,16 +132,7 @@ namespace Client.Tests
             Click(office, "tsmiApprovalOne_Click");
             Assert.Equal(5m, _store.Search("").Single().状態フラグ);
 
-            // 過去データ取込: search (approved only), check every row, take them
-            Act = f =>
-            {
-                if (f is frm検索) return Later(f, () => Click(f, "btnSet_Click"));
-                if (f is frm取込一覧) return Later(f, () => { Click(f, "btnAllChk_Click"); Click(f, "btnImport_Click"); });
-                // the download closes itself when done
-                return f is frm台帳ダウンロード;
-            };
-            // the item's click, as the (closed) menu would raise it
-            typeof(ToolStripItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Menu(office, "tsmiPastData"), new object[] { EventArgs.Empty });
+            PastData(office);
             Assert.Equal(7m, new T_標識台帳Dap().GetByKey(rec.コード)?.状態フラグ);
             Assert.True(File.Exists(Path.Combine(Const.ConstructionPath, Setting.DataFilePath, "11", rec.コード, "Tenken2015.sdf")));
         }
@@ -218,6 +223,16 @@ namespace Client.Tests
             Assert.Equal("春日部市", merged.住所);
             Assert.Equal(4m, merged.状態フラグ);
             Assert.Empty(_store.MargeList());
+        }
+
+        [Fact]
+        public void PastDataBringsBackALocallyDeletedRecord()
+        {
+            var rec = SentRecord("吉川市");
+            _store.Approve(new[] { rec.コード });
+            new T_標識台帳Dap().DeleteVirtual(rec.コード);
+            PastData(OpenLedger());
+            Assert.Equal(7m, new T_標識台帳Dap().GetByCode(rec.コード)?.状態フラグ);
         }
 
         [Fact]
