@@ -169,13 +169,9 @@ public class TenkenFormTests
         }
     }
 
-    [Fact]
-    public void ColumnMasterAddsAnItemThatIsReadBack()
+    /// <summary>Opens frmColumnMaster as Shift+F1 does (password OK), picks the sheet, runs edit, then 更新 and 閉じる.</summary>
+    static List<string> EditMaster(int sheet, Action<Form> edit)
     {
-        var frm = Open();
-        Close(frm);
-        int before;
-        using (var con = ConnectionManager.GetConnection()) before = new M_点検項目Dap(con).GetBy点検表ID(4).Count;
         using (var dlg = new Dialogs(f =>
         {
             if (f is frmPassword)
@@ -185,9 +181,8 @@ public class TenkenFormTests
             }
             if (!(f is frmColumnMaster)) return false;
             var cbo = Dialogs.Field<ComboBox>(f, "cboTenkenHyo");
-            cbo.SelectedIndex = cbo.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == 4);
-            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
-            Dialogs.Field<Button>(f, "btnAddF").PerformClick();
+            cbo.SelectedIndex = cbo.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == sheet);
+            edit(f);
             Dialogs.Field<Button>(f, "btnUpdate").PerformClick();
             Dialogs.Field<Button>(f, "btnCancel").PerformClick();
             return true;
@@ -195,13 +190,67 @@ public class TenkenFormTests
         using (var master = new frmColumnMaster())
         {
             master.ShowDialog();
-            Assert.Contains(dlg.Seen, s => s.Contains("保存しました"));
+            return dlg.Seen;
         }
+    }
+
+    [Fact]
+    public void ColumnMasterAddsAnItemThatIsReadBack()
+    {
+        var frm = Open();
+        Close(frm);
+        int before;
+        using (var con = ConnectionManager.GetConnection()) before = new M_点検項目Dap(con).GetBy点検表ID(4).Count;
+        var seen = EditMaster(4, f =>
+        {
+            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Dialogs.Field<Button>(f, "btnAddF").PerformClick();
+        });
+        Assert.Contains(seen, s => s.Contains("保存しました"));
         using (var con = ConnectionManager.GetConnection())
         {
             var items = new M_点検項目Dap(con).GetBy点検表ID(4);
             Assert.Equal(before + 1, items.Count);
             Assert.Equal("新規", items.Last().点検項目名称);
+        }
+    }
+
+    /// <summary>Clicks a name cell of the master grid and types a name, as the user does (it is committed when the current cell moves).</summary>
+    static void Rename(Form master, string grid, int row, string text)
+    {
+        var g = Dialogs.Field<DataGridView>(master, grid);
+        g.CurrentCell = g[0, row];
+        g.BeginEdit(true);
+        g.EditingControl.Text = text;
+    }
+
+    [Fact]
+    public void ColumnMasterSavesRenamedAndAddedPartsAndItemsInTheirOrder()
+    {
+        Close(Open());
+        var seen = EditMaster(5, f =>
+        {
+            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 0;
+            Rename(f, "gridFieldsB", 1, "板面X");
+            Dialogs.Field<Button>(f, "btnAddB").PerformClick();
+            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Rename(f, "gridFieldsF", 1, "腐食X");
+            Dialogs.Field<Button>(f, "btnAddF").PerformClick();
+        });
+        Assert.Contains(seen, s => s.Contains("保存しました"));
+        using (var con = ConnectionManager.GetConnection())
+        {
+            var parts = new M_点検部位Dap(con).GetBy点検表ID(5, true);
+            Assert.Equal(new[] { "標識板", "板面X", "取付金具", "支柱", "支柱本体", "支柱基部", "横梁", "基礎", "新規" }, parts.Select(p => p.点検部位名称));
+            Assert.Equal(Enumerable.Range(1, 9), parts.Select(p => p.表示順 ?? 0));
+            Assert.Equal(new[] { 0, 1, 1, 0, 1, 1, 1, 1, 1 }, parts.Select(p => p.入力項目 ?? 0));
+            Assert.All(parts, p => Assert.Equal(0, p.削除フラグ));
+            var items = new M_点検項目Dap(con).GetBy点検表ID(5, true);
+            Assert.Equal(new[] { "損傷の状況", "腐食X", "き裂", "ゆるみ・脱落", "変形・欠損", "判定", "新規" }, items.Select(i => i.点検項目名称));
+            Assert.Equal(Enumerable.Range(1, 7), items.Select(i => i.表示順 ?? 0));
+            Assert.Equal(new[] { 0, 1, 1, 1, 1, 1, 1 }, items.Select(i => i.入力項目 ?? 0));
+            Assert.Equal(new[] { 0, 1, 1, 1, 1, 2, 0 }, items.Select(i => i.選択肢ID ?? 0));
+            Assert.All(items, i => Assert.Equal(0, i.削除フラグ));
         }
     }
 }

@@ -652,6 +652,8 @@ namespace Tenken2015.Data
             {
                 temp = new DrawComponentLibrary.LinkPanelItem();
                 result.Add(temp);
+                // The rows come sorted by 表示順, so the place in the list is the order saved back.
+                temp.ViewOrder = result.Count;
                 temp.Text = rec.点検部位名称;
                 temp.BackColor = ToLinkPanelColor(rec.項目背景色, false);
                 temp.TextColor = ToLinkPanelColor(rec.項目文字色, true);
@@ -676,6 +678,7 @@ namespace Tenken2015.Data
             {
                 temp = new DrawComponentLibrary.LinkPanelItem();
                 result.Add(temp);
+                temp.ViewOrder = result.Count;
                 temp.Text = rec.点検項目名称;
                 temp.BackColor = ToLinkPanelColor(rec.項目背景色, false);
                 temp.TextColor = ToLinkPanelColor(rec.項目文字色, true);

@@ -325,6 +325,7 @@ namespace Tenken2015.Forms
             }
             else
             {
+                I.ViewOrder = _Items.Select(X => X.ViewOrder).DefaultIfEmpty().Max() + 1;
                 _Items.Add(I);
             }
             DrawComponentLibrary.LinkPanelCom.SetItemsForLeftPanel(_Items);
@@ -500,6 +501,7 @@ namespace Tenken2015.Forms
                 UpdateViewGridRow(Row);
                 i++;
             }
+            _grid.RefreshEdit();
             ResizeLabels();
             if (id < 1)
             {
@@ -694,9 +696,13 @@ namespace Tenken2015.Forms
                 row.Cells[Cols.Deleted].Value = !I.IsVisible;
                 if (Cols.Sentakusi > -1)
                 {
-                    // The combo cell is replaced on each redraw so that its choice list comes from
-                    // the current EditData.
-                    row.Cells[Cols.Sentakusi] = DT.MakeGridCombo_選択肢パターン(DT.EditData);
+                    // The combo cell takes its choice list from the current EditData on each
+                    // redraw; it is filled in place, as Mono's cell indexer inserts a cell.
+                    DataGridViewComboBoxCell Combo = DT.MakeGridCombo_選択肢パターン(DT.EditData);
+                    DataGridViewComboBoxCell Cell = (DataGridViewComboBoxCell)row.Cells[Cols.Sentakusi];
+                    Cell.DisplayMember = Combo.DisplayMember;
+                    Cell.ValueMember = Combo.ValueMember;
+                    Cell.DataSource = Combo.DataSource;
                     row.Cells[Cols.Sentakusi].Value = I.SubData1;
                 }
 

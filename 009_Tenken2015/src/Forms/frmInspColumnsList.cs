@@ -76,8 +76,12 @@ namespace Tenken2015.Forms
 				DataGridViewRow row = this.gridList.Rows[idx];
 				row.Tag = field;
 				row.Cells[0].Value = LinkPanelCom.GetItemPath( top );
-				DataGridViewComboBoxCell cell = DT.MakeGridCombo_選択肢( Check.ToInt32( field.選択肢ID ), tds );
-				row.Cells[1] = cell;
+				// the row's own cell is filled: Mono's cell indexer inserts a cell instead of replacing it
+				DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell)row.Cells[1];
+				DataGridViewComboBoxCell combo = DT.MakeGridCombo_選択肢( Check.ToInt32( field.選択肢ID ), tds );
+				cell.DisplayMember = combo.DisplayMember;
+				cell.ValueMember = combo.ValueMember;
+				cell.DataSource = combo.DataSource;
 				var detail = FindDetail( tds, field.ID );
 				string value = detail == null ? "" : Check.ToString( detail.点検結果 );
 				DT.CheckAndAddToGridComboItems( cell, value );
