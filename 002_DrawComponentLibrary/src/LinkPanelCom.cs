@@ -130,12 +130,11 @@ namespace DrawComponentLibrary
                 top = item.RowIndex * rowWid;
                 rctWid = item.DeCount * colWid;
                 rctHei = rowWid;
-                // Leaves stretch down to the panel bottom and draw their text vertically.
+                // Leaves stretch down to the panel bottom; their text wraps within the column (vertical
+                // text, StringFormatFlags.DirectionVertical, is drawn by Mono outside the rectangle).
                 if (item.IsDescendant)
                 {
                     rctHei = (itemHei - top) - 1;
-                    //垂直文字列
-                    item.StrFormat.FormatFlags = StringFormatFlags.DirectionVertical; //見た目はよくない
                 }
                 item._RectArea = new Rectangle(left, top, rctWid, rctHei);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -96,6 +97,26 @@ public class TenkenFormTests
             { "DataLinkCode", code }, { "TableKind", tableKind }, { "Address", "さいたま市" }, { "Kanribango", "L-7" },
             { "Kanri1Title", "事務所名" }, { "Kanri1Data", "本部" }, { "Kanri2Title", "路線名" }, { "Kanri2Data", "国道17号" },
             { "Kanri3Title", "工区名" }, { "Kanri3Data", "" }, { "InputMode", 1 }, { "DBFilePath", dbFile } });
+
+    [Fact]
+    public void SheetWindowDrawsTheColumnHeadings()
+    {
+        using (new Dialogs())
+        {
+            var frm = Open();
+            Dialogs.Call(frm, "btnAddNew_Click", frm, EventArgs.Empty);
+            PickSheet(frm, 1);
+            var top = Dialogs.Field<DrawComponentLibrary.SideLinkPanel>(frm, "sidePnlTop");
+            var bmp = Dialogs.Field<Bitmap>(top, "_Bmp");
+            foreach (var item in top.Items.Where(i => i.IsDescendant))
+            {
+                var r = Rectangle.Inflate(item.RectArea, -2, -2);
+                Assert.True(Enumerable.Range(r.Left, r.Width).Any(x => Enumerable.Range(r.Top, r.Height).Any(y =>
+                    bmp.GetPixel(x, y).GetBrightness() < 0.5)), item.Text + " is blank");
+            }
+            Close(frm);
+        }
+    }
 
     [Fact]
     public void LinkParcelOpensAndSavesTheRecordsOwnDatabase()
