@@ -130,11 +130,14 @@ namespace DrawComponentLibrary
                 top = item.RowIndex * rowWid;
                 rctWid = item.DeCount * colWid;
                 rctHei = rowWid;
-                // Leaves stretch down to the panel bottom; their text wraps within the column (vertical
-                // text, StringFormatFlags.DirectionVertical, is drawn by Mono outside the rectangle).
+                // Leaves stretch down to the panel bottom and draw their text vertically; off Windows
+                // it wraps within the column, as Mono draws vertical text outside the rectangle.
                 if (item.IsDescendant)
                 {
                     rctHei = (itemHei - top) - 1;
+                    //垂直文字列
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                        item.StrFormat.FormatFlags = StringFormatFlags.DirectionVertical; //見た目はよくない
                 }
                 item._RectArea = new Rectangle(left, top, rctWid, rctHei);
 
