@@ -527,7 +527,6 @@ namespace MEMO2014Client
             // 
             this.Column1.HeaderText = "施工区分";
             this.Column2.HeaderText = "日付";
-            this.Column2.ValueType = typeof(DateTime);
             this.Column2.DefaultCellStyle.Format = "d";
             this.Column4.DefaultPicture = Res.Calender;
             this.Column4.Width = 28;
@@ -553,7 +552,6 @@ namespace MEMO2014Client
             // 
             this.dataGridViewComboBoxColumn2.HeaderText = "点検区分";
             this.dataGridViewTextBoxColumn4.HeaderText = "日付";
-            this.dataGridViewTextBoxColumn4.ValueType = typeof(DateTime);
             this.dataGridViewTextBoxColumn4.DefaultCellStyle.Format = "d";
             this.dataGridViewButtonColumn3.DefaultPicture = Res.Calender;
             this.dataGridViewButtonColumn3.Width = 28;

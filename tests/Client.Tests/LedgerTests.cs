@@ -148,12 +148,22 @@ namespace Client.Tests
         {
             var rec = Record("一丁目");
             var main = OpenLedger();
-            // a western date, and one in the form the grid shows dates in (the cell keeps the text typed)
+            // a western date, and one in the form the grid shows dates in
             SekouRow(main, 0, 1, "2024/04/01");
             Click(main, "mnuAddGRow_Click");
             SekouRow(main, 1, 3, "令和 7/1/20");
             Click(main, "btnSave_Click");
             Assert.Equal(new[] { new DateTime(2024, 4, 1), new DateTime(2025, 1, 20) },
+                new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.日付).OrderBy(x => x));
+            // a western date typed as the user types it over a date the grid holds (the rows shown again)
+            Click(main, "btnCancel_Click");
+            var grid = Find<DataGridView>(main, "gridSekou");
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "2023/03/03";
+            grid.EndEdit();
+            Click(main, "btnSave_Click");
+            Assert.Equal(new[] { new DateTime(2023, 3, 3), new DateTime(2024, 4, 1) },
                 new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.日付).OrderBy(x => x));
         }
 
