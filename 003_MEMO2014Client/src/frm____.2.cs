@@ -467,8 +467,8 @@ namespace MEMO2014Client
                         return false;
                     }
 
-                    // Duplicates are detected on the pair of 区分 and the raw date cell value, so
-                    // the same day typed in two different text forms is not seen as a duplicate.
+                    // Duplicates are detected on the pair of 区分 and the date cell value (a date
+                    // typed is kept as a date, in whichever form it was typed).
                     string chkString = string.Format("{0}|{1}", r.Cells[colKubun.Index].Value, r.Cells[colDate.Index].Value);
                     if (changeList.Contains(chkString))
                     {
