@@ -30,6 +30,7 @@ namespace MEMO2014Client
             col標識種別コード.DataSource = new M_標識種別Dap().GetAll().ToList();
             col標識種別コード.ValueMember = "標識種別コード";
             col標識種別コード.DisplayMember = "標識種別名称";
+            MemoLibrary_OBLELOR.Controls.MemoGridView.MonoCombo(gvHsk);
             ViewList();
         }
 

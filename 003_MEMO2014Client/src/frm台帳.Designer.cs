@@ -909,6 +909,7 @@ namespace MEMO2014Client
             grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             grid.ContextMenuStrip = menu;
             grid.Dock = DockStyle.Fill;
+            MemoLibrary_OBLELOR.Controls.MemoGridView.MonoCombo(grid);
         }
 
         /// <summary>ツールバーのボタン</summary>

@@ -139,6 +139,7 @@ namespace Client.Tests
             Assert.Equal(3, grid.RowCount);
             grid.CurrentCell = grid.Rows[0].Cells[1];
             Click(main, "mnuDeleteGRow_Click");
+            grid.Rows[0].Cells[1].Value = "2024/04/01";
             Click(main, "btnSave_Click");
             Assert.Equal(new[] { 3m }, new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.施工履歴区分));
         }
@@ -165,6 +166,30 @@ namespace Client.Tests
             Click(main, "btnSave_Click");
             Assert.Equal(new[] { new DateTime(2023, 3, 3), new DateTime(2024, 4, 1) },
                 new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.日付).OrderBy(x => x));
+        }
+
+        [Fact]
+        public void ConstructionHistoryKindPickedInTheListIsSavedAsItsCode()
+        {
+            var rec = Record("一丁目");
+            var main = OpenLedger();
+            var grid = Find<DataGridView>(main, "gridSekou");
+            // the user opens the kind cell, picks a kind in its list and leaves the cell
+            Action<decimal> pick = kind =>
+            {
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedValue = kind;
+                grid.EndEdit();
+            };
+            pick(3);
+            grid.Rows[0].Cells[1].Value = "2024/04/01";
+            Click(main, "btnSave_Click");
+            Assert.Equal(new[] { 3m }, new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.施工履歴区分));
+            // a kind picked over the kind a saved row holds
+            pick(4);
+            Click(main, "btnSave_Click");
+            Assert.Equal(new[] { 4m }, new T_施工履歴Dap().GetListByコード(rec.コード).Select(x => x.施工履歴区分));
         }
 
         [Fact]

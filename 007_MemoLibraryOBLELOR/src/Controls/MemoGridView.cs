@@ -1,6 +1,7 @@
 using MemoLibrary_OBLELOR.Util;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -20,6 +21,33 @@ namespace MemoLibrary_OBLELOR.Controls
         {
             this.CellPainting += new DataGridViewCellPaintingEventHandler(MemoGridView_CellPainting);
             this.ColumnDisplayIndexChanged += MemoGridView_ColumnDisplayIndexChanged;
+            MonoCombo(this);
+        }
+
+        /// <summary>
+        /// Under Mono a combo cell shows its code, opens on the list's first item, and keeps the name picked as its value
+        /// (a cell that holds a code refuses the name and stays in edit). Mono only: the name is shown and the code picked is kept.
+        /// </summary>
+        public static void MonoCombo(DataGridView grid)
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            grid.CellFormatting += (s, e) =>
+            {
+                var col = e.ColumnIndex < 0 ? null : grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                var item = (col?.DataSource as System.Collections.IEnumerable)?.Cast<object>().FirstOrDefault(t => Equals(TypeDescriptor.GetProperties(t)[col.ValueMember].GetValue(t), e.Value));
+                if (item != null) e.Value = TypeDescriptor.GetProperties(item)[col.DisplayMember].GetValue(item);
+            };
+            grid.EditingControlShowing += (s, e) => { if (e.Control is ComboBox && grid.CurrentCell.Value != null) ((ComboBox)e.Control).SelectedValue = grid.CurrentCell.Value; };
+            grid.CellValueChanged += (s, e) =>
+            {
+                var cb = grid.EditingControl as ComboBox;
+                if (cb != null && grid.CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex) && !Equals(cb.SelectedValue, grid.CurrentCell.Value)) grid.CurrentCell.Value = cb.SelectedValue;
+            };
+            grid.DataError += (s, e) =>
+            {
+                var cb = grid.EditingControl as ComboBox;
+                if (cb != null && e.Context == DataGridViewDataErrorContexts.Commit) { grid.CurrentCell.Value = cb.SelectedValue; grid.CancelEdit(); }
+            };
         }
 
         ~MemoGridView()
