@@ -169,9 +169,7 @@ namespace MEMO2014Client
 
                     dto.コード = _MainRec.コード;
                     dto.点検履歴区分 = Check.ToDecimal(row.Cells[0].Value);
-                    DateTime? date = row.Cells[1].Value as DateTime?;
-                    if (date == null) Check.TryToDateTime(row.Cells[1].Value.ToString(), out date);
-                    dto.日付 = date.Value;
+                    dto.日付 = Check.ToDateTime(row.Cells[1].Value).Value;
 
                     if (row.Tag != null)
                     {

@@ -410,9 +410,7 @@ namespace MEMO2014Client
                     ent.区分 = Check.ToString(row.Cells[colKubun.Index].Value);
                     // CheckGrid is expected to run first; a row kept for having only a 区分 but an
                     // unparsable date would throw here.
-                    DateTime? date = row.Cells[colDate.Index].Value as DateTime?;
-                    if (date == null) Check.TryToDateTime(row.Cells[colDate.Index].Value.ToString(), out date);
-                    ent.日付 = date.Value;
+                    ent.日付 = Check.ToDateTime(row.Cells[colDate.Index].Value).Value;
                     ent.標識板 = Check.ToString(row.Cells[colHyoshiki.Index].Value);
                     ent.照明 = Check.ToString(row.Cells[colSyomei.Index].Value);
                     ent.支柱 = Check.ToString(row.Cells[colShityu.Index].Value);

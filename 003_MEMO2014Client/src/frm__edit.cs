@@ -988,9 +988,7 @@ namespace MEMO2014Client
 
                     rowDto.コード = _MainRec.コード;
                     rowDto.施工履歴区分 = Check.ToDecimal(row.Cells[0].Value);
-                    DateTime? date = row.Cells[1].Value as DateTime?;
-                    if (date == null) Check.TryToDateTime(row.Cells[1].Value.ToString(), out date);
-                    rowDto.日付 = date.Value;
+                    rowDto.日付 = Check.ToDateTime(row.Cells[1].Value).Value;
                     rowDto.内容 = Check.ToString(row.Cells[3].Value);
                     rowDto.作成コード = Check.ToString(row.Cells[4].Value);
 

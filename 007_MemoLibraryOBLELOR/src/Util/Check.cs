@@ -31,10 +31,7 @@ namespace MemoLibrary_OBLELOR.Util
         /// <summary>日付として解釈できるならtrue</summary>
         public static bool IsDateTime(object value)
         {
-            if (value is DateTime) return true;
-            if (IsNullOrWhiteSpace(value)) return false;
-            DateTime? d;
-            return TryToDateTime(value.ToString(), out d);
+            return ToDateTime(value) != null;
         }
 
         #endregion
@@ -76,6 +73,15 @@ namespace MemoLibrary_OBLELOR.Util
             bool b;
             if (bool.TryParse(value.ToString(), out b)) return b;
             return ToDecimal(value) != 0;
+        }
+
+        /// <summary>日付に変換します(日付はそのまま、文字列はTryToDateTimeで解釈、解釈できなければnull)</summary>
+        public static DateTime? ToDateTime(object value)
+        {
+            if (value is DateTime) return (DateTime)value;
+            DateTime? d;
+            TryToDateTime(ToString(value), out d);
+            return d;
         }
 
         /// <summary>日付に変換します(和暦の「平成5年4月1日」「令和元年5月1日」「令和 7/1/20」も解釈します)</summary>
