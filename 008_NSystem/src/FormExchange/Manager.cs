@@ -245,11 +245,14 @@ namespace N_System.FormExchange
         {
             try
             {
+                NamedPipeServerStream next = new NamedPipeServerStream(address, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances);
                 while (true)
                 {
-                    using (NamedPipeServerStream pipeStream = new NamedPipeServerStream(address, PipeDirection.InOut))
+                    using (NamedPipeServerStream pipeStream = next)
                     {
                         pipeStream.WaitForConnection();
+                        // the next instance listens before this one closes: a sender arriving meanwhile waits for it instead of being reset
+                        next = new NamedPipeServerStream(address, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances);
                         try
                         {
                             byte[] reply = Encoding.UTF8.GetBytes(Recieve(address, new StreamReader(pipeStream).ReadLine()));
