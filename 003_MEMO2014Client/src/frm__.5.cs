@@ -553,10 +553,7 @@ namespace MEMO2014Client
         {
             // Values set while data is being shown do not count as user edits.
             if (_IsViewing) return;
-            // A date typed is kept as the date the check reads (typed over a date, the grid reads 2024/04/01 under the era calendar, as 令和 2024).
-            DateTime? date;
-            if (e.ColumnIndex == 1 && Check.TryToDateTime(Check.ToString(gridFuzoku[1, e.RowIndex].EditedFormattedValue), out date) && !date.Equals(gridFuzoku[1, e.RowIndex].Value))
-                gridFuzoku[1, e.RowIndex].Value = date;
+            if (e.ColumnIndex == 1) MemoGridView.KeepTypedDate(gridFuzoku[1, e.RowIndex]);
             _IsEditedFuzoku = true;
             CheckAndViewGridFuzoku();
         }

@@ -585,10 +585,7 @@ namespace MEMO2014Client
             // ViewGrid and ViewData fill cells with _IsViewing set, so loading data is not
             // mistaken for a user edit and does not append rows repeatedly.
             if (_IsViewing) return;
-            // A date typed is kept as the date the check reads (typed over a date, the grid reads 2024/04/01 under the era calendar, as 令和 2024).
-            DateTime? date;
-            if (e.ColumnIndex == colDate.Index && Check.TryToDateTime(Check.ToString(gridTenken[e.ColumnIndex, e.RowIndex].EditedFormattedValue), out date) && !date.Equals(gridTenken[e.ColumnIndex, e.RowIndex].Value))
-                gridTenken[e.ColumnIndex, e.RowIndex].Value = date;
+            if (e.ColumnIndex == colDate.Index) MemoGridView.KeepTypedDate(gridTenken[e.ColumnIndex, e.RowIndex]);
             _IsEditedTenken = true;
             // Each edit can make the last row "used", which appends a fresh blank row so there is
             // always one spare row at the bottom.

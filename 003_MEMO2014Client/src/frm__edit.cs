@@ -1188,10 +1188,7 @@ namespace MEMO2014Client
         {
             // Changes made while the grid is being filled from data do not count as edits.
             if (this._IsViewing) return;
-            // A date typed is kept as the date the check reads (typed over a date, the grid reads 2024/04/01 under the era calendar, as 令和 2024).
-            DateTime? date;
-            if (e.ColumnIndex == 1 && Check.TryToDateTime(Check.ToString(this.gridSekou[1, e.RowIndex].EditedFormattedValue), out date) && !date.Equals(this.gridSekou[1, e.RowIndex].Value))
-                this.gridSekou[1, e.RowIndex].Value = date;
+            if (e.ColumnIndex == 1) MemoGridView.KeepTypedDate(this.gridSekou[1, e.RowIndex]);
 
             this._IsEditedSekou = true;
             this.CheckAndViewGridSekou();

@@ -25,6 +25,17 @@ namespace MemoLibrary_OBLELOR.Controls
         }
 
         /// <summary>
+        /// A date typed in a date cell is kept as the date the check (Check.TryToDateTime) reads: typed over a date,
+        /// the grid reads 2024/04/01 under the era calendar, as 令和 2024. Called from the grids' CellValueChanged.
+        /// </summary>
+        public static void KeepTypedDate(DataGridViewCell cell)
+        {
+            DateTime? date;
+            if (Check.TryToDateTime(Check.ToString(cell.EditedFormattedValue), out date) && !date.Equals(cell.Value))
+                cell.Value = date;
+        }
+
+        /// <summary>
         /// Under Mono a combo cell shows its code, opens on the list's first item, and keeps the name picked as its value
         /// (a cell that holds a code refuses the name and stays in edit). Mono only: the name is shown and the code picked is kept.
         /// </summary>
