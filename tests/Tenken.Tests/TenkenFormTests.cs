@@ -274,4 +274,40 @@ public class TenkenFormTests
             Assert.All(items, i => Assert.Equal(0, i.削除フラグ));
         }
     }
+
+    [Fact]
+    public void ColumnMasterSavesTheChoicePatternPickedInTheList()
+    {
+        Close(Open());
+        // the user opens a 選択肢 cell, picks a pattern in its list and clicks the row's name
+        var left = new List<bool>();
+        Action<DataGridView, int, int> pick = (g, row, pattern) =>
+        {
+            g.CurrentCell = g[1, row];
+            g.BeginEdit(true);
+            var cb = (ComboBox)g.EditingControl;
+            cb.SelectedValue = pattern;
+            Dialogs.Call(cb, "OnSelectionChangeCommitted", EventArgs.Empty);
+            g.CurrentCell = g[0, row];
+            left.Add(g.CurrentCellAddress == new Point(0, row));
+        };
+        var shown = new List<object>();
+        var seen = EditMaster(4, f =>
+        {
+            Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Dialogs.Field<Button>(f, "btnAddF").PerformClick();
+            var g = Dialogs.Field<DataGridView>(f, "gridFieldsF");
+            pick(g, g.RowCount - 1, 1);
+            pick(g, 1, 2);
+            shown.Add(g[1, 1].FormattedValue);
+        });
+        Assert.Contains(seen, s => s.Contains("保存しました"));
+        Assert.Equal(new object[] { "判定区分" }, shown);
+        Assert.Equal(new[] { true, true }, left);
+        using (var con = ConnectionManager.GetConnection())
+        {
+            var items = new M_点検項目Dap(con).GetBy点検表ID(4);
+            Assert.Equal(new[] { 2, 1 }, new[] { items[1].選択肢ID ?? 0, items.Last().選択肢ID ?? 0 });
+        }
+    }
 }

@@ -44,11 +44,22 @@ namespace MemoLibrary_OBLELOR.Controls
             if (Type.GetType("Mono.Runtime") == null) return;
             grid.CellFormatting += (s, e) =>
             {
-                var col = e.ColumnIndex < 0 ? null : grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
-                var item = (col?.DataSource as System.Collections.IEnumerable)?.Cast<object>().FirstOrDefault(t => Equals(TypeDescriptor.GetProperties(t)[col.ValueMember].GetValue(t), e.Value));
-                if (item != null) e.Value = TypeDescriptor.GetProperties(item)[col.DisplayMember].GetValue(item);
+                // the list is the cell's own where it has one (Tenken2015's 選択肢), else the column's
+                var cell = e.ColumnIndex < 0 || e.RowIndex < 0 ? null : grid[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
+                var list = cell?.DataSource != null ? cell : cell?.OwningColumn.CellTemplate as DataGridViewComboBoxCell;
+                var item = (list?.DataSource as System.Collections.IEnumerable)?.Cast<object>().FirstOrDefault(t => Equals(TypeDescriptor.GetProperties(t)[list.ValueMember].GetValue(t), e.Value));
+                if (item != null) e.Value = TypeDescriptor.GetProperties(item)[list.DisplayMember].GetValue(item);
             };
-            grid.EditingControlShowing += (s, e) => { if (e.Control is ComboBox && grid.CurrentCell.Value != null) ((ComboBox)e.Control).SelectedValue = grid.CurrentCell.Value; };
+            // a pick in the list ends the edit at once, so the click that follows moves the current cell
+            EventHandler picked = (s, e) => grid.EndEdit();
+            grid.EditingControlShowing += (s, e) =>
+            {
+                var cb = e.Control as ComboBox;
+                if (cb == null) return;
+                if (grid.CurrentCell.Value != null) cb.SelectedValue = grid.CurrentCell.Value;
+                cb.SelectionChangeCommitted -= picked;
+                cb.SelectionChangeCommitted += picked;
+            };
             grid.CellValueChanged += (s, e) =>
             {
                 var cb = grid.EditingControl as ComboBox;

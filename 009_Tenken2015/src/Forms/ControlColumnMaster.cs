@@ -121,6 +121,7 @@ namespace Tenken2015.Forms
             _grid.CellValueChanged += _grid_CellValueChanged;
             _grid.DataError += _grid_DataError;
             _grid.CellContentClick += _grid_CellContentClick;
+            MemoLibrary_OBLELOR.Controls.MemoGridView.MonoCombo(_grid);
         }
 
         /// <summary>
