@@ -264,6 +264,8 @@ namespace MEMO2014Client
         /// <summary>対象コードの位置への移動とポップアップ表示のため指定されているJavaScriptを呼び出す。</summary>
         private void ShowPopup(string code)
         {
+            // Mono's WebBrowser loads no page here: its document never completes
+            if (Type.GetType("Mono.Runtime") != null) return;
             // TaskをUI上で実行するためUIスレッド用のTaskSchedulerを準備
             var sc = TaskScheduler.FromCurrentSynchronizationContext();
 

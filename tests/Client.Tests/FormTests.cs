@@ -135,6 +135,22 @@ namespace Client.Tests
         }
 
         [Theory]
+        [InlineData("標識", "状況図"), InlineData("全標協", "状況図"), InlineData("埼玉", "付図"), InlineData("東京", "付図")]
+        public void MapPictureIsSavedUnderTheKindThePhotoListNamesForIt(string sys, string map)
+        {
+            SysKind(sys);
+            var rec = Record("川越市");
+            var main = OpenLedger();
+            var photo = FormManager.GetForm<frm写真管理>();
+            // the picture 地図入力 hands over
+            using (var img = new System.Drawing.Bitmap(8, 8)) photo.SetMapImage(img);
+            Click(main, "btnSave_Click");
+            var kinds = (System.Collections.Generic.List<ComboboxItemDto>)typeof(frm写真管理).GetField("_dtos", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(photo);
+            var row = new T_写真Dap().GetAll().Single(t => t.コード == rec.コード);
+            Assert.Equal(map, kinds.Single(k => k.Id == row.写真区分).Name);
+        }
+
+        [Theory]
         [InlineData("標識", 2), InlineData("全標協", 2), InlineData("N_System", 2), InlineData("埼玉", 10), InlineData("東京", 10)]
         public void PhotoAddedIsKeptOnSaveAndRemovedOnCancel(string kind, int category)
         {

@@ -84,13 +84,18 @@ namespace Client.Tests
             return true;
         }
 
-        /// <summary>過去データ取込: search (approved only), check every row, take them.</summary>
+        /// <summary>過去データ取込: search (approved only), click the first row (its map popup), check every row, take them.</summary>
         void PastData(frm台帳 main)
         {
             Act = f =>
             {
                 if (f is frm検索) return Later(f, () => Click(f, "btnSet_Click"));
-                if (f is frm取込一覧) return Later(f, () => { Click(f, "btnAllChk_Click"); Click(f, "btnImport_Click"); });
+                if (f is frm取込一覧) return Later(f, () =>
+                {
+                    f.GetType().GetMethod("gvList_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(1, 0) });
+                    Click(f, "btnAllChk_Click");
+                    Click(f, "btnImport_Click");
+                });
                 // the download closes itself when done
                 return f is frm台帳ダウンロード;
             };
@@ -182,6 +187,18 @@ namespace Client.Tests
             Click(office, "btnDelete_Click");
             Assert.Null(_store.GetOne(rec.コード, false));
             Assert.Empty(Find<DataGridView>(FormManager.GetForm<frm一覧>(), "gvList").Rows.Cast<DataGridViewRow>().Where(r => (r.Tag as T_標識台帳)?.コード == rec.コード));
+        }
+
+        [Fact]
+        public void HeadOfficeDrmListHoldsEachRecordsRegistrationNumber()
+        {
+            var codes = new[] { Sendable("川口市").コード, Sendable("川越市").コード };
+            Click(OpenLedger(), "tsmiSendAll_Click");
+            var office = HeadOffice();
+            Act = SaveAs;
+            Click(office, "tsmiListPrintDrm_Click");
+            var ws = new OfficeOpenXml.ExcelPackage(new FileInfo(Path.Combine(ServiceDir, "drm.xlsx"))).Workbook.Worksheets[1];
+            Assert.Equal(codes.Select(c => c.Substring(0, 8)).OrderBy(c => c), new[] { ws.Cells["AE3"].Text, ws.Cells["AE4"].Text }.OrderBy(c => c));
         }
 
         [Fact]

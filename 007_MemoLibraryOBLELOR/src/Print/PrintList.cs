@@ -97,7 +97,8 @@ namespace MemoLibrary_OBLELOR.Print
             ws.Cells["AA" + rowIndex].Value = string.Format("{0}{1}", row.Cells["設置情報1"].Value, row.Cells["設置情報2"].Value);
             ws.Cells["AB" + rowIndex].Value = row.Cells["備考"].Value;
             ws.Cells["AC" + rowIndex].Value = row.Cells["供用年月日"].FormattedValue;
-            ws.Cells["AE" + rowIndex].Value = row.Cells["登録番号"].FormattedValue;
+            // the list's 登録番号 column is the field コード under that title (first 8 characters)
+            ws.Cells["AE" + rowIndex].Value = row.Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.HeaderText == "登録番号").FormattedValue;
         }
 
     }
