@@ -166,7 +166,7 @@ namespace DrawComponentLibrary
 					break;
 
 				case EnumLinkPanelMode.Top:
-					bw = LinkPanelCom.GetItemsDeCount( _Items ) * _MainPanel.LeftFieldHeight + 8;
+					bw = LinkPanelCom.GetItemsDeCount( _Items ) * _MainPanel.TopFieldWidth + 8;
 					break;
 				}
 			}
