@@ -106,6 +106,11 @@ namespace MEMO2014Client
         {
             _MainList = mainList;
             Show();
+            if (_MainList != null && this.webBrowser.ReadyState == WebBrowserReadyState.Complete && this.webBrowser.Document != null)
+            {
+                this.webBrowser.Document.InvokeScript("setMarker", new string[] { CreateJosonData() });
+                this.tsbAllDisp.Enabled = true;
+            }
         }
 
         /// <summary>
