@@ -362,12 +362,19 @@ namespace MEMO2014Client
 				frmSplash.ShowSplash();
 				this.SearchRequest();
 				this.SetButtonState();
-				frmSplash.CloseSplash();
 			}
 			catch (Exception exception)
 			{
 				this.logger.Error(exception);
+				if (this._MainList == null)
+				{
+					this._MainList = new List<T_標識台帳>();
+				}
 				MessageManager.Show(this, "W000", new string[] { exception.Message });
+			}
+			finally
+			{
+				frmSplash.CloseSplash();
 			}
 		}
 
@@ -432,6 +439,7 @@ namespace MEMO2014Client
 					select e).ToList<T_版数管理>();
 			if (list.Count == 0)
 			{
+				frmSplash.CloseSplash();
 				return;
 			}
 			MessageManager.Show(this, "I033", new string[0]);
