@@ -391,9 +391,9 @@ namespace MEMO2014Client
                     }
                 }
 
-                // Records are written only when measurement data exists. A row that is edited but
-                // has no Sokutei is deleted above and not written again.
-                if (fdata.IsEdited && fdata.Sokutei != null)
+                // Records are written only when measurement data exists. A row that is deleted, or
+                // edited but has no Sokutei, is deleted above and not written again.
+                if (fdata.IsEdited && !fdata.IsDeleted && fdata.Sokutei != null)
                 {
                     dapRea.Insert(fdata.ListTenken);
                     dapSok.Insert(fdata.Sokutei);
@@ -627,6 +627,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "W000", ex.Message);
             }
         }
