@@ -474,7 +474,7 @@ namespace MEMO2014Client
 
                 //DRMエクセルからのインポート
                 frmSplash.ShowSplash();
-                // If ImportEntity throws, the catch below does not close the splash.
+                // If ImportEntity throws, the catch below closes the splash.
                 T_標識台帳 importEntity = importDrmExcel.ImportEntity(targetfile);
                 frmSplash.CloseSplash();
 
@@ -527,6 +527,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, MessageManager.Code.E000, ex.Message);
             }
         }
@@ -581,6 +582,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, MessageManager.Code.E000, ex.Message);
             }
         }
