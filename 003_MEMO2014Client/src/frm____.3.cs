@@ -1351,7 +1351,7 @@ namespace MEMO2014Client
             {
                 if (p.ファイル名 == Path.GetFileName(field.FileName))
                 {
-                    field.SubIndex = getSubIndex(field.State);
+                    field.SubIndex = p.写真区分 != field.State ? getSubIndex(field.State) : p.連番;
                     p.写真区分 = field.State;
                     p.連番 = field.SubIndex;
                     p.内容 = field.Naiyou;
@@ -1498,9 +1498,8 @@ namespace MEMO2014Client
                     case MemoLibrary_OBLELOR.Util.FileState.Enable:
                     case MemoLibrary_OBLELOR.Util.FileState.Overwrite:
                         p.FState = MemoLibrary_OBLELOR.Util.FileState.Enable;
-                        // Only fields with category 4 are collected as maps here, even in systems
-                        // whose map category is 10.
-                        if (p.State == 4)
+                        // Only fields of the system's map category are collected as maps here.
+                        if (p.State == StateMapKbn)
                         { // 4:状況図
                             imap.Add(p);
                         }
@@ -1560,7 +1559,7 @@ namespace MEMO2014Client
                     case MemoLibrary_OBLELOR.Util.FileState.Append:
                     case MemoLibrary_OBLELOR.Util.FileState.Enable:
                         p.FState = MemoLibrary_OBLELOR.Util.FileState.Enable;
-                        if (p.State == 4)
+                        if (p.State == StateMapKbn)
                         { // 4:状況図
                             imap.Add(p);
                         }
@@ -1576,6 +1575,10 @@ namespace MEMO2014Client
                         break;
                 }
             }
+            foreach (var d in delPics)
+            {
+                PhotoFields.Remove(d.ToLower());
+            }
             // Fields are kept only for Honbu users. Everyone else starts from an empty field map
             // after a commit.
             if (UserManager.IsHonbuUser == false)
@@ -1586,7 +1589,7 @@ namespace MEMO2014Client
 
             foreach (var p in _PhotoData)
             {
-                if (p.写真区分 == 4) // 4:状況図
+                if (p.写真区分 == StateMapKbn) // 4:状況図
                 {
                     cols.Add(p);
                 }
