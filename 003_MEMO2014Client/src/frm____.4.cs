@@ -191,7 +191,7 @@ namespace MEMO2014Client {
             // steps commit or roll back together.
             dao.DeleteByKey(code);
             dao.Insert(_MainEdited_Stm);
-            UtilConvert.CopyPublicProperties(_MainRec_Stm, _MainEdited_Stm);
+            UtilConvert.CopyPublicProperties(_MainEdited_Stm, _MainRec_Stm);
         }
 
         public string DefaultFileName() {
