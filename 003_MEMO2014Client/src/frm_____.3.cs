@@ -238,12 +238,17 @@ namespace MEMO2014Client
         }
 
         /// <summary>
-        /// Closing never disposes the form: the close is always cancelled and the form is only
-        /// hidden, so the same instance and its ListTenken/Sokutei data can be shown again.
+        /// A user close never disposes the form: it is cancelled and the form is only hidden, so
+        /// the same instance and its ListTenken/Sokutei data can be shown again. Closes from
+        /// application exit, shutdown or an owner closing are allowed to proceed.
         /// Read-only and head-office users skip the save prompt and leave with IsEdited false.
         /// </summary>
         private void frm点検入力_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+            {
+                return;
+            }
             e.Cancel = true;
             if (UserManager.IsReadOnlyUser
                 || UserManager.IsHonbuUser)
