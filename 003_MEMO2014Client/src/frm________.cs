@@ -63,7 +63,19 @@ namespace MEMO2014Client
                 // Invoke.
                 Task.Factory.StartNew(() =>
                 {
-                    this.Import();
+                    try
+                    {
+                        this.Import();
+                    }
+                    catch (Exception ex)
+                    {
+                        this.logger.Error(ex);
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            MessageManager.Show(this, "W000", ex.Message);
+                            this.Close();
+                        }));
+                    }
                 });
             }
             catch (Exception ex)
