@@ -581,6 +581,7 @@ namespace MEMO2014Client
                         {
                             return true;
                         }
+                        continue;
                     }
 
                     // For other values, null is compared as an empty string, using the text form
@@ -979,8 +980,8 @@ namespace MEMO2014Client
             for (int i = 0; i < grid.RowCount; i++)
             {
                 // Rows with no type above 0 and no valid date are skipped, such as the trailing
-                // blank row. Parsing the date relies on CheckGridSekou having run first.
-                if (this.CheckInputedGridSekou(i))
+                // blank row. Rows whose date is not valid are skipped as well.
+                if (this.CheckInputedGridSekou(i) && Check.IsDateTime(grid.Rows[i].Cells[1].Value))
                 {
                     var rowDto = new T_施工履歴();
                     result.Add(rowDto);
