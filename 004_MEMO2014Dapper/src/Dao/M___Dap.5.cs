@@ -21,8 +21,8 @@ namespace MEMO2014.Dapper.Dao
         /// ID is read back by the select but never written by the insert.
         /// </summary>
         const string SqlInsertCommand = "insert into M_関係 (区分,主コード,従コード) values (@区分,@主コード,@従コード)";
-        const string SqlUpdateCommand = "update M_関係 set 区分=@区分,主コード=@主コード,従コード=@従コード where ";
-        const string SqlDeleteCommand = "delete from M_関係 where ";
+        const string SqlUpdateCommand = "update M_関係 set 区分=@区分,主コード=@主コード,従コード=@従コード where ID=@ID";
+        const string SqlDeleteCommand = "delete from M_関係 where ID=@ID";
         #region "Constructor"
         public M_関係Dap() { }
         public M_関係Dap(IDbConnection connection)
