@@ -17,8 +17,8 @@ namespace MEMO2014.Dapper.Dao
       public const string SqlTableName = "M_支部組合";
       private const string SqlSelectCommand = "select 支部組合ID,支部コード,都道府県コード from M_支部組合";
       private const string SqlInsertCommand = "insert into M_支部組合 (支部組合ID,支部コード,都道府県コード) values (@支部組合ID,@支部コード,@都道府県コード)";
-      private const string SqlUpdateCommand = "update M_支部組合 set 支部組合ID=@支部組合ID,支部コード=@支部コード,都道府県コード=@都道府県コード where ";
-      private const string SqlDeleteCommand = "delete from M_支部組合 where ";
+      private const string SqlUpdateCommand = "update M_支部組合 set 支部組合ID=@支部組合ID,支部コード=@支部コード,都道府県コード=@都道府県コード where 支部組合ID=@支部組合ID";
+      private const string SqlDeleteCommand = "delete from M_支部組合 where 支部組合ID=@支部組合ID";
 
       public M_支部組合Dap()
       {
