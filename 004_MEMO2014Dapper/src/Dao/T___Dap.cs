@@ -211,7 +211,7 @@ namespace MEMO2014.Dapper.Dao
         /// <param name="写真区分">写真区分</param>
         public List<T_写真> GetListBy写真区分(int 写真区分)
         {
-            return this.Query<T_写真>("SELECT TOP 1 FROM T_写真 WHERE 写真区分=@写真区分 ORDER BY 連番" , new
+            return this.Query<T_写真>(T_写真Dap.SqlSelectCommand + " WHERE 写真区分=@写真区分 ORDER BY 連番" , new
             {
                 写真区分 = 写真区分,
             }).ToList();
