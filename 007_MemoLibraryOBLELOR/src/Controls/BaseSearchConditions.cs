@@ -311,6 +311,7 @@ namespace MemoLibrary_OBLELOR.Controls
                 // A null condition replaces the value part, so any single or OR values are
                 // dropped.
                 sExp_Value = string.Format("{0} is {1}", sFd, sVal);
+                if (sExp_Range != "") sStr_AndOr = " OR ";
             }
 
             //作成した文字列を返す
