@@ -11,7 +11,7 @@ namespace MemoLibrary_OBLELOR.Controls
     public class IEControl
     {
         /// <summary>
-        /// Created with the control, so every Login call reuses this one Internet Explorer window.
+        /// Created with the control, so Login calls reuse this Internet Explorer window while it stays open.
         /// </summary>
         SHDocVw.InternetExplorer IE = new SHDocVw.InternetExplorer();
 
@@ -29,7 +29,15 @@ namespace MemoLibrary_OBLELOR.Controls
         {
             string 引数 = $"{_URL}?mode={mode}&user={userName}&code={code}&ds={ds}&kencode={kencode}";
 
-            IE.Navigate(引数);
+            try
+            {
+                IE.Navigate(引数);
+            }
+            catch (COMException)
+            {
+                IE = new SHDocVw.InternetExplorer();
+                IE.Navigate(引数);
+            }
             IE.Visible = true;
             // Runs after Visible is set, so the window being raised is already shown. Only
             // Windows has user32; elsewhere the system's browser raises its own window.
