@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using Microsoft.Office.Core;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;
+using OfficeOpenXml.Drawing.Chart;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -117,7 +118,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public IEnumerator GetEnumerator()
         {
-            return _book.Package.Workbook.Worksheets.ToList().Select(_book.Wrap).GetEnumerator();
+            return _book.Package.Workbook.Worksheets.ToList()
+                .Select(ws => ws is ExcelChartsheet ? new Chart((ExcelChartsheet)ws) : (object)_book.Wrap(ws)).GetEnumerator();
         }
     }
 
@@ -154,11 +156,17 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>このシートを before の前か after の後ろにコピーする（別ブックへも）</summary>
         public void Copy(object Before = null, object After = null)
         {
+            Place(Before, After, Ws.Name, (wss, name) => wss.Add(name, Ws));
+        }
+
+        /// <summary>add で作ったシートを before の前か after の後ろに置く（名前が重なれば " (2)" などを付ける）</summary>
+        internal static void Place(object Before, object After, string baseName, Func<ExcelWorksheets, string, ExcelWorksheet> add)
+        {
             var target = (Worksheet)(Before is Worksheet ? Before : After);
             var wss = target._book.Package.Workbook.Worksheets;
-            var name = Ws.Name;
-            for (int i = 2; wss[name] != null; i++) name = $"{Ws.Name} ({i})";
-            var copy = wss.Add(name, Ws);
+            var name = baseName;
+            for (int i = 2; wss[name] != null; i++) name = $"{baseName} ({i})";
+            var copy = add(wss, name);
             if (Before is Worksheet) wss.MoveBefore(copy.Name, target.Name);
             else wss.MoveAfter(copy.Name, target.Name);
         }
@@ -191,6 +199,28 @@ namespace Microsoft.Office.Interop.Excel
         {
             var r = Ws.Row(row);
             return r.Hidden ? 0 : r.Height;
+        }
+    }
+
+    /// <summary>グラフシート。EPPlus はグラフシートを写せないので、同じ種類のグラフを同じ系列の範囲で作り直す</summary>
+    public class Chart
+    {
+        private readonly ExcelChartsheet _cs;
+
+        internal Chart(ExcelChartsheet cs)
+        {
+            _cs = cs;
+        }
+
+        public void Copy(object Before = null, object After = null)
+        {
+            Worksheet.Place(Before, After, _cs.Name, (wss, name) =>
+            {
+                var copy = wss.AddChart(name, _cs.Chart.ChartType);
+                foreach (ExcelChartSerie serie in _cs.Chart.Series)
+                    copy.Chart.Series.Add(serie.Series, serie.XSeries).Header = serie.Header;
+                return copy;
+            });
         }
     }
 

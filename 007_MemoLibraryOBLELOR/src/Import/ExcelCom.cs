@@ -297,11 +297,20 @@ namespace MemoLibrary_OBLELOR.Import
 							Type.Missing,				// Local.                   XL9だとここまで。
 							Type.Missing);               // CorruptLoad.            XL10だとここまで。
 
-                    foreach (EXCEL.Worksheet s in workBook.Sheets)
+                    foreach (object o in workBook.Sheets)
                     {
                         // Each sheet is copied after the master's current last sheet, so sheets
                         // keep the file order and their order within each file.
-                        s.Copy(Type.Missing, workBookMaster.Worksheets[workBookMaster.Worksheets.Count]);
+                        EXCEL.Worksheet s = o as EXCEL.Worksheet;
+                        EXCEL.Chart ch = o as EXCEL.Chart;
+                        if (s != null)
+                        {
+                            s.Copy(Type.Missing, workBookMaster.Worksheets[workBookMaster.Worksheets.Count]);
+                        }
+                        else if (ch != null)
+                        {
+                            ch.Copy(Type.Missing, workBookMaster.Worksheets[workBookMaster.Worksheets.Count]);
+                        }
                     }
 
                     //オープンして、ディープコピーし、オープンしたブックは閉じる
