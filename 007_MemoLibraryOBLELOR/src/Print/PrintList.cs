@@ -18,16 +18,18 @@ namespace MemoLibrary_OBLELOR.Print
         /// <param name="rows"></param>
         public void ExtPrintList(string outPath, IEnumerable<DataGridViewRow> rows)
         {
-            // Opens outPath directly; if the file already holds a sheet named "一覧", Add throws.
-            using (var package = new ExcelPackage(new FileInfo(outPath)))
+            // Builds a new workbook and saves it to outPath, replacing any existing file.
+            using (var package = new ExcelPackage())
             {
                 var ws = package.Workbook.Worksheets.Add("一覧");
 
                 int rowIndex = 1;
                 int colIndex = 1;
                 // The header comes from the grid of the first row, so an empty rows sequence
-                // throws here.
-                foreach (DataGridViewColumn col in rows.FirstOrDefault().DataGridView.Columns)
+                // writes no header.
+                var firstRow = rows.FirstOrDefault();
+                if (firstRow != null)
+                foreach (DataGridViewColumn col in firstRow.DataGridView.Columns)
                 {
                     if (col.Visible == true)
                     {
@@ -48,7 +50,7 @@ namespace MemoLibrary_OBLELOR.Print
                         }
                     }
                 }
-                package.Save();
+                package.SaveAs(new FileInfo(outPath));
             }
         }
 
