@@ -24,8 +24,8 @@ namespace MemoLibrary_OBLELOR.Util
             get
             {
                 // The instance is created lazily on first access when Load has not run. In that
-                // case 年度開始月 keeps its constructor value rather than the Load default.
-                if (_mainSearch == null) _mainSearch = new SearchConditions();
+                // case 年度開始月 gets the same default of 3 that Load applies.
+                if (_mainSearch == null) _mainSearch = new SearchConditions { 年度開始月 = 3 };
                 return _mainSearch;
             }
         }
