@@ -47,10 +47,11 @@ namespace MemoLibrary_OBLELOR.Util
         {
             CultureInfo culture = CultureInfo.CurrentCulture;
 
-            string result = new string(' ', str.Length);
-            LCMapStringW(culture.LCID, (uint)flags, str, str.Length, result, result.Length);
+            int size = LCMapStringW(culture.LCID, (uint)flags, str, str.Length, null, 0);
+            string result = new string(' ', size);
+            int length = LCMapStringW(culture.LCID, (uint)flags, str, str.Length, result, result.Length);
 
-            return result;
+            return result.Substring(0, length);
         }
 
         /// <summary>
