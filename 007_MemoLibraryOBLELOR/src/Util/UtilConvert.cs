@@ -325,7 +325,7 @@ namespace MemoLibrary_OBLELOR.Util
             List<U> convertList = new List<U>();
 
             // 変換元の定義
-            var convertListType = tList.GetType().GetGenericArguments()[0];
+            var convertListType = typeof(T);
             var froms = convertListType.GetProperties(BindingFlags.Instance | BindingFlags.Public);
             // 変換先の定義
             var convertType = convertList.GetType().GetGenericArguments()[0];
