@@ -15,6 +15,7 @@ namespace Tenken2015.Data
         public M_点検項目Dap M_FieldDap; 
         public M_選択肢Dap M_ChoicesDap; 
         public M_点検表設定Dap M_InputSetDap; 
+        private IDbConnection connection;
 
 		public DataBaseAccess ()
 		{
@@ -32,8 +33,13 @@ namespace Tenken2015.Data
 		/// </summary>
 		public void SetConnection() 
 		{
+			if (this.connection != null)
+			{
+				this.connection.Close();
+			}
 			IDbConnection con = ConnectionManager.GetConnection();
 			con.Open();
+			this.connection = con;
 
 			this.T_HeaderDap = new T_点検表ヘッダDap(con);
             this.T_DetailDap = new T_点検表詳細Dap(con);
