@@ -344,6 +344,7 @@ namespace Tenken2015.Forms
         /// </summary>
         protected void SortItemsByRows()
         {
+            List<DrawComponentLibrary.LinkPanelItem> Old = new List<DrawComponentLibrary.LinkPanelItem>(_Items);
             _Items.Clear();
             DrawComponentLibrary.LinkPanelItem I;
             foreach (DataGridViewRow R in _grid.Rows)
@@ -352,6 +353,11 @@ namespace Tenken2015.Forms
                 _Items.Add(I);
                 I.GridIndex = R.Index;
                 I.ViewOrder = R.Index + 1;
+            }
+            // Deleted items that are no longer on the grid stay in the list so Save can handle them.
+            foreach (DrawComponentLibrary.LinkPanelItem X in Old)
+            {
+                if (!_Items.Contains(X)) { _Items.Add(X); }
             }
         }
 
