@@ -152,7 +152,7 @@ namespace Tenken2015.Forms
 
 			// Tag holds the link code as last loaded. CheckSaveForNext compares Text against it to
 			// detect an unsaved edit.
-			this.txtTypeCode.Tag = "";
+			this.txtTypeCode.Tag = this.txtTypeCode.Text;
 
 			// Closing here still goes through FormClosing, so the save check runs.
 			if ( !DT.CheckPassw() )
@@ -167,9 +167,21 @@ namespace Tenken2015.Forms
 			// The combo is disabled while it is refilled and reselected in code. This guard keeps
 			// that programmatic selection from raising the save prompt or reloading the grids.
 			if ( !this.cboTenkenHyo.Enabled ) return;
+			var kvp = (KeyValuePair<int, string>)this.cboTenkenHyo.SelectedItem;
 			if ( !this.CheckSaveForNext( "" ) ) return;
 
-			var kvp = (KeyValuePair<int, string>)this.cboTenkenHyo.SelectedItem;
+			if ( !kvp.Equals( this.cboTenkenHyo.SelectedItem ) )
+			{
+				try
+				{
+					this.cboTenkenHyo.Enabled = false;
+					this.cboTenkenHyo.SelectedItem = kvp;
+				}
+				finally
+				{
+					this.cboTenkenHyo.Enabled = true;
+				}
+			}
 			if ( kvp.Key < 1 ) return;
 
 			viewM_TkhyoFields( kvp.Key );
