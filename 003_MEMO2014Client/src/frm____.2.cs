@@ -222,9 +222,8 @@ namespace MEMO2014Client
             dac.DeleteByKey(code);
             dac.Insert(_MainEdited_Tko);
 
-            // This copies the stored record over the edited one, which is the reverse direction of
-            // the copy in InsertData.
-            _MainRec_Tko.CopyPublicProperties(_MainEdited_Tko);
+            // As in InsertData, the saved record becomes the displayed record.
+            _MainEdited_Tko.CopyPublicProperties(_MainRec_Tko);
 
             List<T_東京点検調査> tenkenList = GetGrid();
             foreach (T_東京点検調査 item in tenkenList)
