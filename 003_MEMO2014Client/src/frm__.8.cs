@@ -81,6 +81,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "W000", ex.Message);
             }
         }
@@ -221,6 +222,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "E000", ex.Message);
             }
         }
@@ -295,6 +297,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "E000", ex.Message);
             }
         }
@@ -367,6 +370,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "E000", ex.Message);
             }
         }
@@ -649,6 +653,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "E000", ex.Message);
             }
         }
