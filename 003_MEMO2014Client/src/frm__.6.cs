@@ -1140,6 +1140,7 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                frmSplash.CloseSplash();
                 MessageManager.Show(this, "E000", ex.Message);
             }
         }
