@@ -310,4 +310,31 @@ public class TenkenFormTests
             Assert.Equal(new[] { 2, 1 }, new[] { items[1].選択肢ID ?? 0, items.Last().選択肢ID ?? 0 });
         }
     }
+
+    [Fact]
+    public void ColumnMasterDeletesAnItemAfterAMoveAndKeepsTheSheetPickedWhenSaving()
+    {
+        Close(Open());
+        int loaded = 0;
+        EditMaster(6, f =>
+        {
+            // 削除 and 保存 are answered Yes
+            using (new Dialogs(d => { d.DialogResult = DialogResult.Yes; return true; }))
+            {
+                Dialogs.Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                var g = Dialogs.Field<DataGridView>(f, "gridFieldsF");
+                g.CurrentCell = g[0, 1];
+                Dialogs.Field<Button>(f, "btnDelF").PerformClick();
+                g.CurrentCell = g[0, 2];
+                g.EndEdit();
+                Dialogs.Field<Button>(f, "btnUpF").PerformClick();
+                var cbo = Dialogs.Field<ComboBox>(f, "cboTenkenHyo");
+                cbo.SelectedIndex = cbo.Items.Cast<KeyValuePair<int, string>>().ToList().FindIndex(p => p.Key == 3);
+            }
+            loaded = Dialogs.Field<ControlColumnMaster>(f, "ctrlField").TenkenhyoID;
+        });
+        Assert.Equal(3, loaded);
+        using (var con = ConnectionManager.GetConnection())
+            Assert.Equal(new[] { "損傷の状況", "ゆるみ・脱落", "き裂", "変形・欠損", "判定" }, new M_点検項目Dap(con).GetBy点検表ID(6).Select(i => i.点検項目名称));
+    }
 }
