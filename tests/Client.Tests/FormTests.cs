@@ -103,15 +103,21 @@ namespace Client.Tests
             return Path.Combine(photo.PhotoPath, name);
         }
 
-        [Fact]
-        public void EachPhotoKindButTheMapPictureKeepsContentAndComment()
+        /// <summary>The kinds the photo pane lists for the system.</summary>
+        static System.Collections.Generic.List<ComboboxItemDto> Kinds(frm写真管理 photo) =>
+            (System.Collections.Generic.List<ComboboxItemDto>)typeof(frm写真管理).GetField("_dtos", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(photo);
+
+        [Theory]
+        [InlineData("標識", "状況図"), InlineData("埼玉", "付図")]
+        public void EachPhotoKindButTheMapPictureKeepsContentCommentAndNumber(string sys, string map)
         {
+            SysKind(sys);
             var rec = Record("川越市");
             rec.設置区分 = 2;
             new T_標識台帳Dap().Update(rec);
             var main = OpenLedger();
             var photo = FormManager.GetForm<frm写真管理>();
-            var kinds = new M_コードDap().GetByコード区分(6000).ToList();
+            var kinds = Kinds(photo);
             decimal kind = 0;
             Act = f =>
             {
@@ -123,15 +129,15 @@ namespace Client.Tests
             };
             foreach (var k in kinds)
             {
-                kind = k.コード;
+                kind = k.Id;
                 Drop(photo, kind + ".jpg");
                 Find<TextBox>(photo, "txtComment").Text = "コメント";
             }
             Click(main, "btnSave_Click");
-            // the kind whose rows the save makes again from the map file is the one the master names 状況図
+            // the kind whose rows the save makes again from the map file is the map picture's (状況図, 付図 in 埼玉/東京)
             var rows = new T_写真Dap().GetAll().Where(t => t.コード == rec.コード).ToList();
-            Assert.Equal(kinds.Select(k => k.名称 == "状況図" ? "/" : "正面/コメント"),
-                kinds.Select(k => rows.Where(r => r.写真区分 == k.コード).Select(r => r.内容 + "/" + r.コメント).Single()));
+            Assert.Equal(kinds.Select(k => k.Name == map ? "//0" : "正面/コメント/0"),
+                kinds.Select(k => rows.Where(r => r.写真区分 == k.Id).Select(r => r.内容 + "/" + r.コメント + "/" + r.連番).Single()));
         }
 
         [Theory]
@@ -145,7 +151,7 @@ namespace Client.Tests
             // the picture 地図入力 hands over
             using (var img = new System.Drawing.Bitmap(8, 8)) photo.SetMapImage(img);
             Click(main, "btnSave_Click");
-            var kinds = (System.Collections.Generic.List<ComboboxItemDto>)typeof(frm写真管理).GetField("_dtos", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(photo);
+            var kinds = Kinds(photo);
             var row = new T_写真Dap().GetAll().Single(t => t.コード == rec.コード);
             Assert.Equal(map, kinds.Single(k => k.Id == row.写真区分).Name);
         }
