@@ -65,6 +65,23 @@ namespace Client.Tests
             };
             Invoke(main, "gridFuzoku_CellContentClick", null, new DataGridViewCellEventArgs(3, 0));
             Assert.Equal(new[] { "a", "○" }, new[] { h, s });
+
+            // edited again, then its row deleted: the save leaves none of its values
+            FormManager.GetForm<frm点検入力>().Dispose();
+            Act = f =>
+            {
+                if (!(f is frm点検入力)) return false;
+                Bound(f, "H_1", "1").FieldValue = "e";
+                Find<Button>(f, "button1").PerformClick();
+                return true;
+            };
+            Invoke(main, "gridFuzoku_CellContentClick", null, new DataGridViewCellEventArgs(3, 0));
+            var grid = Find<DataGridView>(main, "gridFuzoku");
+            grid.CurrentCell = grid[0, 0];
+            Invoke(main, "mnuDeleteGFRow_Click", null, EventArgs.Empty);
+            Click(main, "btnSave_Click");
+            Assert.Empty(new T_点検記録Dap().GetAll().Where(t => t.コード == rec.コード));
+            Assert.Empty(new T_点検記録測定Dap().GetAll().Where(t => t.コード == rec.コード));
         }
 
         [Fact]
