@@ -175,6 +175,16 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void HeadOfficeStartsWithAnEmptyListWhenTheServiceCannotBeReached()
+        {
+            File.WriteAllText(Const.SystemSettingFilePath, ShippedSettings.Replace("http://127.0.0.1:8080", "http://127.0.0.1:1"));
+            var office = HeadOffice();
+            Assert.True(office.Visible);
+            Assert.Contains(Seen, s => s.Contains("通信できませんでした。"));
+            Assert.DoesNotContain(Seen, s => s.StartsWith("エラー:"));
+        }
+
+        [Fact]
         public void HeadOfficePrintMarksPrintedAndDeleteRemovesFromServer()
         {
             var rec = SentRecord("越谷市");
