@@ -33,7 +33,7 @@ public class MapPageTests : IDisposable
         Directory.Delete(_folder, true);
     }
 
-    /// <summary>A sign sent to the service (SendOne, frm__.7)</summary>
+    /// <summary>A sign sent to the service (SendOne, frm台帳.PrintImportSend)</summary>
     string Sign(decimal 都道府県, decimal 緯度, decimal 経度)
     {
         string code = Guid.NewGuid().ToString();

@@ -60,7 +60,7 @@ public class ServiceTests : IDisposable
         };
     }
 
-    /// <summary>SendOne (frm__.7)</summary>
+    /// <summary>SendOne (frm台帳.PrintImportSend)</summary>
     string Send(SendData data, bool createHistory, int flg, string at = "")
     {
         using (var client = new WebClient())
@@ -70,7 +70,7 @@ public class ServiceTests : IDisposable
         }
     }
 
-    /// <summary>SearchRequest (frm__.8): 状態フラグ = n</summary>
+    /// <summary>SearchRequest (frm台帳.PastDataSendApproval): 状態フラグ = n</summary>
     List<T_標識台帳> Search(int state, string at = "")
     {
         var sc = new SearchConditions();
@@ -104,7 +104,7 @@ public class ServiceTests : IDisposable
         Assert.Equal("true", Send(Record(code, "送信者"), false, 3, "/honbu"));
         Assert.Single(Search(3, "/honbu"));
 
-        // 承認 (frm__.8 SendApprovalExt): codelist, integer answer
+        // 承認 (frm台帳.PastDataSendApproval SendApprovalExt): codelist, integer answer
         using (var wc = new WebClient())
         {
             wc.QueryString = new NameValueCollection { { "approval", "1" } };
@@ -120,17 +120,17 @@ public class ServiceTests : IDisposable
         Assert.Equal(new byte[] { 1, 2, 3 }, one.PHOTO.Single().Data);
         Assert.Equal("Tenken2015.sdf", one.DATA.Single().Name);
         Assert.NotNull(one.HANSU);
-        // 本部の一件表示 (frm__.3 DownPic): the photo URL
+        // 本部の一件表示 (frm台帳.View DownPic): the photo URL
         using (var wc = new WebClient())
             Assert.Equal(new byte[] { 1, 2, 3 }, wc.DownloadData(_url + "/files/photo/13/" + code + "/正面.jpg"));
 
-        // 削除 (frm__.4 btnDelete_Click)
+        // 削除 (frm台帳.Buttons btnDelete_Click)
         Assert.Equal("true", Encoding.UTF8.GetString(Get("delete", code)));
         Assert.Empty(Search(5));
         Assert.False(Encoding.UTF8.GetString(Get("delete", code)).StartsWith("true"));
         // a reply that is not a record: the client shows its text
         Assert.Throws<Exception>(() => { try { UtilConvert.MessagePack2Object<SendData>(Get("getone", code)); } catch { throw new Exception(); } });
-        // frm__.8: a 404 from DataFileUrl means "no data", and the master is used instead
+        // frm台帳.PastDataSendApproval: a 404 from DataFileUrl means "no data", and the master is used instead
         using (var wc = new WebClient())
             Assert.Contains("404", Assert.Throws<WebException>(() => wc.DownloadData(_url + "/files/data/13/" + code + "/none.sdf")).Message);
     }
@@ -152,7 +152,7 @@ public class ServiceTests : IDisposable
         var history = UtilConvert.MessagePack2Object<List<T_標識台帳>>(Get("history", code.String2Base64())).Single();
         Assert.Equal("東京都千代田区", history.住所);
 
-        // マージ結果 (frm__.2 ShowMarge): import=2 confirms the versions
+        // マージ結果 (frm台帳.SearchAndMove ShowMarge): import=2 confirms the versions
         marge.HSK.住所 = "東京都中央区";
         using (var wc = new WebClient())
         {
