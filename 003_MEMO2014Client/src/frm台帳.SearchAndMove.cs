@@ -97,13 +97,13 @@ namespace MEMO2014Client
 				memoGridFields.Add(memoGridField);
 			}
 			memoGridFields.AddRange(SetListFields(dataMain.FieldControls));
-			memoGridField = memoGridFields.First((MemoGridField t) => t.FieldName == "高速道路ナンバリング");
+			memoGridField = memoGridFields.First(t => t.FieldName == "高速道路ナンバリング");
 			memoGridField.Width = 200;
 			using (frm記入者情報 _frm記入者情報 = new frm記入者情報())
 			{
 				memoGridFields.AddRange(SetListFields(_frm記入者情報.dataMain.FieldControls));
 			}
-			memoGridField = memoGridFields.First((MemoGridField t) => t.FieldName == "発注者");
+			memoGridField = memoGridFields.First(t => t.FieldName == "発注者");
 			List<KeyValuePair<object, string>> keyValuePairs = new List<KeyValuePair<object, string>>();
 			M_発注者Dap m_発注者Dap = new M_発注者Dap();
 			foreach (M_発注者 all in m_発注者Dap.GetAll())
@@ -130,14 +130,14 @@ namespace MEMO2014Client
 			}
 			memoGridField.CellType = MemoGridCellType.Combo;
 			memoGridField.Master = keyValuePairs;
-			memoGridField = memoGridFields.First((MemoGridField t) => t.FieldName == "状態フラグ");
-			List<KeyValuePair<object, string>> keyValuePairs1 = new List<KeyValuePair<object, string>>();
+			memoGridField = memoGridFields.First(t => t.FieldName == "状態フラグ");
+			List<KeyValuePair<object, string>> states = new List<KeyValuePair<object, string>>();
 			M_コードDap m_コードDap = new M_コードDap();
-			bool flag = false;
-			foreach (M_コード by抱負 in m_コードDap.GetByコード区分((decimal)4000))
+			bool hasHistory = false;
+			foreach (M_コード state in m_コードDap.GetByコード区分(4000))
 			{
-				decimal コード = by抱負.コード;
-				string 名称 = by抱負.名称;
+				decimal コード = state.コード;
+				string 名称 = state.名称;
 				if (UserManager.IsHonbuUser && 名称 == "提出済")
 				{
 					名称 = "未承認";
@@ -146,20 +146,18 @@ namespace MEMO2014Client
 				{
 					名称 = "未承認";
 				}
-				keyValuePairs1.Add(new KeyValuePair<object, string>(コード, 名称));
-				if (by抱負.コード == (decimal)6)
+				states.Add(new KeyValuePair<object, string>(コード, 名称));
+				if (state.コード == 6)
 				{
-					flag = true;
+					hasHistory = true;
 				}
 			}
-			if (!flag)
+			if (!hasHistory)
 			{
-				decimal num = (decimal)6;
-				string str = "履歴";
-				keyValuePairs1.Add(new KeyValuePair<object, string>(num, str));
+				states.Add(new KeyValuePair<object, string>(6m, "履歴"));
 			}
 			memoGridField.CellType = MemoGridCellType.Combo;
-			memoGridField.Master = keyValuePairs1;
+			memoGridField.Master = states;
 			memoGridField.FieldTitle = "状態";
 			FormManager.GetForm<frm一覧>().SetListFormat(memoGridFields);
 		}
@@ -213,7 +211,7 @@ namespace MEMO2014Client
 				from f in this._SubForms
 				where displayMode.HasFlag(f.FormID) || displayMode == frm台帳.DisplayMode.Check
 				select f;
-			if (list.Count<frmSwitchBase>() < 1)
+			if (list.Count() < 1)
 			{
 				return;
 			}
@@ -226,9 +224,9 @@ namespace MEMO2014Client
 				}
 				base.Height = rectangle.Height;
 			}
-			if (list.Count<frmSwitchBase>() == 1)
+			if (list.Count() == 1)
 			{
-				frmSwitchBase frmSwitchBase1 = list.ElementAt<frmSwitchBase>(0);
+				frmSwitchBase frmSwitchBase1 = list.ElementAt(0);
 				if (!frmSwitchBase1.IsFixedSize)
 				{
 					frmSwitchBase1.Height = base.Height;
@@ -262,7 +260,7 @@ namespace MEMO2014Client
 				num1++;
 			}
 			int num2 = 200;
-			int count = list.Count<frmSwitchBase>() - num - num1;
+			int count = list.Count() - num - num1;
 			int num3 = num2 * count;
 			int num4 = num2;
 			double num5 = 1;
@@ -433,10 +431,10 @@ namespace MEMO2014Client
 
 		private void ShowMarge(List<SendData> dataList)
 		{
-			List<T_版数管理> list = dataList.SelectMany<SendData, T_版数管理>((SendData t) => 
+			List<T_版数管理> list = dataList.SelectMany(t => 
 					from e in t.HANSU
-					where e.確認フラグ == (decimal)0
-					select e).ToList<T_版数管理>();
+					where e.確認フラグ == 0
+					select e).ToList();
 			if (list.Count == 0)
 			{
 				frmSplash.CloseSplash();
@@ -447,21 +445,21 @@ namespace MEMO2014Client
 			{
 				HskList = (
 					from t in dataList
-					select t.HSK).ToList<T_標識台帳>().AsReadOnly(),
+					select t.HSK).ToList().AsReadOnly(),
 				HskKanriList = list.AsReadOnly()
 			};
 			_frmマージ.ShowDialog();
 			frmSplash.ShowSplash();
 			foreach (KeyValuePair<string, Dictionary<string, object>> keyValuePairs in _frmマージ.HskMargedValue)
 			{
-				SendData sendDatum = dataList.First((SendData e) => e.HSK.コード == keyValuePairs.Key);
+				SendData sendDatum = dataList.First(e => e.HSK.コード == keyValuePairs.Key);
 				T_標識台帳 hSK = sendDatum.HSK;
 				Type type = hSK.GetType();
 				foreach (KeyValuePair<string, object> value in keyValuePairs.Value)
 				{
 					type.GetProperty(value.Key).SetValue(hSK, value.Value, null);
 				}
-				hSK.状態フラグ = (decimal)4;
+				hSK.状態フラグ = (decimal)DchState.HonbuKosin;
 				hSK.更新日 = DateTime.Now;
 				hSK.更新者 = UserManager.User.名前;
 				hSK.更新社 = UserManager.User.所属;
@@ -472,7 +470,7 @@ namespace MEMO2014Client
 						{ "import", "2" }
 					};
 					webClient.QueryString = nameValueCollection;
-					byte[] numArray = webClient.UploadData(Setting.GetSetting("ServiceUrl"), hSK.Object2MessagePack<T_標識台帳>());
+					byte[] numArray = webClient.UploadData(Setting.GetSetting("ServiceUrl"), hSK.Object2MessagePack());
 					string str = Encoding.UTF8.GetString(numArray);
 					if (!str.StartsWith("true"))
 					{

@@ -432,19 +432,19 @@ namespace MEMO2014Client
                 // The memo screen is opened only when the mini system kind is combined with a
                 // head-office user. A mini-system user outside head office gets no third screen,
                 // because the region branches below compare against other kinds.
-                if ((Systems) (int) Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
+                if (Setting.SysKind == Systems.標識 && UserManager.IsHonbuUser)
                 {
                     // chkInfo is shared by the memo, Saitama and Tokyo screens. At most one of
                     // them is created, so the box is never bound twice.
                     var f3 = N_System.FormManager.FormManager.GetForm<frmメモ>(this, chkInfo);
                     _SubForms.Add(f3);
                 }
-                else if ((Systems) (int) Setting.SysKind == Systems.埼玉)
+                else if (Setting.SysKind == Systems.埼玉)
                 {
                     var f1_21 = N_System.FormManager.FormManager.GetForm<frm埼玉台帳>(this, chkInfo);
                     _SubForms.Add(f1_21);
                 }
-                else if ((Systems) (int) Setting.SysKind == Systems.東京)
+                else if (Setting.SysKind == Systems.東京)
                 {
                     var f1_21 = N_System.FormManager.FormManager.GetForm<frm東京台帳>(this, chkInfo);
                     _SubForms.Add(f1_21);
