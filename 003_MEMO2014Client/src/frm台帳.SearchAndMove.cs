@@ -226,76 +226,73 @@ namespace MEMO2014Client
 			}
 			if (list.Count() == 1)
 			{
-				frmSwitchBase frmSwitchBase1 = list.ElementAt(0);
-				if (!frmSwitchBase1.IsFixedSize)
+				frmSwitchBase view = list.ElementAt(0);
+				if (!view.IsFixedSize)
 				{
-					frmSwitchBase1.Height = base.Height;
+					view.Height = base.Height;
 				}
-				frmSwitchBase1.Top = base.Top;
-				frmSwitchBase1.Left = base.Left + base.Width;
+				view.Top = base.Top;
+				view.Left = base.Left + base.Width;
 				return;
 			}
-			int height1 = rectangle.Height;
-			int num = 0;
-			foreach (frmSwitchBase _subForm1 in list)
+			int available = rectangle.Height;
+			int fixedCount = 0;
+			foreach (frmSwitchBase view in list)
 			{
-				if (!_subForm1.IsFixedSize)
+				if (!view.IsFixedSize)
 				{
 					continue;
 				}
-				Size size = _subForm1.Size;
-				num++;
-				height1 -= size.Height;
+				fixedCount++;
+				available -= view.Size.Height;
 			}
-			int height2 = 0;
-			int num1 = 0;
-			foreach (frmSwitchBase frmSwitchBase2 in list)
+			int idealTotal = 0;
+			int idealCount = 0;
+			foreach (frmSwitchBase view in list)
 			{
-				if (frmSwitchBase2.IsFixedSize || !(frmSwitchBase2.IdealMinSize != Size.Empty))
+				if (view.IsFixedSize || view.IdealMinSize == Size.Empty)
 				{
 					continue;
 				}
-				Size size1 = frmSwitchBase2.IdealMinSize;
-				height2 += size1.Height;
-				num1++;
+				idealTotal += view.IdealMinSize.Height;
+				idealCount++;
 			}
-			int num2 = 200;
-			int count = list.Count() - num - num1;
-			int num3 = num2 * count;
-			int num4 = num2;
-			double num5 = 1;
-			if (height1 - height2 < num3)
+			int minHeight = 200;
+			int count = list.Count() - fixedCount - idealCount;
+			int minTotal = minHeight * count;
+			int height = minHeight;
+			double scale = 1;
+			if (available - idealTotal < minTotal)
 			{
-				int num6 = height1 - num3;
-				num5 = (double)num6 / (double)height2;
+				scale = (double)(available - minTotal) / idealTotal;
 			}
 			else if (count > 0)
 			{
-				num4 = (int)Math.Round((double)(height1 - height2) / (double)count, 0, MidpointRounding.AwayFromZero);
+				height = (int)Math.Round((double)(available - idealTotal) / count, 0, MidpointRounding.AwayFromZero);
 			}
 			else
 			{
-				num5 = (double)height1 / (double)height2;
+				scale = (double)available / idealTotal;
 			}
 			int top = 0;
-			foreach (frmSwitchBase frmSwitchBase3 in list)
+			foreach (frmSwitchBase view in list)
 			{
-				frmSwitchBase3.Top = top;
-				if (!frmSwitchBase3.IsFixedSize)
+				view.Top = top;
+				if (!view.IsFixedSize)
 				{
-					Size idealMinSize = frmSwitchBase3.IdealMinSize;
-					if (!(idealMinSize != Size.Empty))
+					Size idealMinSize = view.IdealMinSize;
+					if (idealMinSize == Size.Empty)
 					{
-						frmSwitchBase3.Height = num4;
+						view.Height = height;
 					}
 					else
 					{
-						idealMinSize.Height = (int)Math.Round(idealMinSize.Height * num5, 0, MidpointRounding.AwayFromZero);
-						frmSwitchBase3.Height = idealMinSize.Height;
+						idealMinSize.Height = (int)Math.Round(idealMinSize.Height * scale, 0, MidpointRounding.AwayFromZero);
+						view.Height = idealMinSize.Height;
 					}
 				}
-				frmSwitchBase3.Left = base.Left + base.Width;
-				top += frmSwitchBase3.Height;
+				view.Left = base.Left + base.Width;
+				top += view.Height;
 			}
 		}
 
@@ -380,11 +377,11 @@ namespace MEMO2014Client
 		{
 			using (WebClient webClient = new WebClient())
 			{
-				string str = SearchConditions.MainSearch.GetWhereText().String2Base64();
+				string query = SearchConditions.MainSearch.GetWhereText().String2Base64();
 				NameValueCollection nameValueCollection = new NameValueCollection()
 				{
 					{ "seach", "1" },
-					{ "query", str }
+					{ "query", query }
 				};
 				webClient.QueryString = nameValueCollection;
 				byte[] numArray = webClient.DownloadData(Setting.GetSetting("ServiceUrl"));
@@ -471,10 +468,10 @@ namespace MEMO2014Client
 					};
 					webClient.QueryString = nameValueCollection;
 					byte[] numArray = webClient.UploadData(Setting.GetSetting("ServiceUrl"), hSK.Object2MessagePack());
-					string str = Encoding.UTF8.GetString(numArray);
-					if (!str.StartsWith("true"))
+					string answer = Encoding.UTF8.GetString(numArray);
+					if (!answer.StartsWith("true"))
 					{
-						throw new Exception(str);
+						throw new Exception(answer);
 					}
 				}
 			}
@@ -494,20 +491,20 @@ namespace MEMO2014Client
 
 		public bool MoveRec(string code)
 		{
-			int num = -1;
+			int found = -1;
 			for (int i = 0; i < this._MainList.Count; i++)
 			{
 				if (this._MainList[i].コード == code)
 				{
-					num = i;
+					found = i;
 					break;
 				}
 			}
-			if (num < 0)
+			if (found < 0)
 			{
 				return false;
 			}
-			return this.MoveRec(num);
+			return this.MoveRec(found);
 		}
 
 		private void MoveFirst()
@@ -577,20 +574,20 @@ namespace MEMO2014Client
 			{
 				return;
 			}
-			int num = -1;
+			int found = -1;
 			for (int i = 0; i < this._MainList.Count; i++)
 			{
 				if (this._MainList[i].コード == this._MainRec.コード)
 				{
-					num = i;
+					found = i;
 					break;
 				}
 			}
-			if (num < 0)
+			if (found < 0)
 			{
 				return;
 			}
-			this._MainRecIdx = num;
+			this._MainRecIdx = found;
 			this.lblCount.Text = string.Format("{0} / {1}", this._MainRecIdx + 1, this._MainList.Count);
 		}
 
