@@ -293,11 +293,16 @@ namespace MEMO2014Client
         }
 
         /// <summary>
-        /// Closing is always cancelled. The view is minimized instead, so its state and controls
-        /// survive to be shown again.
+        /// A user close is cancelled. The view is minimized instead, so its state and controls
+        /// survive to be shown again. Closes from application exit, shutdown or an owner closing
+        /// proceed.
         /// </summary>
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+            {
+                return;
+            }
             // 閉じられないようにしておく
             e.Cancel = true;
 

@@ -128,7 +128,7 @@ namespace MEMO2014Client
                 e.Cancel = true;
                 return;
             }
-            // 付属の画面(frmSwitchBase)は自分の終了を常に取り消すので、所有を外して閉じる対象から除きます
+            // 付属の画面(frmSwitchBase)は FormClosed で破棄するので、所有を外して閉じる対象から除きます
             _isClosing = true;
             foreach (frmSwitchBase f in _SubForms)
             {
