@@ -57,12 +57,7 @@ namespace MEMO2014Client
             webBrowser.DocumentCompleted += (o, ee) =>
             {
                 this.tsbPrint.Enabled = true;
-                // A form opened without a list only gets printing enabled; the all-signs button
-                // stays disabled because no markers were sent.
-                if (_MainList == null) return;
-                this.webBrowser.Document.InvokeScript("setMarker", new string[] { CreateJosonData() });
-                this.tsbAllDisp.Enabled = true;
-                
+                SendMarkers();
             };
         }
         /// <summary>
@@ -106,11 +101,18 @@ namespace MEMO2014Client
         {
             _MainList = mainList;
             Show();
-            if (_MainList != null && this.webBrowser.ReadyState == WebBrowserReadyState.Complete && this.webBrowser.Document != null)
-            {
-                this.webBrowser.Document.InvokeScript("setMarker", new string[] { CreateJosonData() });
-                this.tsbAllDisp.Enabled = true;
-            }
+            // a form shown again has its page loaded already, so DocumentCompleted doesn't come again
+            if (this.webBrowser.ReadyState == WebBrowserReadyState.Complete && this.webBrowser.Document != null) SendMarkers();
+        }
+
+        /// <summary>
+        /// A form opened without a list sends no markers, and the all-signs button stays disabled.
+        /// </summary>
+        private void SendMarkers()
+        {
+            if (_MainList == null) return;
+            this.webBrowser.Document.InvokeScript("setMarker", new string[] { CreateJosonData() });
+            this.tsbAllDisp.Enabled = true;
         }
 
         /// <summary>
