@@ -979,9 +979,10 @@ namespace MEMO2014Client
 
             for (int i = 0; i < grid.RowCount; i++)
             {
+                var date = Check.ToDateTime(grid.Rows[i].Cells[1].Value);
                 // Rows with no type above 0 and no valid date are skipped, such as the trailing
                 // blank row. Rows whose date is not valid are skipped as well.
-                if (this.CheckInputedGridSekou(i) && Check.IsDateTime(grid.Rows[i].Cells[1].Value))
+                if (this.CheckInputedGridSekou(i) && date != null)
                 {
                     var rowDto = new T_施工履歴();
                     result.Add(rowDto);
@@ -989,7 +990,7 @@ namespace MEMO2014Client
 
                     rowDto.コード = _MainRec.コード;
                     rowDto.施工履歴区分 = Check.ToDecimal(row.Cells[0].Value);
-                    rowDto.日付 = Check.ToDateTime(row.Cells[1].Value).Value;
+                    rowDto.日付 = date.Value;
                     rowDto.内容 = Check.ToString(row.Cells[3].Value);
                     rowDto.作成コード = Check.ToString(row.Cells[4].Value);
 
