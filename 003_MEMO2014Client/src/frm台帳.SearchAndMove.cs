@@ -391,10 +391,6 @@ namespace MEMO2014Client
 				}
 				catch
 				{
-					if (this._MainList == null)
-					{
-						this._MainList = new List<T_標識台帳>();
-					}
 					throw new Exception(Encoding.UTF8.GetString(numArray));
 				}
 			}
