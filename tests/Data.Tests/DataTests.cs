@@ -118,6 +118,27 @@ namespace Data.Tests
         }
 
         [Fact]
+        public void RowsAreUpdatedDeletedAndFetchedByTheTablesId()
+        {
+            // T_版数管理 by 版管理コード: the other version of the same record is left alone
+            var hansu = new T_版数管理Dap();
+            Guid first = Guid.NewGuid(), second = Guid.NewGuid();
+            hansu.Insert(new[] { new T_版数管理 { 版管理コード = first, コード = "A", 版数 = 1 }, new T_版数管理 { 版管理コード = second, コード = "A", 版数 = 2 } });
+            var row = hansu.GetByKey(first);
+            row.確認フラグ = 1;
+            Assert.Equal(1, hansu.Update(row));
+            Assert.Equal(1, hansu.Delete(hansu.GetByKey(second)));
+            Assert.Equal("1/1", string.Join(",", hansu.GetListByコード("A").Select(t => t.版数 + "/" + t.確認フラグ)));
+            // M_関係 by its identity ID, M_支部組合 by 支部組合ID
+            var relation = new M_関係Dap();
+            relation.Insert(new M_関係 { 区分 = 99, 主コード = 1, 従コード = 2 });
+            Assert.Equal(2m, relation.GetByKey(relation.GetAll().Single(t => t.区分 == 99).ID).従コード);
+            var branch = Guid.NewGuid();
+            new M_支部組合Dap().Insert(new M_支部組合 { 支部組合ID = branch, 支部コード = "300", 都道府県コード = 11 });
+            Assert.Equal("300", new M_支部組合Dap().GetByKey(branch).支部コード);
+        }
+
+        [Fact]
         public void FindsUserForLogin()
         {
             var dap = new M_ユーザーDap();

@@ -147,10 +147,11 @@ namespace MEMO2014.Dapper.Dao
       /// 「M_支部組合」テーブルからプライマリーキーで削除し、削除した件数を返却する
       /// </summary>
       /// <returns>削除した件数が格納されています</returns>
-      public int DeleteByKey()
+      public int DeleteByKey(System.Guid 支部組合ID)
       {
          return this.Execute(SqlDeleteCommand, (object)new
          {
+            支部組合ID = 支部組合ID,
          }, (IDbTransaction)null, new int?(), new CommandType?());
       }
 
@@ -158,10 +159,11 @@ namespace MEMO2014.Dapper.Dao
       /// プライマリーキーを指定して「M_支部組合」テーブルから一件取得しEntityで返却する
       /// </summary>
       /// <returns>指定したプライマリーキーのM_支部組合のEntityを返却する</returns>
-      public M_支部組合 GetByKey()
+      public M_支部組合 GetByKey(System.Guid 支部組合ID)
       {
-         return Enumerable.FirstOrDefault<M_支部組合>(this.Query<M_支部組合>("select 支部組合ID,支部コード,都道府県コード from M_支部組合 where ", (object)new
+         return Enumerable.FirstOrDefault<M_支部組合>(this.Query<M_支部組合>("select 支部組合ID,支部コード,都道府県コード from M_支部組合 where 支部組合ID=@支部組合ID", (object)new
          {
+            支部組合ID = 支部組合ID,
          }, (IDbTransaction)null, true, new int?(), new CommandType?()));
       }
    }

@@ -136,10 +136,11 @@ namespace MEMO2014.Dapper.Dao
         /// <summary>
         /// 指定されたKEYのレコードを削除
         /// </summary>
-        public int DeleteByKey()
+        public int DeleteByKey(int ID)
         {
             var item = new
             {
+                ID = ID,
             };
 
             return this.Execute(M_関係Dap.SqlDeleteCommand, item);
@@ -148,9 +149,10 @@ namespace MEMO2014.Dapper.Dao
         /// <summary>
         /// 指定されたKEYの M_関係 を取得する
         /// </summary>
-        public M_関係 GetByKey() {
-            return this.Query<M_関係>(M_関係Dap.SqlSelectCommand + " where " , new
+        public M_関係 GetByKey(int ID) {
+            return this.Query<M_関係>(M_関係Dap.SqlSelectCommand + " where ID=@ID" , new
 			{
+				ID = ID,
 			}).FirstOrDefault();
         }
 

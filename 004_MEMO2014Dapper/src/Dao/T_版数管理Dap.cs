@@ -32,8 +32,8 @@ namespace MEMO2014.Dapper.Dao
 
         private const string SqlSelectCommand = @"select 版管理コード,コード,版数,履歴コード,確認フラグ,更新日,更新社,更新者 from T_版数管理";
         private const string SqlInsertCommand = @"insert into T_版数管理 (版管理コード,コード,版数,履歴コード,確認フラグ,更新日,更新社,更新者) values (@版管理コード,@コード,@版数,@履歴コード,@確認フラグ,@更新日,@更新社,@更新者)";
-        private const string SqlUpdateCommand = @"update T_版数管理 set 版管理コード=@版管理コード,コード=@コード,版数=@版数,履歴コード=@履歴コード,確認フラグ=@確認フラグ,更新日=@更新日,更新社=@更新社,更新者=@更新者 where ";
-        private const string SqlDeleteCommand = @"delete from T_版数管理 where ";
+        private const string SqlUpdateCommand = @"update T_版数管理 set 版管理コード=@版管理コード,コード=@コード,版数=@版数,履歴コード=@履歴コード,確認フラグ=@確認フラグ,更新日=@更新日,更新社=@更新社,更新者=@更新者 where 版管理コード=@版管理コード";
+        private const string SqlDeleteCommand = @"delete from T_版数管理 where 版管理コード=@版管理コード";
 
         #endregion //SQL文
 
@@ -152,16 +152,16 @@ namespace MEMO2014.Dapper.Dao
         /// <summary>
         /// キーでの削除
         /// </summary>
-        public int DeleteByKey()
+        public int DeleteByKey(System.Guid 版管理コード)
         {
-            return Execute(SqlDeleteCommand, new { });
+            return Execute(SqlDeleteCommand, new { 版管理コード = 版管理コード });
         }
         /// <summary>
         /// キーでの検索
         /// </summary>
-        public T_版数管理 GetByKey()
+        public T_版数管理 GetByKey(System.Guid 版管理コード)
         {
-            return Query<T_版数管理>(SqlSelectCommand + " where ", new { }).FirstOrDefault();
+            return Query<T_版数管理>(SqlSelectCommand + " where 版管理コード=@版管理コード", new { 版管理コード = 版管理コード }).FirstOrDefault();
         }
         /// <summary>
         /// コードで検索
