@@ -109,6 +109,21 @@ namespace Library.Tests
         }
 
         [Fact]
+        public void ReadOnlyDateShowsItsValueWhereTheControlStands()
+        {
+            using (var f = new BoundForm())
+            {
+                f.dateSetchi.ViewType = DateType.WEST;
+                f.Show();
+                f.dateSetchi.AccCommonProperty.IsReadOnly = true;
+                f.dataMain.SetValueToControls();
+                var box = f.Controls.OfType<TextBox>().Single(t => t.GetType() == typeof(TextBox));
+                Assert.Equal(f.dateSetchi.Location, box.Location);
+                Assert.Equal("2016年4月1日", box.Text);
+            }
+        }
+
+        [Fact]
         public void OtherCodeLetsTheComboTakeFreeText()
         {
             using (var f = new BoundForm())

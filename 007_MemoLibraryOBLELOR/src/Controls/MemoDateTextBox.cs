@@ -450,7 +450,7 @@ namespace MemoLibrary_OBLELOR.Controls
             if (this._txtReadOnly == null)
                 return;
 
-            this._txtReadOnly.Location = new Point(0, 0);
+            this._txtReadOnly.Location = this.Location;
             this._txtReadOnly.Font = this.txtYear.Font;
             this._txtReadOnly.Size = this.Size;
             this._txtReadOnly.ReadOnly = true;
@@ -467,7 +467,9 @@ namespace MemoLibrary_OBLELOR.Controls
             if (this._txtReadOnly != null)
             {
                 // 値を割り当てる
-                if (cboGengo.Text.Length > 0)
+                if (this.ViewType == DateType.WEST && txtYear.Text.Length > 0)
+                    this._txtReadOnly.Text = string.Format("{0}年{1}月{2}日", txtYear.Text, txtMonth.Text, txtDay.Text);
+                else if (cboGengo.Text.Length > 0)
                     this._txtReadOnly.Text = string.Format("{0} {1}年{2}月{3}日", 
                                                 cboGengo.Text, 
                                                 txtYear.Text, 
