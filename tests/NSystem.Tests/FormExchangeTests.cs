@@ -40,4 +40,23 @@ public class FormExchangeTests
             try { if (pid != 0) Process.GetProcessById(pid).Kill(); } catch { }
         }
     }
+
+    [Fact]
+    public void ParcelToARunningProgramThatNeverOpensItsPipeComesBackEmpty()
+    {
+        // a program running under the address's name that serves no pipe
+        using (var running = Process.Start("sleep", "60"))
+        {
+            try
+            {
+                var send = Task.Run(() => Manager.SendParcel("sleep.frmNone", new NsExchangeArgs("Echo", "x"), false, false, true));
+                Assert.True(send.Wait(30000), "the send hangs");
+                Assert.Null(send.Result);
+            }
+            finally
+            {
+                running.Kill();
+            }
+        }
+    }
 }

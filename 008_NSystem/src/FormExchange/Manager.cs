@@ -125,9 +125,9 @@ namespace N_System.FormExchange
                 // The server name "." means the pipe is on the local machine.
                 using (NamedPipeClientStream pipeStream = new NamedPipeClientStream(".", formAddresss, PipeDirection.InOut))
                 {
-                    // Connect without a timeout blocks until the target opens its pipe server, so
-                    // a target that never listens hangs the caller.
-                    pipeStream.Connect();
+                    // A target that does not open its pipe server within 10 seconds fails the send
+                    // (TimeoutException, caught below) instead of hanging the caller.
+                    pipeStream.Connect(10000);
 
                     PipeArgs pargs = new PipeArgs();
                     pargs.Command = args.Command;
