@@ -1367,6 +1367,9 @@ namespace MEMO2014Client
         /// <param name="img">状況図画像情報</param>
         public void SetMapImage(Image img)
         {
+            // The rows and the file states as they were: a map image that cannot be written leaves them so.
+            var photoData = _PhotoData?.ToList();
+            var states = PhotoFields.ToDictionary(t => t.Key, t => t.Value.FState);
             //写真区分の状況図を削除予約する。
             try
             {
@@ -1455,6 +1458,10 @@ namespace MEMO2014Client
             catch (Exception ex)
             {
                 logger.Error(ex);
+                _PhotoData = photoData;
+                foreach (var k in PhotoFields.Keys.Except(states.Keys).ToList()) PhotoFields.Remove(k);
+                foreach (var t in states) PhotoFields[t.Key].FState = t.Value;
+                MessageManager.Show(this, "E000", ex.Message);
             }
         }
 

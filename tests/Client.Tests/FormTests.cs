@@ -173,6 +173,25 @@ namespace Client.Tests
             Assert.Equal(map, kinds.Single(k => k.Id == row.写真区分).Name);
         }
 
+        [Fact]
+        public void MapPictureThatCannotBeWrittenLeavesTheSavedOneInPlace()
+        {
+            SysKind("標識");
+            var rec = Record("川越市");
+            var main = OpenLedger();
+            var photo = FormManager.GetForm<frm写真管理>();
+            using (var img = new System.Drawing.Bitmap(8, 8)) photo.SetMapImage(img);
+            Click(main, "btnSave_Click");
+            var saved = new T_写真Dap().GetAll().Single(t => t.コード == rec.コード).ファイル名;
+            // a folder holds the name the next map picture is written under
+            Directory.CreateDirectory(Check.MakeCopyFileName(Path.Combine(photo.PhotoPath, saved), 2));
+            using (var img = new System.Drawing.Bitmap(8, 8)) photo.SetMapImage(img);
+            Assert.Contains(Seen, t => t.Contains("エラーが発生しました"));
+            Click(main, "btnSave_Click");
+            Assert.Equal(saved, new T_写真Dap().GetAll().Single(t => t.コード == rec.コード).ファイル名);
+            Assert.True(File.Exists(Path.Combine(photo.PhotoPath, saved)));
+        }
+
         [Theory]
         [InlineData("標識", 2), InlineData("全標協", 2), InlineData("N_System", 2), InlineData("埼玉", 10), InlineData("東京", 10)]
         public void PhotoAddedIsKeptOnSaveAndRemovedOnCancel(string kind, int category)
